@@ -1,0 +1,57 @@
+using System.Diagnostics;
+using ClosedXML.Excel;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+namespace ClosedXML.Excel.Fakes
+{
+    /// <summary>Stub type of ClosedXML.Excel.XLTables</summary>
+    [StubClass(typeof(global::ClosedXML.Excel.XLTables))]
+    [DebuggerDisplay("Stub of XLTables")]
+    [DebuggerNonUserCode]
+    public class StubXLTables : global::ClosedXML.Excel.XLTables, IStub<global::ClosedXML.Excel.XLTables>, IStub, IStubObservable, IPartialStub
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Has no arguments, so the default XLTables constructor runs before the stub is
+        /// initialized.
+        /// </summary>
+        public StubXLTables(
+            )
+        {
+            this.InitializeStub();
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Starts false and is kept per instance until a test sets it.
+        /// </summary>
+        private bool ___callBase;
+
+        public bool CallBase
+        {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+        private void InitializeStub()
+        {
+        }
+
+        private IStubBehavior ___instanceBehavior;
+
+        public IStubBehavior InstanceBehavior
+        {
+            // With no behavior assigned to this instance, this falls back to the current shared
+            // stub behavior instead of null.
+            get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); }
+            set { this.___instanceBehavior = value; }
+        }
+        private IStubObserver ___instanceObserver;
+        public IStubObserver InstanceObserver
+        {
+            get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver); }
+            set { this.___instanceObserver = value; }
+        }
+    }
+}
