@@ -6,9 +6,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 {
     /// <summary>
     /// The delegates of a generic stub member, one for each closed delegate type (so one for each
-    /// type argument). A null map is an empty one; a later delegate of the same type replaces the earlier.
+    /// type argument). A field never assigned holds the empty map; a later delegate of the same
+    /// type replaces the earlier one. It is a value, so a lookup on an unassigned field is safe.
     /// </summary>
-    public sealed class StubDelegateMap
+    public struct StubDelegateMap
     {
         private readonly Dictionary<Type, Delegate> delegates;
 
@@ -20,31 +21,17 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
         /// <summary>A map holding what <paramref name="map"/> holds and <paramref name="stub"/>.</summary>
         public static StubDelegateMap Concat(StubDelegateMap map, Delegate stub)
         {
-            var delegates = map == null ? new Dictionary<Type, Delegate>() : new Dictionary<Type, Delegate>(map.delegates);
+            var delegates = map.delegates == null ? new Dictionary<Type, Delegate>() : new Dictionary<Type, Delegate>(map.delegates);
             delegates[stub.GetType()] = stub;
             return new StubDelegateMap(delegates);
         }
 
-        internal bool TryGet<TDelegate>(out TDelegate stub) where TDelegate : class
+        public bool TryGetValue<TDelegate>(out TDelegate stub) where TDelegate : class
         {
-            Delegate found;
-            this.delegates.TryGetValue(typeof(TDelegate), out found);
+            Delegate found = null;
+            this.delegates?.TryGetValue(typeof(TDelegate), out found);
             stub = found as TDelegate;
             return stub != null;
-        }
-    }
-
-    /// <summary>Lookups on a <see cref="StubDelegateMap"/> that may still be null.</summary>
-    public static class StubDelegateMapExtensions
-    {
-        public static bool TryGetValue<TDelegate>(this StubDelegateMap map, out TDelegate stub) where TDelegate : class
-        {
-            if (map == null)
-            {
-                stub = null;
-                return false;
-            }
-            return map.TryGet(out stub);
         }
     }
 }
