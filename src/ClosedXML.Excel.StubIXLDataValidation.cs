@@ -1,6 +1,6 @@
 using System.Diagnostics;
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 
 namespace ClosedXML.Excel.Fakes

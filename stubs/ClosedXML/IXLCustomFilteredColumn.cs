@@ -10,14 +10,14 @@ namespace ClosedXML.Excel
         void BeginsWith(string value);
         void Contains(string value);
         void EndsWith(string value);
-        void EqualOrGreaterThan<T>(T value);
-        void EqualOrLessThan<T>(T value);
-        void EqualTo<T>(T value);
-        void GreaterThan<T>(T value);
-        void LessThan<T>(T value);
+        void EqualOrGreaterThan<T>(T value) where T : IComparable<T>;
+        void EqualOrLessThan<T>(T value) where T : IComparable<T>;
+        void EqualTo<T>(T value) where T : IComparable<T>;
+        void GreaterThan<T>(T value) where T : IComparable<T>;
+        void LessThan<T>(T value) where T : IComparable<T>;
         void NotBeginsWith(string value);
         void NotContains(string value);
         void NotEndsWith(string value);
-        void NotEqualTo<T>(T value);
+        void NotEqualTo<T>(T value) where T : IComparable<T>;
     }
 }

@@ -7,6 +7,6 @@ namespace ClosedXML.Excel
 {
     public interface IXLFilteredColumn
     {
-        IXLFilteredColumn AddFilter<T>(T value);
+        IXLFilteredColumn AddFilter<T>(T value) where T : IComparable<T>;
     }
 }

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace ClosedXML.Excel
 {
-    public interface IXLSortElements
+    public interface IXLSortElements : IEnumerable<IXLSortElement>
     {
         void Add(int elementNumber);
         void Add(int elementNumber, XLSortOrder sortOrder);

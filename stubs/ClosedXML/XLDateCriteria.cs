@@ -1,7 +1,10 @@
-// Stand-in for ClosedXML's XLDateCriteria: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLDateCriteria: the constructor its stub calls.
 namespace ClosedXML.Excel
 {
-    public class XLDateCriteria
+    public class XLDateCriteria : XLValidationCriteria
     {
+        public XLDateCriteria(IXLDataValidation dataValidation) : base(dataValidation)
+        {
+        }
     }
 }

@@ -1,7 +1,10 @@
-// Stand-in for ClosedXML's XLDecimalCriteria: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLDecimalCriteria: the constructor its stub calls.
 namespace ClosedXML.Excel
 {
-    public class XLDecimalCriteria
+    public class XLDecimalCriteria : XLValidationCriteria
     {
+        public XLDecimalCriteria(IXLDataValidation dataValidation) : base(dataValidation)
+        {
+        }
     }
 }

@@ -1,7 +1,10 @@
-// Stand-in for ClosedXML's XLTextLengthCriteria: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLTextLengthCriteria: the constructor its stub calls.
 namespace ClosedXML.Excel
 {
-    public class XLTextLengthCriteria
+    public class XLTextLengthCriteria : XLValidationCriteria
     {
+        public XLTextLengthCriteria(IXLDataValidation dataValidation) : base(dataValidation)
+        {
+        }
     }
 }

@@ -1,7 +1,10 @@
-// Stand-in for ClosedXML's XLTimeCriteria: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLTimeCriteria: the constructor its stub calls.
 namespace ClosedXML.Excel
 {
-    public class XLTimeCriteria
+    public class XLTimeCriteria : XLValidationCriteria
     {
+        public XLTimeCriteria(IXLDataValidation dataValidation) : base(dataValidation)
+        {
+        }
     }
 }

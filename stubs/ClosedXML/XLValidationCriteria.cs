@@ -1,7 +1,10 @@
-// Stand-in for ClosedXML's XLValidationCriteria: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLValidationCriteria: the non-public constructor its shim names (no shim for a new one: abstract).
 namespace ClosedXML.Excel
 {
-    public class XLValidationCriteria
+    public abstract class XLValidationCriteria
     {
+        protected XLValidationCriteria(IXLDataValidation dataValidation)
+        {
+        }
     }
 }

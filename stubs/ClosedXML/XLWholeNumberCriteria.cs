@@ -1,7 +1,10 @@
-// Stand-in for ClosedXML's XLWholeNumberCriteria: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLWholeNumberCriteria: the constructor its stub calls.
 namespace ClosedXML.Excel
 {
-    public class XLWholeNumberCriteria
+    public class XLWholeNumberCriteria : XLValidationCriteria
     {
+        public XLWholeNumberCriteria(IXLDataValidation dataValidation) : base(dataValidation)
+        {
+        }
     }
 }
