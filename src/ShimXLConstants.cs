@@ -1,7 +1,6 @@
 using ClosedXML.Excel;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;

@@ -1,7 +1,40 @@
-// Stand-in for ClosedXML's XLHyperlink: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLHyperlink: the constructors its stub in src/ calls.
+using System;
+
 namespace ClosedXML.Excel
 {
     public class XLHyperlink
     {
+        public XLHyperlink(IXLCell cell)
+        {
+        }
+
+        public XLHyperlink(IXLRangeBase range)
+        {
+        }
+
+        public XLHyperlink(Uri uri)
+        {
+        }
+
+        public XLHyperlink(string address)
+        {
+        }
+
+        public XLHyperlink(IXLCell cell, string tooltip)
+        {
+        }
+
+        public XLHyperlink(IXLRangeBase range, string tooltip)
+        {
+        }
+
+        public XLHyperlink(Uri uri, string tooltip)
+        {
+        }
+
+        public XLHyperlink(string address, string tooltip)
+        {
+        }
     }
 }

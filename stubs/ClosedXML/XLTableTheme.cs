@@ -1,4 +1,4 @@
-// Stand-in for ClosedXML's XLTableTheme: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLTableTheme: no members, as src/ only shims them by name.
 namespace ClosedXML.Excel
 {
     public class XLTableTheme
