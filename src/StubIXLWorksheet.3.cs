@@ -1,7 +1,5 @@
 namespace ClosedXML.Excel.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;
     using System.Linq.Expressions;

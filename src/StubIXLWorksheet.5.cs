@@ -7,9 +7,6 @@ using ClosedXML.Excel;
 
 namespace ClosedXML.Excel.Fakes
 {
-    [StubClass(typeof (IXLWorksheet))]
-    [DebuggerDisplay("Stub of IXLWorksheet")]
-    [DebuggerNonUserCode]
     public partial class StubIXLWorksheet : StubBase<IXLWorksheet>, IXLWorksheet, IXLRangeBase, IDisposable
     {
         /// <summary>

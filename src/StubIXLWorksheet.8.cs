@@ -15,9 +15,6 @@ namespace ClosedXML.Excel.Fakes
     
     
     /// <summary>Stub type of ClosedXML.Excel.IXLWorksheet</summary>
-    [DebuggerDisplayAttribute("Stub of IXLWorksheet")]
-    [DebuggerNonUserCodeAttribute()]
-    [StubClassAttribute(typeof(global::ClosedXML.Excel.IXLWorksheet))]
     public partial class StubIXLWorksheet : StubBase<global::ClosedXML.Excel.IXLWorksheet>, global::ClosedXML.Excel.IXLWorksheet
     {
         #region Stub implementation

@@ -215,9 +215,6 @@ namespace ClosedXML.Excel.Fakes
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLWorksheet>(this, "System.IDisposable.Dispose");
         }
         
-        /// <summary>Sets the stub of IDisposable.Dispose()</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Dispose;
-        
         /// <summary>Gets or sets the property IXLWorksheet.TabActive</summary>
         bool global::ClosedXML.Excel.IXLWorksheet.TabActive
         {

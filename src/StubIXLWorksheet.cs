@@ -530,8 +530,6 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Gets or sets the behavior for the setter of property ShowZeros</summary>
         public FakesDelegates.Action<bool> ShowZerosSetBoolean;
 
-        public FakesDelegates.Func<IXLRange> Sort;
-
         public FakesDelegates.Func<IXLSortElements> SortColumnsGet;
 
         public FakesDelegates.Func<int, XLSortOrder, bool, bool, IXLRange> SortInt32XLSortOrderBooleanBoolean;
@@ -568,11 +566,7 @@ namespace ClosedXML.Excel.Fakes
 
         public FakesDelegates.Func<IXLTables> TablesGet;
 
-        public FakesDelegates.Func<IXLWorksheet> Unhide;
-
         public FakesDelegates.Func<IXLRange> Unmerge;
-
-        public FakesDelegates.Func<IXLSheetProtection> Unprotect;
 
         public FakesDelegates.Func<string, IXLSheetProtection> UnprotectString;
 

@@ -1,7 +1,32 @@
-// Stand-in for ClosedXML's XLWorkbook: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLWorkbook: the constructors src/ calls.
+using System.IO;
+
 namespace ClosedXML.Excel
 {
     public class XLWorkbook
     {
+        public XLWorkbook()
+        {
+        }
+
+        public XLWorkbook(Stream stream)
+        {
+        }
+
+        public XLWorkbook(XLEventTracking eventTracking)
+        {
+        }
+
+        public XLWorkbook(string file)
+        {
+        }
+
+        public XLWorkbook(string file, XLEventTracking eventTracking)
+        {
+        }
+
+        public XLWorkbook(Stream stream, XLEventTracking eventTracking)
+        {
+        }
     }
 }
