@@ -14,10 +14,7 @@ using DocumentFormat.OpenXml.VariantTypes;
 namespace ClosedXML.Excel.Fakes
 {
     /// <summary>Correcciones de compatibilidad (shim) de XLWorkbook</summary>
-    [ShimClass(typeof(XLWorkbook))]
-    [DebuggerNonUserCode]
-    [DebuggerDisplay("Correcciones de compatibilidad (shim) de XLWorkbook")]
-    public class ShimXLWorkbook : ShimBase<XLWorkbook>
+    public partial class ShimXLWorkbook : ShimBase<XLWorkbook>
     {
         /// <summary>
         /// Static shims replace the method for every XLWorkbook in the current ShimsContext, not
