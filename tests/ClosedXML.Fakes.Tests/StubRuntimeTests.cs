@@ -119,6 +119,19 @@ namespace ClosedXML.Fakes.Tests
         }
 
         [Fact]
+        public void OutParameterWithNoDelegateComesFromTheBehavior()
+        {
+            IXLWorksheets sheets = new StubIXLWorksheets();
+            IXLWorksheet sheet;
+            var error = Assert.Throws<NotImplementedException>(() => sheets.TryGetWorksheet("Data", out sheet));
+            Assert.Contains("TryGetWorksheet.worksheet", error.Message);
+
+            sheets = new StubIXLWorksheets { InstanceBehavior = StubBehaviors.DefaultValue };
+            Assert.False(sheets.TryGetWorksheet("Data", out sheet));
+            Assert.Null(sheet);
+        }
+
+        [Fact]
         public void ClassStubCallsTheBaseOnlyWhenCallBaseIsSet()
         {
             var dictionary = new StubXLDictionary<string> { CallBase = true };

@@ -38,6 +38,11 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
                 throw new NotImplementedException(typeof(TStub).Name + ": " + name + " is not stubbed");
             }
 
+            public void ValueAtReturn<TStub, TValue>(IStub target, string name, out TValue value) where TStub : IStub
+            {
+                throw new NotImplementedException(typeof(TStub).Name + ": " + name + " is not stubbed");
+            }
+
             public bool TryGetValue<TValue>(object target, out TValue value)
             {
                 value = default(TValue);
@@ -54,6 +59,11 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 
             public void VoidResult<TStub>(IStub target, string name) where TStub : IStub
             {
+            }
+
+            public void ValueAtReturn<TStub, TValue>(IStub target, string name, out TValue value) where TStub : IStub
+            {
+                value = default(TValue);
             }
 
             public bool TryGetValue<TValue>(object target, out TValue value)

@@ -33,6 +33,9 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 
         void VoidResult<TStub>(IStub target, string name) where TStub : IStub;
 
+        /// <summary>Gives the value of an out parameter, keyed by the member name and the parameter name.</summary>
+        void ValueAtReturn<TStub, TValue>(IStub target, string name, out TValue value) where TStub : IStub;
+
         /// <summary>Gives a starting value for a backed property; false when the behavior has none.</summary>
         bool TryGetValue<TValue>(object target, out TValue value);
     }
