@@ -6,8 +6,6 @@ using ClosedXML.Excel;
 
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
-using Microsoft.QualityTools.Testing.Fakes.Helpers;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 
 

@@ -8,10 +8,7 @@ namespace ClosedXML.Excel.Fakes
 	/// <summary>
 	/// Shim type for <see cref="T:ClosedXML.Excel.XLColor" />.
 	/// </summary>
-	[DebuggerNonUserCode]
-	[DebuggerDisplay("Correcciones de compatibilidad (shim) de XLColor")]
-	[ShimClass(typeof(XLColor))]
-	public class ShimXLColor : ShimBase<XLColor>
+	public partial class ShimXLColor : ShimBase<XLColor>
 	{
 		/// <summary>
 		/// Sets the stub implementation of the static <see cref="P:ClosedXML.Excel.XLColor.LightFuchsiaPink" /> property.

@@ -12,9 +12,7 @@ namespace ClosedXML.Excel.Fakes
     /// points at nothing. Detours made through these setters only apply inside an active
     /// ShimsContext, and disposing the context removes all of them together.
     /// </summary>
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClass(typeof(XLColor))]
-    [DebuggerNonUserCode, DebuggerDisplay("Correcciones de compatibilidad (shim) de XLColor")]
-    public class ShimXLColor : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<XLColor>
+    public partial class ShimXLColor : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<XLColor>
     {
         /// <summary>
         /// Write-only by design: there is no get accessor, so a test cannot read back the delegate

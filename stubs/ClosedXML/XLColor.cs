@@ -1,4 +1,4 @@
-// Stand-in for ClosedXML's XLColor: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLColor: src/ calls none of its members; ShimXLColor names them only in strings.
 namespace ClosedXML.Excel
 {
     public class XLColor
