@@ -4,7 +4,6 @@ using System.Diagnostics;
 using ClosedXML.Excel;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 
 namespace ClosedXML.Excel.Fakes
 {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace ClosedXML.Excel
 {
-    public interface IXLRangeColumns
+    public interface IXLRangeColumns : IEnumerable<IXLRangeColumn>, IEnumerable, System.IDisposable
     {
         void Add(IXLRangeColumn columRange);
         IXLCells CellsUsed();

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace ClosedXML.Excel
 {
-    public interface IXLRangeRow : System.IDisposable
+    public interface IXLRangeRow : IXLRangeBase, System.IDisposable
     {
         int CellCount();
         IXLCell Cell(int columnNumber);

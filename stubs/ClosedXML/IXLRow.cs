@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace ClosedXML.Excel
 {
-    public interface IXLRow : System.IDisposable
+    public interface IXLRow : IXLRangeBase, System.IDisposable
     {
         IXLRow AddHorizontalPageBreak();
         IXLRow AdjustToContents();
