@@ -1,0 +1,64 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using ClosedXML.Excel;
+using ClosedXML.Excel.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using Xunit;
+
+namespace ClosedXML.Fakes.Tests
+{
+    public class Part4Tests
+    {
+        // Records the key each unstubbed member hands to its behavior.
+        private sealed class KeyBehavior : IStubBehavior
+        {
+            public readonly List<string> Keys = new List<string>();
+            public TResult Result<TStub, TResult>(IStub target, string name) where TStub : IStub { Keys.Add(name); return default(TResult); }
+            public void VoidResult<TStub>(IStub target, string name) where TStub : IStub { Keys.Add(name); }
+            public bool TryGetValue<TValue>(object target, out TValue value) { value = default(TValue); return false; }
+        }
+
+        [Fact]
+        public void AddToNamedOverloadsShareOneBehaviorKey()
+        {
+            var behavior = new KeyBehavior();
+            IXLRangeBase range = new StubIXLRangeBase { InstanceBehavior = behavior };
+            range.AddToNamed("a");
+            range.AddToNamed("a", default(XLScope));
+            range.AddToNamed("a", default(XLScope), "c");
+            Assert.Equal(new[] { "ClosedXML.Excel.IXLRangeBase.AddToNamed", "ClosedXML.Excel.IXLRangeBase.AddToNamed", "ClosedXML.Excel.IXLRangeBase.AddToNamed" }, behavior.Keys);
+        }
+
+        [Fact]
+        public void SetValueAnswersOnlyForTheRegisteredTypeArgument()
+        {
+            var stub = new StubIXLRangeBase { InstanceBehavior = StubBehaviors.NotImplemented };
+            stub.SetValueOf1M0<int>(v => stub);
+            IXLRangeBase range = stub;
+            Assert.Same(stub, range.SetValue(5));
+            Assert.Throws<NotImplementedException>(() => range.SetValue("5"));
+        }
+
+        [Fact]
+        public void BaseCollectionDispatchesEachMemberToItsOwnDelegate()
+        {
+            var cells = new StubIXLCells();
+            IEnumerator<IXLCell> cellEnumerator = new List<IXLCell>().GetEnumerator();
+            var behavior = new KeyBehavior();
+            IXLBaseCollection<IXLCell, IXLCells> collection = new StubIXLBaseCollection<IXLCell, IXLCells>
+            {
+                InstanceBehavior = behavior,
+                AddToNamedStringXLScope = (n, s) => cells,
+                CountGet = () => 3,
+                GetEnumerator = () => cellEnumerator,
+            };
+            Assert.Same(cells, collection.AddToNamed("a", default(XLScope)));
+            Assert.Null(collection.AddToNamed("a"));
+            Assert.Equal(3, collection.Count);
+            Assert.Same(cellEnumerator, collection.GetEnumerator());
+            Assert.Null(((IEnumerable)collection).GetEnumerator());
+            Assert.Equal(new[] { "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.AddToNamed", "System.Collections.IEnumerable.GetEnumerator" }, behavior.Keys);
+        }
+    }
+}
