@@ -8,6 +8,7 @@ using Xunit;
 
 namespace ClosedXML.Fakes.Tests
 {
+    [Collection("Fakes runtime")]
     public class Part4Tests
     {
         // Records the key each unstubbed member hands to its behavior.
