@@ -18,17 +18,38 @@ namespace ClosedXML.Fakes.Tests
             public TResult Result<TStub, TResult>(IStub target, string name) where TStub : IStub { Keys.Add(name); return default(TResult); }
             public void VoidResult<TStub>(IStub target, string name) where TStub : IStub { Keys.Add(name); }
             public bool TryGetValue<TValue>(object target, out TValue value) { value = default(TValue); return false; }
+            public void ValueAtReturn<TStub, TValue>(IStub target, string name, out TValue value) where TStub : IStub { Keys.Add(name); value = default(TValue); }
         }
 
         [Fact]
-        public void AddToNamedOverloadsShareOneBehaviorKey()
+        public void CellAddToNamedOverloadsShareOneBehaviorKey()
         {
             var behavior = new KeyBehavior();
-            IXLRangeBase range = new StubIXLRangeBase { InstanceBehavior = behavior };
-            range.AddToNamed("a");
-            range.AddToNamed("a", default(XLScope));
-            range.AddToNamed("a", default(XLScope), "c");
-            Assert.Equal(new[] { "ClosedXML.Excel.IXLRangeBase.AddToNamed", "ClosedXML.Excel.IXLRangeBase.AddToNamed", "ClosedXML.Excel.IXLRangeBase.AddToNamed" }, behavior.Keys);
+            IXLCell cell = new StubIXLCell { InstanceBehavior = behavior };
+            cell.AddToNamed("a");
+            cell.AddToNamed("a", default(XLScope));
+            cell.AddToNamed("a", default(XLScope), "c");
+            Assert.Equal(new[] { "ClosedXML.Excel.IXLCell.AddToNamed", "ClosedXML.Excel.IXLCell.AddToNamed", "ClosedXML.Excel.IXLCell.AddToNamed" }, behavior.Keys);
+        }
+
+        [Fact]
+        public void CellValueStoreIsSeparateFromGetValueAndSetValue()
+        {
+            IXLCell cell = new StubIXLCell { InstanceBehavior = StubBehaviors.DefaultValue };
+            cell.Value = "x";
+            cell.SetValue("y");
+            Assert.Equal("x", cell.Value);
+            Assert.Null(cell.GetValue<string>());
+        }
+
+        [Fact]
+        public void CellInsertTableAnswersOnlyForTheRegisteredTypeArgument()
+        {
+            var stub = new StubIXLCell { InstanceBehavior = StubBehaviors.NotImplemented };
+            stub.InsertTableOf1IEnumerableOfM0<int>(data => null);
+            IXLCell cell = stub;
+            Assert.Null(cell.InsertTable(new int[0]));
+            Assert.Throws<NotImplementedException>(() => cell.InsertTable(new string[0]));
         }
 
         [Fact]
