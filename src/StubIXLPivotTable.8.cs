@@ -1,6 +1,5 @@
 namespace ClosedXML.Excel.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     
     
     /// <summary>Fake for interface ClosedXML.Excel.IXLPivotTable</summary>

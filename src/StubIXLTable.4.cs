@@ -4,9 +4,6 @@ namespace ClosedXML.Excel.Fakes
     using System;
     
     
-    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(ClosedXML.Excel.IXLTable))]
-    [System.Diagnostics.DebuggerDisplayAttribute("Stub of IXLTable")]
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public partial class StubIXLTable : Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<ClosedXML.Excel.IXLTable>, ClosedXML.Excel.IXLTable {
         
         /// <summary>

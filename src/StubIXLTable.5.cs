@@ -2,8 +2,6 @@ namespace ClosedXML.Excel.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
-    using Microsoft.QualityTools.Testing.Fakes.Characters;
     using System;
     using System.Collections.Generic;
     using System.Linq.Expressions;

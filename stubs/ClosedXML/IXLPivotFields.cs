@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace ClosedXML.Excel
 {
-    public interface IXLPivotFields
+    public interface IXLPivotFields : System.Collections.Generic.IEnumerable<IXLPivotField>, System.Collections.IEnumerable
     {
         IXLPivotField Add(string sourceName);
         IXLPivotField Add(string sourceName, string customName);

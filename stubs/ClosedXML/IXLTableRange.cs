@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace ClosedXML.Excel
 {
-    public interface IXLTableRange
+    public interface IXLTableRange : IXLRange, IXLRangeBase, IDisposable
     {
         IXLTableRow FirstRowUsed(System.Func<IXLTableRow, bool> predicate);
         IXLTableRow FirstRowUsed(bool includeFormats, System.Func<IXLTableRow, bool> predicate);

@@ -1,7 +1,10 @@
-// Stand-in for ClosedXML's XLPivotField: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLPivotField: the constructor src/ calls.
 namespace ClosedXML.Excel
 {
     public class XLPivotField
     {
+        public XLPivotField(string sourceName)
+        {
+        }
     }
 }

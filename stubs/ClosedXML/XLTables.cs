@@ -1,4 +1,4 @@
-// Stand-in for ClosedXML's XLTables: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLTables: the constructor src/ calls (the implicit one).
 namespace ClosedXML.Excel
 {
     public class XLTables
