@@ -55,5 +55,16 @@ namespace ClosedXML.Fakes.Tests
 
             Assert.Equal("Sales", pivotTable.Title);
         }
+
+        [Fact]
+        public void TableMembersFromLaterPiecesAnswerThroughTheirDelegatesElseTheBehavior()
+        {
+            var theme = new XLTableTheme();
+            IXLTable table = new StubIXLTable { ThemeGet = () => theme };
+
+            Assert.Same(theme, table.Theme);
+            var error = Assert.Throws<System.NotImplementedException>(() => table.DeleteComments());
+            Assert.Contains("IXLRangeBase.DeleteComments", error.Message);
+        }
     }
 }

@@ -33,6 +33,12 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 
         void VoidResult<TStub>(IStub target, string name) where TStub : IStub;
 
+        /// <summary>The form that takes the stub type from the target.</summary>
+        void VoidResult<TStub>(TStub target, string name) where TStub : IStub
+        {
+            this.VoidResult<TStub>((IStub)target, name);
+        }
+
         /// <summary>Gives the value of an out parameter, keyed by the member name and the parameter name.</summary>
         void ValueAtReturn<TStub, TValue>(IStub target, string name, out TValue value) where TStub : IStub;
 
