@@ -2,8 +2,6 @@ namespace ClosedXML.Excel.Fakes {
     using ClosedXML.Excel;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
-    using Microsoft.QualityTools.Testing.Fakes.Sequences;
     using System;
     using System.Diagnostics;
     

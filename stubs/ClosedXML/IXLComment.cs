@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace ClosedXML.Excel
 {
-    public interface IXLComment
+    public interface IXLComment : IXLFormattedText<IXLComment>, IXLDrawing<IXLComment>
     {
         IXLRichString AddSignature();
         void Delete();

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace ClosedXML.Excel
 {
-    public interface IXLConditionalFormats
+    public interface IXLConditionalFormats : IEnumerable<IXLConditionalFormat>, IEnumerable
     {
         void Add(IXLConditionalFormat conditionalFormat);
         void RemoveAll();

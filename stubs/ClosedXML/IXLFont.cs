@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace ClosedXML.Excel
 {
-    public interface IXLFont
+    public interface IXLFont : IXLFontBase, IEquatable<IXLFont>
     {
         IXLStyle SetBold();
         IXLStyle SetBold(bool value);
