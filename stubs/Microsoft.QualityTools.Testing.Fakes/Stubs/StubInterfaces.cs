@@ -58,9 +58,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
     {
         public StubClassAttribute(Type stubbedType)
         {
-            this.StubbedType = stubbedType;
         }
-
-        public Type StubbedType { get; }
     }
 }
