@@ -1,4 +1,4 @@
-// Stand-in for ClosedXML's XLWorkbookProperties: a placeholder; the part that uses its members fills it.
+// Stand-in for ClosedXML's XLWorkbookProperties: the constructor src/ calls (the implicit one).
 namespace ClosedXML.Excel
 {
     public class XLWorkbookProperties
