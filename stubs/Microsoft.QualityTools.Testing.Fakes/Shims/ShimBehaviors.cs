@@ -7,10 +7,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
     public static class ShimBehaviors
     {
         /// <summary>Members without a shim run their real code.</summary>
-        public static readonly IShimBehavior CurrentProxy = new Behavior("CurrentProxy");
+        public static readonly IShimBehavior CurrentProxy = new Behavior();
 
         /// <summary>Members without a shim throw ShimNotImplementedException.</summary>
-        public static readonly IShimBehavior NotImplemented = new Behavior("NotImplemented");
+        public static readonly IShimBehavior NotImplemented = new Behavior();
 
         /// <summary>Attaches the behavior to the whole type, replacing any before it, while the context is open.</summary>
         public static void AttachToType(Type type, IShimBehavior behavior)
@@ -20,17 +20,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         private sealed class Behavior : IShimBehavior
         {
-            private readonly string name;
-
-            public Behavior(string name)
-            {
-                this.name = name;
-            }
-
-            public override string ToString()
-            {
-                return name;
-            }
         }
     }
 }
