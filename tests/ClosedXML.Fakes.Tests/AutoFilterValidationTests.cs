@@ -9,7 +9,7 @@ using Xunit;
 
 namespace ClosedXML.Fakes.Tests
 {
-    /// <summary>Issue 7: the filter column's generic members, and the criteria shims.</summary>
+    /// <summary>The filter column's generic members, and the criteria shims.</summary>
     [Collection("Fakes runtime")]
     public class AutoFilterValidationTests
     {

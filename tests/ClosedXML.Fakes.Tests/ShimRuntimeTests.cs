@@ -11,7 +11,7 @@ using Xunit;
 
 namespace ClosedXML.Fakes.Tests
 {
-    /// <summary>Jobs 7 to 10: shims held by the runtime while a ShimsContext is open.</summary>
+    /// <summary>Shims held by the runtime while a ShimsContext is open.</summary>
     [Collection("Fakes runtime")]
     public class ShimRuntimeTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ClosedXML.Fakes.Tests
 {
-    /// <summary>Jobs 1 to 6: stubs answering through delegates, behaviors, observers and backed properties.</summary>
+    /// <summary>Stubs answering through delegates, behaviors, observers and backed properties.</summary>
     [Collection("Fakes runtime")]
     public class StubRuntimeTests
     {

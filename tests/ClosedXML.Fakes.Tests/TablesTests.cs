@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ClosedXML.Fakes.Tests
 {
-    /// <summary>Issue 6: Bind on the table and pivot field shims, and the merged pivot table stub.</summary>
+    /// <summary>Bind on the table and pivot field shims, and the merged pivot table stub.</summary>
     [Collection("Fakes runtime")]
     public class TablesTests
     {

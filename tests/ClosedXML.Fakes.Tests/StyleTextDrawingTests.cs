@@ -5,9 +5,9 @@ using Xunit;
 
 namespace ClosedXML.Fakes.Tests
 {
-    /// <summary>Issue 8: style, text, comment, drawing and conditional format stubs.</summary>
+    /// <summary>Style, text, comment, drawing and conditional format stubs.</summary>
     [Collection("Fakes runtime")]
-    public class Part8Tests
+    public class StyleTextDrawingTests
     {
         [Fact]
         public void GenericDrawingStubAnswersEachOverloadThroughItsDelegateWithTheClosedType()

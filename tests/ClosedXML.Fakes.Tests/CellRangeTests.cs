@@ -9,7 +9,7 @@ using Xunit;
 namespace ClosedXML.Fakes.Tests
 {
     [Collection("Fakes runtime")]
-    public class Part4Tests
+    public class CellRangeTests
     {
         // Records the key each unstubbed member hands to its behavior.
         private sealed class KeyBehavior : IStubBehavior

@@ -10,9 +10,9 @@ using Xunit;
 
 namespace ClosedXML.Fakes.Tests
 {
-    /// <summary>Issue 5: the merged worksheet stub, the workbook stub and the workbook shims.</summary>
+    /// <summary>The merged worksheet stub, the workbook stub and the workbook shims.</summary>
     [Collection("Fakes runtime")]
-    public class Part5Tests
+    public class WorksheetWorkbookTests
     {
         [Fact]
         public void WorksheetMembersOfLaterPiecesAnswerThroughTheirDelegates()
