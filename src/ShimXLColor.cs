@@ -42,9 +42,8 @@ namespace ClosedXML.Excel.Fakes
             // Routes the IEquatable<XLColor> members of the shimmed XLColor to the given target,
             // so equality checks on that instance run the target's Equals rather than XLColor's
             // own. Only this one instance is affected, and only members declared by
-            // IEquatable<XLColor>. The cast matches the third type argument, which names the
-            // interface whose members are redirected.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::ClosedXML.Excel.XLColor, ClosedXML.Excel.Fakes.ShimXLColor, global::System.IEquatable<ClosedXML.Excel.XLColor>>(this, ((global::System.IEquatable<ClosedXML.Excel.XLColor>)(target)));
+            // IEquatable<XLColor>.
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::ClosedXML.Excel.XLColor, ClosedXML.Excel.Fakes.ShimXLColor, global::System.IEquatable<ClosedXML.Excel.XLColor>>(this, target);
             // Returns this same shim so that Bind can be chained after construction or after other
             // setup calls.
             return this;
@@ -63,7 +62,7 @@ namespace ClosedXML.Excel.Fakes
                 // instance, so it decides what every XLColor member with no delegate assigned
                 // does. The property has no getter, so the behavior in force cannot be read back
                 // from here. Setting it again replaces the earlier behavior for the whole type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::ClosedXML.Excel.XLColor), ((global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior)(value)));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::ClosedXML.Excel.XLColor), value);
             }
         }
         
