@@ -18,17 +18,17 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToPosition()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            int ____backingField;
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            int backingField;
             // Both delegates must be null. Setting only one of them, for example just the getter,
             // stops the backing field from being attached, and the other accessor then falls
             // through to the instance behaviour.
-            if ((this.PositionSetInt32 == null) && (this.PositionGet == null) && ____instanceBehavior.TryGetValue<int>(this, out ____backingField))
+            if ((this.PositionSetInt32 == null) && (this.PositionGet == null) && instanceBehavior.TryGetValue<int>(this, out backingField))
             {
                 // The getter and setter come from one holder, so a value written through the
                 // setter is the value the getter returns next. The holder starts with whatever the
                 // behaviour supplied.
-                var holder = new StubValueHolder<int>(____backingField);
+                var holder = new StubValueHolder<int>(backingField);
                 this.PositionGet = holder.GetGetter();
                 this.PositionSetInt32 = holder.GetSetter();
             }
@@ -41,11 +41,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToRightToLeft()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            bool ____backingField;
-            if ((this.RightToLeftSetBoolean == null) && (this.RightToLeftGet == null) && ____instanceBehavior.TryGetValue<bool>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            bool backingField;
+            if ((this.RightToLeftSetBoolean == null) && (this.RightToLeftGet == null) && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                var holder = new StubValueHolder<bool>(____backingField);
+                var holder = new StubValueHolder<bool>(backingField);
                 this.RightToLeftGet = holder.GetGetter();
                 this.RightToLeftSetBoolean = holder.GetSetter();
             }
@@ -58,11 +58,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToRowHeight()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            double ____backingField;
-            if ((this.RowHeightSetDouble == null) && (this.RowHeightGet == null) && ____instanceBehavior.TryGetValue<double>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            double backingField;
+            if ((this.RowHeightSetDouble == null) && (this.RowHeightGet == null) && instanceBehavior.TryGetValue<double>(this, out backingField))
             {
-                var holder = new StubValueHolder<double>(____backingField);
+                var holder = new StubValueHolder<double>(backingField);
                 this.RowHeightGet = holder.GetGetter();
                 this.RowHeightSetDouble = holder.GetSetter();
             }
@@ -74,11 +74,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowFormulas()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            bool ____backingField;
-            if ((this.ShowFormulasSetBoolean == null) && (this.ShowFormulasGet == null) && ____instanceBehavior.TryGetValue<bool>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            bool backingField;
+            if ((this.ShowFormulasSetBoolean == null) && (this.ShowFormulasGet == null) && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                var holder = new StubValueHolder<bool>(____backingField);
+                var holder = new StubValueHolder<bool>(backingField);
                 this.ShowFormulasGet = holder.GetGetter();
                 this.ShowFormulasSetBoolean = holder.GetSetter();
             }
@@ -90,11 +90,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowGridLines()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            bool ____backingField;
-            if ((this.ShowGridLinesSetBoolean == null) && (this.ShowGridLinesGet == null) && ____instanceBehavior.TryGetValue<bool>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            bool backingField;
+            if ((this.ShowGridLinesSetBoolean == null) && (this.ShowGridLinesGet == null) && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                var holder = new StubValueHolder<bool>(____backingField);
+                var holder = new StubValueHolder<bool>(backingField);
                 this.ShowGridLinesGet = holder.GetGetter();
                 this.ShowGridLinesSetBoolean = holder.GetSetter();
             }
@@ -106,11 +106,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowOutlineSymbols()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            bool ____backingField;
-            if ((this.ShowOutlineSymbolsSetBoolean == null) && (this.ShowOutlineSymbolsGet == null) && ____instanceBehavior.TryGetValue<bool>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            bool backingField;
+            if ((this.ShowOutlineSymbolsSetBoolean == null) && (this.ShowOutlineSymbolsGet == null) && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                var holder = new StubValueHolder<bool>(____backingField);
+                var holder = new StubValueHolder<bool>(backingField);
                 this.ShowOutlineSymbolsGet = holder.GetGetter();
                 this.ShowOutlineSymbolsSetBoolean = holder.GetSetter();
             }
@@ -122,11 +122,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowRowColHeaders()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            bool ____backingField;
-            if ((this.ShowRowColHeadersSetBoolean == null) && (this.ShowRowColHeadersGet == null) && ____instanceBehavior.TryGetValue<bool>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            bool backingField;
+            if ((this.ShowRowColHeadersSetBoolean == null) && (this.ShowRowColHeadersGet == null) && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                var holder = new StubValueHolder<bool>(____backingField);
+                var holder = new StubValueHolder<bool>(backingField);
                 this.ShowRowColHeadersGet = holder.GetGetter();
                 this.ShowRowColHeadersSetBoolean = holder.GetSetter();
             }
@@ -138,11 +138,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowRuler()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            bool ____backingField;
-            if ((this.ShowRulerSetBoolean == null) && (this.ShowRulerGet == null) && ____instanceBehavior.TryGetValue<bool>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            bool backingField;
+            if ((this.ShowRulerSetBoolean == null) && (this.ShowRulerGet == null) && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                var holder = new StubValueHolder<bool>(____backingField);
+                var holder = new StubValueHolder<bool>(backingField);
                 this.ShowRulerGet = holder.GetGetter();
                 this.ShowRulerSetBoolean = holder.GetSetter();
             }
@@ -154,11 +154,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowWhiteSpace()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            bool ____backingField;
-            if ((this.ShowWhiteSpaceSetBoolean == null) && (this.ShowWhiteSpaceGet == null) && ____instanceBehavior.TryGetValue<bool>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            bool backingField;
+            if ((this.ShowWhiteSpaceSetBoolean == null) && (this.ShowWhiteSpaceGet == null) && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                var holder = new StubValueHolder<bool>(____backingField);
+                var holder = new StubValueHolder<bool>(backingField);
                 this.ShowWhiteSpaceGet = holder.GetGetter();
                 this.ShowWhiteSpaceSetBoolean = holder.GetSetter();
             }
@@ -170,11 +170,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowZeros()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            bool ____backingField;
-            if ((this.ShowZerosSetBoolean == null) && (this.ShowZerosGet == null) && ____instanceBehavior.TryGetValue<bool>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            bool backingField;
+            if ((this.ShowZerosSetBoolean == null) && (this.ShowZerosGet == null) && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                var holder = new StubValueHolder<bool>(____backingField);
+                var holder = new StubValueHolder<bool>(backingField);
                 this.ShowZerosGet = holder.GetGetter();
                 this.ShowZerosSetBoolean = holder.GetSetter();
             }
@@ -188,11 +188,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToStyle()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.IXLStyle ____backingField;
-            if ((this.StyleSetIXLStyle == null) && (this.StyleGet == null) && ____instanceBehavior.TryGetValue<global::ClosedXML.Excel.IXLStyle>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            global::ClosedXML.Excel.IXLStyle backingField;
+            if ((this.StyleSetIXLStyle == null) && (this.StyleGet == null) && instanceBehavior.TryGetValue<global::ClosedXML.Excel.IXLStyle>(this, out backingField))
             {
-                var holder = new StubValueHolder<global::ClosedXML.Excel.IXLStyle>(____backingField);
+                var holder = new StubValueHolder<global::ClosedXML.Excel.IXLStyle>(backingField);
                 this.StyleGet = holder.GetGetter();
                 this.StyleSetIXLStyle = holder.GetSetter();
             }
@@ -204,11 +204,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToTabActive()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            bool ____backingField;
-            if ((this.TabActiveSetBoolean == null) && (this.TabActiveGet == null) && ____instanceBehavior.TryGetValue<bool>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            bool backingField;
+            if ((this.TabActiveSetBoolean == null) && (this.TabActiveGet == null) && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                var holder = new StubValueHolder<bool>(____backingField);
+                var holder = new StubValueHolder<bool>(backingField);
                 this.TabActiveGet = holder.GetGetter();
                 this.TabActiveSetBoolean = holder.GetSetter();
             }
@@ -220,11 +220,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToTabColor()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.XLColor ____backingField;
-            if ((this.TabColorSetXLColor == null) && (this.TabColorGet == null) && ____instanceBehavior.TryGetValue<global::ClosedXML.Excel.XLColor>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            global::ClosedXML.Excel.XLColor backingField;
+            if ((this.TabColorSetXLColor == null) && (this.TabColorGet == null) && instanceBehavior.TryGetValue<global::ClosedXML.Excel.XLColor>(this, out backingField))
             {
-                var holder = new StubValueHolder<global::ClosedXML.Excel.XLColor>(____backingField);
+                var holder = new StubValueHolder<global::ClosedXML.Excel.XLColor>(backingField);
                 this.TabColorGet = holder.GetGetter();
                 this.TabColorSetXLColor = holder.GetSetter();
             }
@@ -236,11 +236,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToTabSelected()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            bool ____backingField;
-            if ((this.TabSelectedSetBoolean == null) && (this.TabSelectedGet == null) && ____instanceBehavior.TryGetValue<bool>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            bool backingField;
+            if ((this.TabSelectedSetBoolean == null) && (this.TabSelectedGet == null) && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                var holder = new StubValueHolder<bool>(____backingField);
+                var holder = new StubValueHolder<bool>(backingField);
                 this.TabSelectedGet = holder.GetGetter();
                 this.TabSelectedSetBoolean = holder.GetSetter();
             }
@@ -252,11 +252,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToVisibility()
 
         {
-            var ____instanceBehavior = ((IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.XLWorksheetVisibility ____backingField;
-            if ((this.VisibilitySetXLWorksheetVisibility == null) && (this.VisibilityGet == null) && ____instanceBehavior.TryGetValue<global::ClosedXML.Excel.XLWorksheetVisibility>(this, out ____backingField))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            global::ClosedXML.Excel.XLWorksheetVisibility backingField;
+            if ((this.VisibilitySetXLWorksheetVisibility == null) && (this.VisibilityGet == null) && instanceBehavior.TryGetValue<global::ClosedXML.Excel.XLWorksheetVisibility>(this, out backingField))
             {
-                var holder = new StubValueHolder<global::ClosedXML.Excel.XLWorksheetVisibility>(____backingField);
+                var holder = new StubValueHolder<global::ClosedXML.Excel.XLWorksheetVisibility>(backingField);
                 this.VisibilityGet = holder.GetGetter();
                 this.VisibilitySetXLWorksheetVisibility = holder.GetSetter();
             }
@@ -272,11 +272,11 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToAuthor();
                 // The observer is told about the call before any delegate or fallback runs. The
                 // call is therefore recorded even when the fallback behaviour then throws.
-                var enter = ((IStubObservable)this).InstanceObserver;
-                if (enter != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLWorksheet), "Author", true, typeof(string));
-                    enter.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), enter__);
+                    var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLWorksheet), "Author", true, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
                 }
                 // The delegate is copied to a local before the null check, so the value that was
                 // checked is the value that gets invoked.
@@ -294,13 +294,13 @@ namespace ClosedXML.Excel.Fakes
                 // Attaching in the setter as well means a write made before any read still lands
                 // in the backing field.
                 this.AttachBackingFieldToAuthor();
-                var enter = ((IStubObservable)this).InstanceObserver;
-                if (enter != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Passing false binds the set accessor rather than the get accessor. The value
                     // is passed to the observer as the call's argument.
-                    var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLWorksheet), "Author", false, typeof(string));
-                    enter.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), enter__, value);
+                    var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLWorksheet), "Author", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, value);
                 }
                 var setter = this.AuthorSetString;
                 if (setter != null)
@@ -323,11 +323,11 @@ namespace ClosedXML.Excel.Fakes
         {
             get
             {
-                var enter = ((IStubObservable)this).InstanceObserver;
-                if (enter != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLBaseAutoFilter>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLBaseAutoFilter>), this, typeof(global::ClosedXML.Excel.IXLWorksheet), "AutoFilter", true, typeof(global::ClosedXML.Excel.IXLBaseAutoFilter));
-                    enter.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), enter__);
+                    var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLBaseAutoFilter>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLBaseAutoFilter>), this, typeof(global::ClosedXML.Excel.IXLWorksheet), "AutoFilter", true, typeof(global::ClosedXML.Excel.IXLBaseAutoFilter));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
                 }
                 var getter = this.AutoFilterGet;
                 if (getter != null)
@@ -342,17 +342,17 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLConditionalFormat global::ClosedXML.Excel.IXLRangeBase.AddConditionalFormat()
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The cast to a typed delegate picks the exact interface method to report. It also
                 // gives the observer a callable delegate for this call.
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLConditionalFormat>)((global::ClosedXML.Excel.IXLRangeBase)this).AddConditionalFormat;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLConditionalFormat>)((global::ClosedXML.Excel.IXLRangeBase)this).AddConditionalFormat;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            var callBase = this.AddConditionalFormat;
-            if (callBase != null)
-                return callBase();
+            var handler = this.AddConditionalFormat;
+            if (handler != null)
+                return handler();
             // The fallback result comes from the instance behaviour. What comes back when no
             // delegate is set, whether a default value or an exception, depends on the configured
             // behaviour.
@@ -365,15 +365,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.AddToNamed(string rangeName)
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRange>)((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__, rangeName);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRange>)((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeName);
             }
-            var callBase = this.AddToNamedString;
-            if (callBase != null)
-                return callBase(rangeName);
+            var handler = this.AddToNamedString;
+            if (handler != null)
+                return handler(rangeName);
             // All three AddToNamed overloads pass the same member name to the fallback. The
             // behaviour therefore cannot tell them apart by name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AddToNamed");
@@ -384,15 +384,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.AddToNamed(string rangeName, global::ClosedXML.Excel.XLScope scope)
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, global::ClosedXML.Excel.IXLRange>)((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__, rangeName, scope);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, global::ClosedXML.Excel.IXLRange>)((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeName, scope);
             }
-            var callBase = this.AddToNamedStringXLScope;
-            if (callBase != null)
-                return callBase(rangeName, scope);
+            var handler = this.AddToNamedStringXLScope;
+            if (handler != null)
+                return handler(rangeName, scope);
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AddToNamed");
         }
 
@@ -402,15 +402,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.AddToNamed(string rangeName, global::ClosedXML.Excel.XLScope scope, string comment)
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, string, global::ClosedXML.Excel.IXLRange>)((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__, rangeName, scope, comment);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, string, global::ClosedXML.Excel.IXLRange>)((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeName, scope, comment);
             }
-            var callBase = this.AddToNamedStringXLScopeString;
-            if (callBase != null)
-                return callBase(rangeName, scope, comment);
+            var handler = this.AddToNamedStringXLScopeString;
+            if (handler != null)
+                return handler(rangeName, scope, comment);
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AddToNamed");
         }
 
@@ -420,15 +420,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.AsRange()
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange>)((global::ClosedXML.Excel.IXLRangeBase)this).AsRange;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange>)((global::ClosedXML.Excel.IXLRangeBase)this).AsRange;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            var callBase = this.AsRange;
-            if (callBase != null)
-                return callBase();
+            var handler = this.AsRange;
+            if (handler != null)
+                return handler();
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AsRange");
         }
 
@@ -438,15 +438,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.Cells()
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            var callBase = this.Cells;
-            if (callBase != null)
-                return callBase();
+            var handler = this.Cells;
+            if (handler != null)
+                return handler();
             // Every Cells overload uses the same fallback name, so one behaviour result serves all
             // of them.
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
@@ -458,29 +458,29 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.Cells(string cells)
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__, cells);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, cells);
             }
-            var callBase = this.CellsString;
-            if (callBase != null)
-                return callBase(cells);
+            var handler = this.CellsString;
+            if (handler != null)
+                return handler(cells);
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
         }
 
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.Cells(bool usedCellsOnly)
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__, usedCellsOnly);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, usedCellsOnly);
             }
-            var callBase = this.CellsBoolean;
-            if (callBase != null)
-                return callBase(usedCellsOnly);
+            var handler = this.CellsBoolean;
+            if (handler != null)
+                return handler(usedCellsOnly);
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
         }
 
@@ -490,15 +490,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.Cells(global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate)
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__, predicate);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
-            var callBase = this.CellsFuncOfIXLCellBoolean;
-            if (callBase != null)
-                return callBase(predicate);
+            var handler = this.CellsFuncOfIXLCellBoolean;
+            if (handler != null)
+                return handler(predicate);
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
         }
 
@@ -508,15 +508,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.Cells(bool usedCellsOnly, bool includeFormats)
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__, usedCellsOnly, includeFormats);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, usedCellsOnly, includeFormats);
             }
-            var callBase = this.CellsBooleanBoolean;
-            if (callBase != null)
-                return callBase(usedCellsOnly, includeFormats);
+            var handler = this.CellsBooleanBoolean;
+            if (handler != null)
+                return handler(usedCellsOnly, includeFormats);
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
         }
 
@@ -527,44 +527,44 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.CellsUsed()
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            var callBase = this.CellsUsed;
-            if (callBase != null)
-                return callBase();
+            var handler = this.CellsUsed;
+            if (handler != null)
+                return handler();
             // All CellsUsed overloads share this fallback name, so they can't be told apart by it.
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
         }
 
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.CellsUsed(bool includeFormats)
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__, includeFormats);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
-            var callBase = this.CellsUsedBoolean;
-            if (callBase != null)
-                return callBase(includeFormats);
+            var handler = this.CellsUsedBoolean;
+            if (handler != null)
+                return handler(includeFormats);
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
         }
 
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.CellsUsed(global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate)
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__, predicate);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
-            var callBase = this.CellsUsedFuncOfIXLCellBoolean;
-            if (callBase != null)
-                return callBase(predicate);
+            var handler = this.CellsUsedFuncOfIXLCellBoolean;
+            if (handler != null)
+                return handler(predicate);
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
         }
 
@@ -573,15 +573,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.CellsUsed(bool includeFormats, global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate)
         {
-            var enter = ((IStubObservable)this).InstanceObserver;
-            if (enter != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var enter__ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
-                enter.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), enter__, includeFormats, predicate);
+                var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells>)((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats, predicate);
             }
-            var callBase = this.CellsUsedBooleanFuncOfIXLCellBoolean;
-            if (callBase != null)
-                return callBase(includeFormats, predicate);
+            var handler = this.CellsUsedBooleanFuncOfIXLCellBoolean;
+            if (handler != null)
+                return handler(includeFormats, predicate);
             return ((IStub)this).InstanceBehavior.Result<StubIXLWorksheet, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
         }
     }

@@ -97,15 +97,15 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToActiveCell()
         {
             IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
-            IXLCell backField_1;
+            IXLCell backingField;
             // Both delegates must be null. If a test set just one of them, the property is left
             // alone rather than mixing a custom accessor with a stored one.
-            if (ActiveCellSetIXLCell == null && ActiveCellGet == null && instanceBehavior.TryGetValue(this, out backField_1))
+            if (ActiveCellSetIXLCell == null && ActiveCellGet == null && instanceBehavior.TryGetValue(this, out backingField))
             {
                 // The getter and setter built below share one holder, so a value set through
                 // ActiveCellSetIXLCell is what ActiveCellGet returns; the first value comes from
                 // the behavior.
-                var valueHolder = new StubValueHolder<IXLCell>(backField_1);
+                var valueHolder = new StubValueHolder<IXLCell>(backingField);
                 ActiveCellGet = valueHolder.GetGetter();
                 ActiveCellSetIXLCell = valueHolder.GetSetter();
             }
@@ -138,11 +138,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToAuthor()
         {
             IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
-            string backField_1;
-            if (AuthorSetString == null && AuthorGet == null && instanceBehavior.TryGetValue(this, out backField_1))
+            string backingField;
+            if (AuthorSetString == null && AuthorGet == null && instanceBehavior.TryGetValue(this, out backingField))
             {
                 // One holder backs both accessors, so Author reads return the last written string.
-                var valueHolder = new StubValueHolder<string>(backField_1);
+                var valueHolder = new StubValueHolder<string>(backingField);
                 AuthorGet = valueHolder.GetGetter();
                 AuthorSetString = valueHolder.GetSetter();
             }
@@ -208,12 +208,12 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToColumnWidth()
         {
             IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
-            double backField_1;
-            if (ColumnWidthSetDouble == null && ColumnWidthGet == null && instanceBehavior.TryGetValue(this, out backField_1))
+            double backingField;
+            if (ColumnWidthSetDouble == null && ColumnWidthGet == null && instanceBehavior.TryGetValue(this, out backingField))
             {
                 // Getter and setter share this holder; setting 12.5 makes the next read return
                 // 12.5.
-                var valueHolder = new StubValueHolder<double>(backField_1);
+                var valueHolder = new StubValueHolder<double>(backingField);
                 ColumnWidthGet = valueHolder.GetGetter();
                 ColumnWidthSetDouble = valueHolder.GetSetter();
             }
@@ -361,11 +361,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToName()
         {
             IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
-            string backField_1;
-            if (NameSetString == null && NameGet == null && instanceBehavior.TryGetValue(this, out backField_1))
+            string backingField;
+            if (NameSetString == null && NameGet == null && instanceBehavior.TryGetValue(this, out backingField))
             {
                 // Name reads and writes share this holder once it is attached.
-                var valueHolder = new StubValueHolder<string>(backField_1);
+                var valueHolder = new StubValueHolder<string>(backingField);
                 NameGet = valueHolder.GetGetter();
                 NameSetString = valueHolder.GetSetter();
             }
