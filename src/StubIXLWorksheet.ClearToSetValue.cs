@@ -19,7 +19,7 @@ namespace ClosedXML.Excel.Fakes
         {
             // The observer is read fresh on every call, so one attached or removed mid-test takes
             // effect on the next call. A null observer just skips recording.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase> __hook;
@@ -40,7 +40,7 @@ namespace ClosedXML.Excel.Fakes
             }
             // Reached only when no delegate is set. Whatever the test set as InstanceBehavior
             // decides the result here, whether a default, an exception or a stub.
-            return ((global::ClosedXML.Excel.IXLRangeBase)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.Clear")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.Clear");
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         bool global::ClosedXML.Excel.IXLRangeBase.Contains(global::ClosedXML.Excel.IXLCell cell)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool> __hook;
@@ -62,12 +62,12 @@ namespace ClosedXML.Excel.Fakes
             }
             // All Contains overloads pass the same member name to InstanceBehavior. A behaviour
             // keyed on that name cannot tell the cell, range and address forms apart.
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains");
         }
 
         bool global::ClosedXML.Excel.IXLRangeBase.Contains(global::ClosedXML.Excel.IXLRangeBase range)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> __hook;
@@ -82,12 +82,12 @@ namespace ClosedXML.Excel.Fakes
             }
             // This uses the same name string as the IXLCell overload above, so the fallback cannot
             // distinguish them.
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains");
         }
 
         bool global::ClosedXML.Excel.IXLRangeBase.Contains(string rangeAddress)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> __hook;
@@ -100,12 +100,12 @@ namespace ClosedXML.Excel.Fakes
             {
                 return ContainsString(rangeAddress);
             }
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains");
         }
 
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLRangeBase.CreatePivotTable(global::ClosedXML.Excel.IXLCell targetCell)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable> __hook;
@@ -116,7 +116,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 return CreatePivotTableIXLCell(targetCell);
             }
-            return ((global::ClosedXML.Excel.IXLPivotTable)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLRangeBase.CreatePivotTable")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLRangeBase.CreatePivotTable");
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLRangeBase.CreatePivotTable(global::ClosedXML.Excel.IXLCell targetCell, string name)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable> __hook;
@@ -140,7 +140,7 @@ namespace ClosedXML.Excel.Fakes
             }
             // This fallback shares its name string with the one-argument CreatePivotTable
             // overload.
-            return ((global::ClosedXML.Excel.IXLPivotTable)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLRangeBase.CreatePivotTable")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLRangeBase.CreatePivotTable");
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         void global::ClosedXML.Excel.IXLRangeBase.DeleteComments()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __hook;
@@ -170,7 +170,7 @@ namespace ClosedXML.Excel.Fakes
 
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.FirstCell()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> __hook;
@@ -183,12 +183,12 @@ namespace ClosedXML.Excel.Fakes
             {
                 return FirstCell();
             }
-            return ((global::ClosedXML.Excel.IXLCell)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCell")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCell");
         }
 
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.FirstCellUsed()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> __hook;
@@ -199,7 +199,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 return FirstCellUsed();
             }
-            return ((global::ClosedXML.Excel.IXLCell)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
         }
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.FirstCellUsed(bool includeFormats)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> __hook;
@@ -221,12 +221,12 @@ namespace ClosedXML.Excel.Fakes
             {
                 return FirstCellUsedBoolean(includeFormats);
             }
-            return ((global::ClosedXML.Excel.IXLCell)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
         }
 
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.FirstCellUsed(global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> __hook;
@@ -241,12 +241,12 @@ namespace ClosedXML.Excel.Fakes
             }
             // Every FirstCellUsed overload falls back under one name, whatever arguments were
             // passed.
-            return ((global::ClosedXML.Excel.IXLCell)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
         }
 
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.FirstCellUsed(bool includeFormats, global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> __hook;
@@ -259,12 +259,12 @@ namespace ClosedXML.Excel.Fakes
                 // predicate.
                 return FirstCellUsedBooleanFuncOfIXLCellBoolean(includeFormats, predicate);
             }
-            return ((global::ClosedXML.Excel.IXLCell)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
         }
 
         bool global::ClosedXML.Excel.IXLRangeBase.Intersects(global::ClosedXML.Excel.IXLRangeBase range)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> __hook;
@@ -276,12 +276,12 @@ namespace ClosedXML.Excel.Fakes
                 return IntersectsIXLRangeBase(range);
             }
             // Both Intersects overloads fall back under the same name string.
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.Intersects")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.Intersects");
         }
 
         bool global::ClosedXML.Excel.IXLRangeBase.Intersects(string rangeAddress)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> __hook;
@@ -292,12 +292,12 @@ namespace ClosedXML.Excel.Fakes
             {
                 return IntersectsString(rangeAddress);
             }
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.Intersects")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.Intersects");
         }
 
         bool global::ClosedXML.Excel.IXLRangeBase.IsEmpty()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __hook;
@@ -310,12 +310,12 @@ namespace ClosedXML.Excel.Fakes
             {
                 return IsEmpty();
             }
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsEmpty")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsEmpty");
         }
 
         bool global::ClosedXML.Excel.IXLRangeBase.IsEmpty(bool includeFormats)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool> __hook;
@@ -328,12 +328,12 @@ namespace ClosedXML.Excel.Fakes
             }
             // This fallback shares its name with the parameterless IsEmpty, so one behaviour
             // serves both.
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsEmpty")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsEmpty");
         }
 
         bool global::ClosedXML.Excel.IXLRangeBase.IsMerged()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __hook;
@@ -346,12 +346,12 @@ namespace ClosedXML.Excel.Fakes
             {
                 return IsMerged();
             }
-            return ((bool)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsMerged")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsMerged");
         }
 
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.LastCell()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> __hook;
@@ -362,12 +362,12 @@ namespace ClosedXML.Excel.Fakes
             {
                 return LastCell();
             }
-            return ((global::ClosedXML.Excel.IXLCell)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCell")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCell");
         }
 
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.LastCellUsed()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> __hook;
@@ -378,7 +378,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 return LastCellUsed();
             }
-            return ((global::ClosedXML.Excel.IXLCell)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.LastCellUsed(global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> __hook;
@@ -399,12 +399,12 @@ namespace ClosedXML.Excel.Fakes
                 return LastCellUsedFuncOfIXLCellBoolean(predicate);
             }
             // All four LastCellUsed overloads share this fallback name.
-            return ((global::ClosedXML.Excel.IXLCell)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
         }
 
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.LastCellUsed(bool includeFormats)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> __hook;
@@ -415,12 +415,12 @@ namespace ClosedXML.Excel.Fakes
             {
                 return LastCellUsedBoolean(includeFormats);
             }
-            return ((global::ClosedXML.Excel.IXLCell)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
         }
 
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.LastCellUsed(bool includeFormats, global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> __hook;
@@ -431,7 +431,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 return LastCellUsedBooleanFuncOfIXLCellBoolean(includeFormats, predicate);
             }
-            return ((global::ClosedXML.Excel.IXLCell)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
         }
 
         /// <summary>
@@ -440,7 +440,7 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.Merge()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> __hook;
@@ -451,12 +451,12 @@ namespace ClosedXML.Excel.Fakes
             {
                 return Merge();
             }
-            return ((global::ClosedXML.Excel.IXLRange)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Merge")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Merge");
         }
 
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.Merge(bool checkIntersect)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange> __hook;
@@ -470,12 +470,12 @@ namespace ClosedXML.Excel.Fakes
                 return MergeBoolean(checkIntersect);
             }
             // Both Merge overloads fall back under the same name.
-            return ((global::ClosedXML.Excel.IXLRange)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Merge")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Merge");
         }
 
         void global::ClosedXML.Excel.IXLRangeBase.Select()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __hook;
@@ -496,7 +496,7 @@ namespace ClosedXML.Excel.Fakes
 
         global::ClosedXML.Excel.IXLAutoFilter global::ClosedXML.Excel.IXLRangeBase.SetAutoFilter()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter> __hook;
@@ -509,12 +509,12 @@ namespace ClosedXML.Excel.Fakes
             }
             // With no delegate, the returned filter is whatever InstanceBehavior yields. Tests
             // that use the result should set SetAutoFilter.
-            return ((global::ClosedXML.Excel.IXLAutoFilter)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLAutoFilter>(this, "ClosedXML.Excel.IXLRangeBase.SetAutoFilter")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLAutoFilter>(this, "ClosedXML.Excel.IXLRangeBase.SetAutoFilter");
         }
 
         global::ClosedXML.Excel.IXLDataValidation global::ClosedXML.Excel.IXLRangeBase.SetDataValidation()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation> __hook;
@@ -527,7 +527,7 @@ namespace ClosedXML.Excel.Fakes
             }
             // The same applies here: the returned validation object comes from InstanceBehavior
             // unless SetDataValidation is set.
-            return ((global::ClosedXML.Excel.IXLDataValidation)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLDataValidation>(this, "ClosedXML.Excel.IXLRangeBase.SetDataValidation")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLDataValidation>(this, "ClosedXML.Excel.IXLRangeBase.SetDataValidation");
         }
 
         /// <summary>
@@ -536,7 +536,7 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLRangeBase global::ClosedXML.Excel.IXLRangeBase.SetValue<T>(T value)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase> __hook;
@@ -556,7 +556,7 @@ namespace ClosedXML.Excel.Fakes
             }
             // The fallback name omits the type argument, so every instantiation of SetValue shares
             // one behaviour entry.
-            return ((global::ClosedXML.Excel.IXLRangeBase)(((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.SetValue")));
+            return ((IStub)(this)).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLWorksheet, global::ClosedXML.Excel.IXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.SetValue");
         }
     }
 }
