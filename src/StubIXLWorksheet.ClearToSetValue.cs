@@ -22,15 +22,15 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase> __hook;
-                // The hook is built through a cast to the interface, so it names the interface
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase> callback;
+                // The callback is built through a cast to the interface, so it names the interface
                 // method being observed. Without the cast, the name would resolve to this stub's
                 // delegate field of the same kind.
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase>(((global::ClosedXML.Excel.IXLRangeBase)this).Clear);
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase>(((global::ClosedXML.Excel.IXLRangeBase)this).Clear);
                 // The interface type is passed here, not the stub type. The observer will then
                 // match the call against the IXLRangeBase member, since this member is an explicit
                 // implementation.
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(clearOptions));
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(clearOptions));
             }
             // ClearXLClearOptions is the stub's settable delegate field. The suffix encodes the
             // parameter types so each overload gets its own field.
@@ -52,9 +52,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Contains);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(cell));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Contains);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(cell));
             }
             if ((ContainsIXLCell != null))
             {
@@ -70,11 +70,11 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Contains);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Contains);
                 // The range argument goes to the observer as is, null included. This stub never
                 // checks or copies arguments.
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(range));
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(range));
             }
             if ((ContainsIXLRangeBase != null))
             {
@@ -90,11 +90,11 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Contains);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Contains);
                 // A null or empty address is recorded and forwarded unchanged. Any check on the
                 // address belongs to the test's delegate.
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(rangeAddress));
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(rangeAddress));
             }
             if ((ContainsString != null))
             {
@@ -108,9 +108,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable>(((global::ClosedXML.Excel.IXLRangeBase)this).CreatePivotTable);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(targetCell));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable>(((global::ClosedXML.Excel.IXLRangeBase)this).CreatePivotTable);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(targetCell));
             }
             if ((CreatePivotTableIXLCell != null))
             {
@@ -128,11 +128,11 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable>(((global::ClosedXML.Excel.IXLRangeBase)this).CreatePivotTable);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable>(((global::ClosedXML.Excel.IXLRangeBase)this).CreatePivotTable);
                 // With several parameters, each argument is passed to Enter as a separate object,
                 // in declaration order.
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(targetCell), (object)(name));
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(targetCell), (object)(name));
             }
             if ((CreatePivotTableIXLCellString != null))
             {
@@ -151,9 +151,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLRangeBase)this).DeleteComments);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLRangeBase)this).DeleteComments);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback));
             }
             // Inside an explicit interface implementation, DeleteComments here means the stub's
             // delegate field, not this method. So this is a null check on the field, not
@@ -173,12 +173,12 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCell);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCell);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback));
             }
             // FirstCell here is the stub's delegate field. The interface method is reachable only
-            // through a cast, as on the hook line above.
+            // through a cast, as on the callback line above.
             if ((FirstCell != null))
             {
                 return FirstCell();
@@ -191,9 +191,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback));
             }
             if ((FirstCellUsed != null))
             {
@@ -211,11 +211,11 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed);
                 // The bool argument is boxed to object for Enter, so the observer receives a boxed
                 // value, not a bool.
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(includeFormats));
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(includeFormats));
             }
             if ((FirstCellUsedBoolean != null))
             {
@@ -229,11 +229,11 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed);
                 // The predicate delegate is passed on unchanged. The stub never invokes it, so its
                 // side effects run only if the test's delegate calls it.
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(predicate));
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(predicate));
             }
             if ((FirstCellUsedFuncOfIXLCellBoolean != null))
             {
@@ -249,9 +249,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(includeFormats), (object)(predicate));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(includeFormats), (object)(predicate));
             }
             if ((FirstCellUsedBooleanFuncOfIXLCellBoolean != null))
             {
@@ -267,9 +267,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Intersects);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(range));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Intersects);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(range));
             }
             if ((IntersectsIXLRangeBase != null))
             {
@@ -284,9 +284,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Intersects);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(rangeAddress));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Intersects);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(rangeAddress));
             }
             if ((IntersectsString != null))
             {
@@ -300,9 +300,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((global::ClosedXML.Excel.IXLRangeBase)this).IsEmpty);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((global::ClosedXML.Excel.IXLRangeBase)this).IsEmpty);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback));
             }
             // IsEmpty here is the delegate field. If it is null, the result comes from
             // InstanceBehavior, not from any real emptiness check.
@@ -318,9 +318,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).IsEmpty);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(includeFormats));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).IsEmpty);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(includeFormats));
             }
             if ((IsEmptyBoolean != null))
             {
@@ -336,9 +336,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((global::ClosedXML.Excel.IXLRangeBase)this).IsMerged);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((global::ClosedXML.Excel.IXLRangeBase)this).IsMerged);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback));
             }
             // IsMerged here is the delegate field. It is unrelated to the Merge fields below, so
             // setting Merge does not change what IsMerged returns.
@@ -354,9 +354,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCell);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCell);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback));
             }
             if ((LastCell != null))
             {
@@ -370,9 +370,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback));
             }
             if ((LastCellUsed != null))
             {
@@ -390,9 +390,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(predicate));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(predicate));
             }
             if ((LastCellUsedFuncOfIXLCellBoolean != null))
             {
@@ -407,9 +407,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(includeFormats));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(includeFormats));
             }
             if ((LastCellUsedBoolean != null))
             {
@@ -423,9 +423,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(includeFormats), (object)(predicate));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(includeFormats), (object)(predicate));
             }
             if ((LastCellUsedBooleanFuncOfIXLCellBoolean != null))
             {
@@ -443,9 +443,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLRangeBase)this).Merge);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLRangeBase)this).Merge);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback));
             }
             if ((Merge != null))
             {
@@ -459,9 +459,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLRangeBase)this).Merge);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(checkIntersect));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLRangeBase)this).Merge);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(checkIntersect));
             }
             // MergeBoolean handles only calls that pass checkIntersect. Calls to Merge with no
             // arguments use the Merge field.
@@ -478,12 +478,12 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLRangeBase)this).Select);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLRangeBase)this).Select);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback));
             }
             // Select here is the delegate field. The interface Select is reached only through the
-            // cast on the hook line.
+            // cast on the callback line.
             if ((Select != null))
             {
                 Select();
@@ -499,9 +499,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter>(((global::ClosedXML.Excel.IXLRangeBase)this).SetAutoFilter);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter>(((global::ClosedXML.Excel.IXLRangeBase)this).SetAutoFilter);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback));
             }
             if ((SetAutoFilter != null))
             {
@@ -517,9 +517,9 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation> __hook;
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation>(((global::ClosedXML.Excel.IXLRangeBase)this).SetDataValidation);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation> callback;
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation>(((global::ClosedXML.Excel.IXLRangeBase)this).SetDataValidation);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback));
             }
             if ((SetDataValidation != null))
             {
@@ -539,11 +539,11 @@ namespace ClosedXML.Excel.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase> __hook;
-                // The hook is closed over the same T as this call, so the observer sees the exact
-                // instantiation that was invoked.
-                __hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase>(((global::ClosedXML.Excel.IXLRangeBase)this).SetValue<T>);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(__hook), (object)(value));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase> callback;
+                // The callback is closed over the same T as this call, so the observer sees the
+                // exact instantiation that was invoked.
+                callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase>(((global::ClosedXML.Excel.IXLRangeBase)this).SetValue<T>);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)(callback), (object)(value));
             }
             // This local is named SetValue and shadows the interface member name within this
             // method.

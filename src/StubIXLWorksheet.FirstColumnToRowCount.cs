@@ -19,14 +19,14 @@ namespace ClosedXML.Excel.Fakes
         {
             // The observer is read once into a local, so a test that swaps observers mid-call
             // cannot make the null check and the Enter call see different objects.
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 // The delegate wraps this interface member itself, not the test's delegate, so the
                 // observer records which interface method was called regardless of how the stub is
                 // configured.
                 var dlg = new FakesDelegates.Func<IXLColumn>(((IXLWorksheet)this).FirstColumn);
-                _instance.Enter(typeof (IXLWorksheet), dlg);
+                observer.Enter(typeof (IXLWorksheet), dlg);
             }
             // This reads the public delegate field of the same name. Assigning null to it restores
             // the fallback for later calls.
@@ -47,11 +47,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLColumn IXLWorksheet.FirstColumnUsed() 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLColumn>(((IXLWorksheet)this).FirstColumnUsed);
-                _instance.Enter(typeof (IXLWorksheet), dlg);
+                observer.Enter(typeof (IXLWorksheet), dlg);
             }
             FakesDelegates.Func<IXLColumn> fakedFunc = this.FirstColumnUsed;
             if (fakedFunc != null) 
@@ -68,13 +68,13 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLColumn IXLWorksheet.FirstColumnUsed(bool includeFormats) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<bool, IXLColumn>(((IXLWorksheet)this).FirstColumnUsed);
                 // Arguments follow the delegate in the same order as the parameters, so the
                 // observer records the actual value of includeFormats.
-                _instance.Enter(typeof (IXLWorksheet), dlg, includeFormats);
+                observer.Enter(typeof (IXLWorksheet), dlg, includeFormats);
             }
             FakesDelegates.Func<bool, IXLColumn> fakedFunc = this.FirstColumnUsedBoolean;
             if (fakedFunc != null) 
@@ -89,11 +89,11 @@ namespace ClosedXML.Excel.Fakes
 
         IXLRow IXLWorksheet.FirstRow() 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLRow>(((IXLWorksheet)this).FirstRow);
-                _instance.Enter(typeof (IXLWorksheet), dlg);
+                observer.Enter(typeof (IXLWorksheet), dlg);
             }
             FakesDelegates.Func<IXLRow> fakedFunc = this.FirstRow;
             if (fakedFunc != null) 
@@ -106,11 +106,11 @@ namespace ClosedXML.Excel.Fakes
 
         IXLRow IXLWorksheet.FirstRowUsed() 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLRow>(((IXLWorksheet)this).FirstRowUsed);
-                _instance.Enter(typeof (IXLWorksheet), dlg);
+                observer.Enter(typeof (IXLWorksheet), dlg);
             }
             FakesDelegates.Func<IXLRow> fakedFunc = this.FirstRowUsed;
             if (fakedFunc != null) 
@@ -126,11 +126,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLRow IXLWorksheet.FirstRowUsed(bool includeFormats) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<bool, IXLRow>(((IXLWorksheet)this).FirstRowUsed);
-                _instance.Enter(typeof (IXLWorksheet), dlg, includeFormats);
+                observer.Enter(typeof (IXLWorksheet), dlg, includeFormats);
             }
             FakesDelegates.Func<bool, IXLRow> fakedFunc = this.FirstRowUsedBoolean;
             if (fakedFunc != null) 
@@ -148,11 +148,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLWorksheet IXLWorksheet.Hide() 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLWorksheet>(((IXLWorksheet)this).Hide);
-                _instance.Enter(typeof (IXLWorksheet), dlg);
+                observer.Enter(typeof (IXLWorksheet), dlg);
             }
             FakesDelegates.Func<IXLWorksheet> fakedFunc = this.Hide;
             if (fakedFunc != null) 
@@ -165,11 +165,11 @@ namespace ClosedXML.Excel.Fakes
 
         IXLColumn IXLWorksheet.LastColumn() 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLColumn>(((IXLWorksheet)this).LastColumn);
-                _instance.Enter(typeof (IXLWorksheet), dlg);
+                observer.Enter(typeof (IXLWorksheet), dlg);
             }
             FakesDelegates.Func<IXLColumn> fakedFunc = this.LastColumn;
             if (fakedFunc != null) 
@@ -182,11 +182,11 @@ namespace ClosedXML.Excel.Fakes
 
         IXLColumn IXLWorksheet.LastColumnUsed() 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLColumn>(((IXLWorksheet)this).LastColumnUsed);
-                _instance.Enter(typeof (IXLWorksheet), dlg);
+                observer.Enter(typeof (IXLWorksheet), dlg);
             }
             FakesDelegates.Func<IXLColumn> fakedFunc = this.LastColumnUsed;
             if (fakedFunc != null) 
@@ -202,11 +202,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLColumn IXLWorksheet.LastColumnUsed(bool includeFormats) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<bool, IXLColumn>(((IXLWorksheet)this).LastColumnUsed);
-                _instance.Enter(typeof (IXLWorksheet), dlg, includeFormats);
+                observer.Enter(typeof (IXLWorksheet), dlg, includeFormats);
             }
             FakesDelegates.Func<bool, IXLColumn> fakedFunc = this.LastColumnUsedBoolean;
             if (fakedFunc != null) 
@@ -219,11 +219,11 @@ namespace ClosedXML.Excel.Fakes
 
         IXLRow IXLWorksheet.LastRow() 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLRow>(((IXLWorksheet)this).LastRow);
-                _instance.Enter(typeof (IXLWorksheet), dlg);
+                observer.Enter(typeof (IXLWorksheet), dlg);
             }
             FakesDelegates.Func<IXLRow> fakedFunc = this.LastRow;
             if (fakedFunc != null) 
@@ -236,11 +236,11 @@ namespace ClosedXML.Excel.Fakes
 
         IXLRow IXLWorksheet.LastRowUsed() 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLRow>(((IXLWorksheet)this).LastRowUsed);
-                _instance.Enter(typeof (IXLWorksheet), dlg);
+                observer.Enter(typeof (IXLWorksheet), dlg);
             }
             FakesDelegates.Func<IXLRow> fakedFunc = this.LastRowUsed;
             if (fakedFunc != null) 
@@ -256,11 +256,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLRow IXLWorksheet.LastRowUsed(bool includeFormats) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<bool, IXLRow>(((IXLWorksheet)this).LastRowUsed);
-                _instance.Enter(typeof (IXLWorksheet), dlg, includeFormats);
+                observer.Enter(typeof (IXLWorksheet), dlg, includeFormats);
             }
             FakesDelegates.Func<bool, IXLRow> fakedFunc = this.LastRowUsedBoolean;
             if (fakedFunc != null) 
@@ -277,11 +277,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLNamedRange IXLWorksheet.NamedRange(string rangeName) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<string, IXLNamedRange>(((IXLWorksheet)this).NamedRange);
-                _instance.Enter(typeof (IXLWorksheet), dlg, rangeName);
+                observer.Enter(typeof (IXLWorksheet), dlg, rangeName);
             }
             FakesDelegates.Func<string, IXLNamedRange> fakedFunc = this.NamedRangeString;
             if (fakedFunc != null) 
@@ -297,11 +297,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLWorksheet.PivotTable(string name) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<string, IXLPivotTable>(((IXLWorksheet)this).PivotTable);
-                _instance.Enter(typeof (IXLWorksheet), dlg, name);
+                observer.Enter(typeof (IXLWorksheet), dlg, name);
             }
             FakesDelegates.Func<string, IXLPivotTable> fakedFunc = this.PivotTableString;
             if (fakedFunc != null) 
@@ -314,11 +314,11 @@ namespace ClosedXML.Excel.Fakes
 
         IXLSheetProtection IXLWorksheet.Protect() 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLSheetProtection>(((IXLWorksheet)this).Protect);
-                _instance.Enter(typeof (IXLWorksheet), dlg);
+                observer.Enter(typeof (IXLWorksheet), dlg);
             }
             FakesDelegates.Func<IXLSheetProtection> fakedFunc = this.Protect;
             if (fakedFunc != null) 
@@ -335,11 +335,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLSheetProtection IXLWorksheet.Protect(string password) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<string, IXLSheetProtection>(((IXLWorksheet)this).Protect);
-                _instance.Enter(typeof (IXLWorksheet), dlg, password);
+                observer.Enter(typeof (IXLWorksheet), dlg, password);
             }
             FakesDelegates.Func<string, IXLSheetProtection> fakedFunc = this.ProtectString;
             if (fakedFunc != null) 
@@ -358,11 +358,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLRange IXLWorksheet.Range(IXLRangeAddress rangeAddress) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLRangeAddress, IXLRange>(((IXLWorksheet)this).Range);
-                _instance.Enter(typeof (IXLWorksheet), dlg, rangeAddress);
+                observer.Enter(typeof (IXLWorksheet), dlg, rangeAddress);
             }
             FakesDelegates.Func<IXLRangeAddress, IXLRange> fakedFunc = this.RangeIXLRangeAddress;
             if (fakedFunc != null) 
@@ -375,11 +375,11 @@ namespace ClosedXML.Excel.Fakes
 
         IXLRange IXLWorksheet.Range(string rangeAddress) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<string, IXLRange>(((IXLWorksheet)this).Range);
-                _instance.Enter(typeof (IXLWorksheet), dlg, rangeAddress);
+                observer.Enter(typeof (IXLWorksheet), dlg, rangeAddress);
             }
             FakesDelegates.Func<string, IXLRange> fakedFunc = this.RangeString;
             if (fakedFunc != null) 
@@ -396,11 +396,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLRange IXLWorksheet.Range(IXLAddress firstCellAddress, IXLAddress lastCellAddress) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLAddress, IXLAddress, IXLRange>(((IXLWorksheet)this).Range);
-                _instance.Enter(typeof (IXLWorksheet), dlg, firstCellAddress, lastCellAddress);
+                observer.Enter(typeof (IXLWorksheet), dlg, firstCellAddress, lastCellAddress);
             }
             FakesDelegates.Func<IXLAddress, IXLAddress, IXLRange> fakedFunc = this.RangeIXLAddressIXLAddress;
             if (fakedFunc != null) 
@@ -416,11 +416,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLRange IXLWorksheet.Range(IXLCell firstCell, IXLCell lastCell) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLCell, IXLCell, IXLRange>(((IXLWorksheet)this).Range);
-                _instance.Enter(typeof (IXLWorksheet), dlg, firstCell, lastCell);
+                observer.Enter(typeof (IXLWorksheet), dlg, firstCell, lastCell);
             }
             FakesDelegates.Func<IXLCell, IXLCell, IXLRange> fakedFunc = this.RangeIXLCellIXLCell;
             if (fakedFunc != null) 
@@ -436,11 +436,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLRange IXLWorksheet.Range(string firstCellAddress, string lastCellAddress) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<string, string, IXLRange>(((IXLWorksheet)this).Range);
-                _instance.Enter(typeof (IXLWorksheet), dlg, firstCellAddress, lastCellAddress);
+                observer.Enter(typeof (IXLWorksheet), dlg, firstCellAddress, lastCellAddress);
             }
             FakesDelegates.Func<string, string, IXLRange> fakedFunc = this.RangeStringString;
             if (fakedFunc != null) 
@@ -458,13 +458,13 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLRange IXLWorksheet.Range(int firstCellRow, int firstCellColumn, int lastCellRow, int lastCellColumn) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 // Passing four ints to Enter boxes each one. The observer receives them in the
                 // same order as the parameters.
                 var dlg = new FakesDelegates.Func<int, int, int, int, IXLRange>(((IXLWorksheet)this).Range);
-                _instance.Enter(typeof (IXLWorksheet), dlg, firstCellRow, firstCellColumn, lastCellRow, lastCellColumn);
+                observer.Enter(typeof (IXLWorksheet), dlg, firstCellRow, firstCellColumn, lastCellRow, lastCellColumn);
             }
             FakesDelegates.Func<int, int, int, int, IXLRange> fakedFunc = this.RangeInt32Int32Int32Int32;
             if (fakedFunc != null) 
@@ -477,11 +477,11 @@ namespace ClosedXML.Excel.Fakes
 
         IXLRange IXLWorksheet.RangeUsed() 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<IXLRange>(((IXLWorksheet)this).RangeUsed);
-                _instance.Enter(typeof (IXLWorksheet), dlg);
+                observer.Enter(typeof (IXLWorksheet), dlg);
             }
             FakesDelegates.Func<IXLRange> fakedFunc = this.RangeUsed;
             if (fakedFunc != null) 
@@ -497,11 +497,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLRange IXLWorksheet.RangeUsed(bool includeFormats) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<bool, IXLRange>(((IXLWorksheet)this).RangeUsed);
-                _instance.Enter(typeof (IXLWorksheet), dlg, includeFormats);
+                observer.Enter(typeof (IXLWorksheet), dlg, includeFormats);
             }
             FakesDelegates.Func<bool, IXLRange> fakedFunc = this.RangeUsedBoolean;
             if (fakedFunc != null) 
@@ -518,11 +518,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLRanges IXLWorksheet.Ranges(string ranges) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<string, IXLRanges>(((IXLWorksheet)this).Ranges);
-                _instance.Enter(typeof (IXLWorksheet), dlg, ranges);
+                observer.Enter(typeof (IXLWorksheet), dlg, ranges);
             }
             FakesDelegates.Func<string, IXLRanges> fakedFunc = this.RangesString;
             if (fakedFunc != null) 
@@ -539,11 +539,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLRow IXLWorksheet.Row(int row) 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<int, IXLRow>(((IXLWorksheet)this).Row);
-                _instance.Enter(typeof (IXLWorksheet), dlg, row);
+                observer.Enter(typeof (IXLWorksheet), dlg, row);
             }
             FakesDelegates.Func<int, IXLRow> fakedFunc = this.RowInt32;
             if (fakedFunc != null) 
@@ -560,11 +560,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         int IXLWorksheet.RowCount() 
         {
-            var _instance = ((IStubObservable) this).InstanceObserver;
-            if (_instance != null) 
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) 
             {
                 var dlg = new FakesDelegates.Func<int>(((IXLWorksheet)this).RowCount);
-                _instance.Enter(typeof (IXLWorksheet), dlg);
+                observer.Enter(typeof (IXLWorksheet), dlg);
             }
             FakesDelegates.Func<int> fakedFunc = this.RowCount;
             if (fakedFunc != null) 

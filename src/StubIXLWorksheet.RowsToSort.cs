@@ -24,8 +24,8 @@ namespace ClosedXML.Excel.Fakes
                 // Enter receives a delegate bound to this same explicit interface method, not to
                 // the settable field, so the observer can tell which overload was called. The
                 // parameterless overloads pass no extra arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRows> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRows>(((global::ClosedXML.Excel.IXLWorksheet)this).Rows);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRows> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRows>(((global::ClosedXML.Excel.IXLWorksheet)this).Rows);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
             }
             // The field is copied into a local before the null check so that a test clearing it on
             // another thread between the check and the call cannot cause a null invocation. The
@@ -51,10 +51,10 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRows> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRows>(((global::ClosedXML.Excel.IXLWorksheet)this).Rows);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRows> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRows>(((global::ClosedXML.Excel.IXLWorksheet)this).Rows);
                                    // The rows text is passed after the delegate so the observer
                                    // records the argument the caller actually gave.
-                                   observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, rows);
+                                   observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, rows);
             }
             // This uses the RowsString field, not Rows, so setting the parameterless behaviour has
             // no effect on this overload.
@@ -77,10 +77,10 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRows> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRows>(((global::ClosedXML.Excel.IXLWorksheet)this).Rows);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRows> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRows>(((global::ClosedXML.Excel.IXLWorksheet)this).Rows);
                                    // The observer gets both bounds in parameter order, first then
                                    // last.
-                                   observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, firstRow, lastRow);
+                                   observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, firstRow, lastRow);
             }
             // The field name carries both parameter types, one for each int, in declaration order.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRows> func = this.RowsInt32Int32;
@@ -100,11 +100,11 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLRow, bool>, global::ClosedXML.Excel.IXLRows> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLRow, bool>, global::ClosedXML.Excel.IXLRows>(((global::ClosedXML.Excel.IXLWorksheet)this).RowsUsed);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLRow, bool>, global::ClosedXML.Excel.IXLRows> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLRow, bool>, global::ClosedXML.Excel.IXLRows>(((global::ClosedXML.Excel.IXLWorksheet)this).RowsUsed);
                                                     // The predicate itself is recorded, not any result
                                                     // of calling it, so a null predicate is recorded as
                                                     // null.
-                                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, predicate);
+                                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, predicate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLRow, bool>, global::ClosedXML.Excel.IXLRows> func = this.RowsUsedFuncOfIXLRowBoolean;
             if (func != null)
@@ -124,8 +124,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLRow, bool>, global::ClosedXML.Excel.IXLRows> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLRow, bool>, global::ClosedXML.Excel.IXLRows>(((global::ClosedXML.Excel.IXLWorksheet)this).RowsUsed);
-                                                            observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, includeFormats, predicate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLRow, bool>, global::ClosedXML.Excel.IXLRows> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLRow, bool>, global::ClosedXML.Excel.IXLRows>(((global::ClosedXML.Excel.IXLWorksheet)this).RowsUsed);
+                                                            observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, includeFormats, predicate);
             }
             // This is a separate field from RowsUsedFuncOfIXLRowBoolean; neither overload forwards
             // to the other.
@@ -147,8 +147,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetRightToLeft);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetRightToLeft);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
             }
             // The field has the same name as the interface method. This compiles because the
             // method is implemented explicitly and is not a member visible on the class.
@@ -172,8 +172,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetRightToLeft);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetRightToLeft);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> func = this.SetRightToLeftBoolean;
             if (func != null)
@@ -192,8 +192,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowFormulas);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowFormulas);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowFormulas;
             if (func != null)
@@ -211,8 +211,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowFormulas);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowFormulas);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowFormulasBoolean;
             if (func != null)
@@ -231,8 +231,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowGridLines);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowGridLines);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowGridLines;
             if (func != null)
@@ -250,8 +250,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowGridLines);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowGridLines);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowGridLinesBoolean;
             if (func != null)
@@ -270,8 +270,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowOutlineSymbols);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowOutlineSymbols);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowOutlineSymbols;
             if (func != null)
@@ -289,8 +289,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowOutlineSymbols);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowOutlineSymbols);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowOutlineSymbolsBoolean;
             if (func != null)
@@ -309,8 +309,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowRowColHeaders);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowRowColHeaders);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowRowColHeaders;
             if (func != null)
@@ -328,8 +328,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowRowColHeaders);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowRowColHeaders);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowRowColHeadersBoolean;
             if (func != null)
@@ -348,8 +348,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowRuler);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowRuler);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowRuler;
             if (func != null)
@@ -367,8 +367,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowRuler);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowRuler);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowRulerBoolean;
             if (func != null)
@@ -386,8 +386,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowWhiteSpace);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowWhiteSpace);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowWhiteSpace;
             if (func != null)
@@ -405,8 +405,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowWhiteSpace);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowWhiteSpace);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowWhiteSpaceBoolean;
             if (func != null)
@@ -424,8 +424,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowZeros);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowZeros);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowZeros;
             if (func != null)
@@ -444,8 +444,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowZeros);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetShowZeros);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> func = this.SetShowZerosBoolean;
             if (func != null)
@@ -464,8 +464,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetTabActive);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetTabActive);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> func = this.SetTabActive;
             if (func != null)
@@ -483,8 +483,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetTabActive);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetTabActive);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> func = this.SetTabActiveBoolean;
             if (func != null)
@@ -503,8 +503,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetTabColor);
-                                   observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, color);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetTabColor);
+                                   observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, color);
             }
             // The field name adds the parameter type, giving SetTabColorXLColor. This is the only
             // overload of SetTabColor here.
@@ -525,8 +525,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetTabSelected);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetTabSelected);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> func = this.SetTabSelected;
             if (func != null)
@@ -544,8 +544,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetTabSelected);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet>(((global::ClosedXML.Excel.IXLWorksheet)this).SetTabSelected);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLWorksheet> func = this.SetTabSelectedBoolean;
             if (func != null)
@@ -564,8 +564,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             { 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> @__ctor = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLWorksheet)this).Sort);
-                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), @__ctor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLWorksheet)this).Sort);
+                                    observer.Enter(typeof(global::ClosedXML.Excel.IXLWorksheet), callback);
             }
             // The parameterless Sort uses the bare field name Sort.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> func = this.Sort;

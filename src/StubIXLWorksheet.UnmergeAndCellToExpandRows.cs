@@ -27,8 +27,8 @@ namespace ClosedXML.Excel.Fakes
                 // The delegate given to the observer wraps the explicit interface member, not the
                 // Unmerge field. The observer thus records which interface method was called, even
                 // when no handler is set and the field is null.
-                FakesDelegates.Func<ClosedXML.Excel.IXLRange> _d = new FakesDelegates.Func<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLRangeBase)this).Unmerge);
-                observer.Enter(typeof(IXLRangeBase), _d);
+                FakesDelegates.Func<ClosedXML.Excel.IXLRange> callback = new FakesDelegates.Func<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLRangeBase)this).Unmerge);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             // The field shares the method's name but is a different member. Copying it into a
             // local means the handler that was null-checked is the same one that gets invoked,
@@ -55,10 +55,10 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<ClosedXML.Excel.IXLAddress, ClosedXML.Excel.IXLCell> _d = new FakesDelegates.Func<ClosedXML.Excel.IXLAddress, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLWorksheet)this).Cell);
+                FakesDelegates.Func<ClosedXML.Excel.IXLAddress, ClosedXML.Excel.IXLCell> callback = new FakesDelegates.Func<ClosedXML.Excel.IXLAddress, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLWorksheet)this).Cell);
                 // The argument goes to the observer before the handler sees it, so the observer
                 // records it even if the handler throws.
-                observer.Enter(typeof(IXLWorksheet), _d, cellAddressInRange);
+                observer.Enter(typeof(IXLWorksheet), callback, cellAddressInRange);
             }
             FakesDelegates.Func<ClosedXML.Excel.IXLAddress, ClosedXML.Excel.IXLCell> func = this.CellIXLAddress;
             if ((object)func != null)
@@ -75,8 +75,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, ClosedXML.Excel.IXLCell> _d = new FakesDelegates.Func<string, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLWorksheet)this).Cell);
-                observer.Enter(typeof(IXLWorksheet), _d, cellAddressInRange);
+                FakesDelegates.Func<string, ClosedXML.Excel.IXLCell> callback = new FakesDelegates.Func<string, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLWorksheet)this).Cell);
+                observer.Enter(typeof(IXLWorksheet), callback, cellAddressInRange);
             }
             FakesDelegates.Func<string, ClosedXML.Excel.IXLCell> func = this.CellString;
             if ((object)func != null)
@@ -91,10 +91,10 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int, string, ClosedXML.Excel.IXLCell> _d = new FakesDelegates.Func<int, string, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLWorksheet)this).Cell);
+                FakesDelegates.Func<int, string, ClosedXML.Excel.IXLCell> callback = new FakesDelegates.Func<int, string, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLWorksheet)this).Cell);
                 // Row and column are passed to the observer in parameter order, matching the
                 // delegate's signature.
-                observer.Enter(typeof(IXLWorksheet), _d, row, column);
+                observer.Enter(typeof(IXLWorksheet), callback, row, column);
             }
             FakesDelegates.Func<int, string, ClosedXML.Excel.IXLCell> func = this.CellInt32String;
             if ((object)func != null)
@@ -109,8 +109,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int, int, ClosedXML.Excel.IXLCell> _d = new FakesDelegates.Func<int, int, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLWorksheet)this).Cell);
-                observer.Enter(typeof(IXLWorksheet), _d, row, column);
+                FakesDelegates.Func<int, int, ClosedXML.Excel.IXLCell> callback = new FakesDelegates.Func<int, int, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLWorksheet)this).Cell);
+                observer.Enter(typeof(IXLWorksheet), callback, row, column);
             }
             FakesDelegates.Func<int, int, ClosedXML.Excel.IXLCell> func = this.CellInt32Int32;
             if ((object)func != null)
@@ -130,8 +130,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet> _d = new FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CollapseColumns);
-                observer.Enter(typeof(IXLWorksheet), _d);
+                FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet> callback = new FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CollapseColumns);
+                observer.Enter(typeof(IXLWorksheet), callback);
             }
             FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet> func = this.CollapseColumns;
             if ((object)func != null)
@@ -151,8 +151,8 @@ namespace ClosedXML.Excel.Fakes
                 // The delegate's parameter type chooses the int overload of CollapseColumns.
                 // Changing it to the parameterless Func would bind the other overload and the
                 // observer would record the wrong member.
-                FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet> _d = new FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CollapseColumns);
-                observer.Enter(typeof(IXLWorksheet), _d, outlineLevel);
+                FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet> callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CollapseColumns);
+                observer.Enter(typeof(IXLWorksheet), callback, outlineLevel);
             }
             FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet> func = this.CollapseColumnsInt32;
             if ((object)func != null)
@@ -167,8 +167,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet> _d = new FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CollapseRows);
-                observer.Enter(typeof(IXLWorksheet), _d);
+                FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet> callback = new FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CollapseRows);
+                observer.Enter(typeof(IXLWorksheet), callback);
             }
             FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet> func = this.CollapseRows;
             if ((object)func != null)
@@ -183,8 +183,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet> _d = new FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CollapseRows);
-                observer.Enter(typeof(IXLWorksheet), _d, outlineLevel);
+                FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet> callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CollapseRows);
+                observer.Enter(typeof(IXLWorksheet), callback, outlineLevel);
             }
             FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet> func = this.CollapseRowsInt32;
             if ((object)func != null)
@@ -199,8 +199,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, ClosedXML.Excel.IXLColumn> _d = new FakesDelegates.Func<string, ClosedXML.Excel.IXLColumn>(((ClosedXML.Excel.IXLWorksheet)this).Column);
-                observer.Enter(typeof(IXLWorksheet), _d, column);
+                FakesDelegates.Func<string, ClosedXML.Excel.IXLColumn> callback = new FakesDelegates.Func<string, ClosedXML.Excel.IXLColumn>(((ClosedXML.Excel.IXLWorksheet)this).Column);
+                observer.Enter(typeof(IXLWorksheet), callback, column);
             }
             FakesDelegates.Func<string, ClosedXML.Excel.IXLColumn> func = this.ColumnString;
             if ((object)func != null)
@@ -215,8 +215,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int, ClosedXML.Excel.IXLColumn> _d = new FakesDelegates.Func<int, ClosedXML.Excel.IXLColumn>(((ClosedXML.Excel.IXLWorksheet)this).Column);
-                observer.Enter(typeof(IXLWorksheet), _d, column);
+                FakesDelegates.Func<int, ClosedXML.Excel.IXLColumn> callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLColumn>(((ClosedXML.Excel.IXLWorksheet)this).Column);
+                observer.Enter(typeof(IXLWorksheet), callback, column);
             }
             FakesDelegates.Func<int, ClosedXML.Excel.IXLColumn> func = this.ColumnInt32;
             if ((object)func != null)
@@ -235,8 +235,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int> _d = new FakesDelegates.Func<int>(((ClosedXML.Excel.IXLWorksheet)this).ColumnCount);
-                observer.Enter(typeof(IXLWorksheet), _d);
+                FakesDelegates.Func<int> callback = new FakesDelegates.Func<int>(((ClosedXML.Excel.IXLWorksheet)this).ColumnCount);
+                observer.Enter(typeof(IXLWorksheet), callback);
             }
             FakesDelegates.Func<int> func = this.ColumnCount;
             if ((object)func != null)
@@ -251,8 +251,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<ClosedXML.Excel.IXLColumns> _d = new FakesDelegates.Func<ClosedXML.Excel.IXLColumns>(((ClosedXML.Excel.IXLWorksheet)this).Columns);
-                observer.Enter(typeof(IXLWorksheet), _d);
+                FakesDelegates.Func<ClosedXML.Excel.IXLColumns> callback = new FakesDelegates.Func<ClosedXML.Excel.IXLColumns>(((ClosedXML.Excel.IXLWorksheet)this).Columns);
+                observer.Enter(typeof(IXLWorksheet), callback);
             }
             FakesDelegates.Func<ClosedXML.Excel.IXLColumns> func = this.Columns;
             if ((object)func != null)
@@ -267,8 +267,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, ClosedXML.Excel.IXLColumns> _d = new FakesDelegates.Func<string, ClosedXML.Excel.IXLColumns>(((ClosedXML.Excel.IXLWorksheet)this).Columns);
-                observer.Enter(typeof(IXLWorksheet), _d, columns);
+                FakesDelegates.Func<string, ClosedXML.Excel.IXLColumns> callback = new FakesDelegates.Func<string, ClosedXML.Excel.IXLColumns>(((ClosedXML.Excel.IXLWorksheet)this).Columns);
+                observer.Enter(typeof(IXLWorksheet), callback, columns);
             }
             FakesDelegates.Func<string, ClosedXML.Excel.IXLColumns> func = this.ColumnsString;
             if ((object)func != null)
@@ -283,8 +283,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, string, ClosedXML.Excel.IXLColumns> _d = new FakesDelegates.Func<string, string, ClosedXML.Excel.IXLColumns>(((ClosedXML.Excel.IXLWorksheet)this).Columns);
-                observer.Enter(typeof(IXLWorksheet), _d, firstColumn, lastColumn);
+                FakesDelegates.Func<string, string, ClosedXML.Excel.IXLColumns> callback = new FakesDelegates.Func<string, string, ClosedXML.Excel.IXLColumns>(((ClosedXML.Excel.IXLWorksheet)this).Columns);
+                observer.Enter(typeof(IXLWorksheet), callback, firstColumn, lastColumn);
             }
             FakesDelegates.Func<string, string, ClosedXML.Excel.IXLColumns> func = this.ColumnsStringString;
             if ((object)func != null)
@@ -299,8 +299,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int, int, ClosedXML.Excel.IXLColumns> _d = new FakesDelegates.Func<int, int, ClosedXML.Excel.IXLColumns>(((ClosedXML.Excel.IXLWorksheet)this).Columns);
-                observer.Enter(typeof(IXLWorksheet), _d, firstColumn, lastColumn);
+                FakesDelegates.Func<int, int, ClosedXML.Excel.IXLColumns> callback = new FakesDelegates.Func<int, int, ClosedXML.Excel.IXLColumns>(((ClosedXML.Excel.IXLWorksheet)this).Columns);
+                observer.Enter(typeof(IXLWorksheet), callback, firstColumn, lastColumn);
             }
             FakesDelegates.Func<int, int, ClosedXML.Excel.IXLColumns> func = this.ColumnsInt32Int32;
             if ((object)func != null)
@@ -319,8 +319,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<Func<IXLColumn, Boolean>, ClosedXML.Excel.IXLColumns> _d = new FakesDelegates.Func<Func<IXLColumn, Boolean>, ClosedXML.Excel.IXLColumns>(((ClosedXML.Excel.IXLWorksheet)this).ColumnsUsed);
-                observer.Enter(typeof(IXLWorksheet), _d, predicate);
+                FakesDelegates.Func<Func<IXLColumn, Boolean>, ClosedXML.Excel.IXLColumns> callback = new FakesDelegates.Func<Func<IXLColumn, Boolean>, ClosedXML.Excel.IXLColumns>(((ClosedXML.Excel.IXLWorksheet)this).ColumnsUsed);
+                observer.Enter(typeof(IXLWorksheet), callback, predicate);
             }
             FakesDelegates.Func<Func<IXLColumn, Boolean>, ClosedXML.Excel.IXLColumns> func = this.ColumnsUsedFuncOfIXLColumnBoolean;
             if ((object)func != null)
@@ -340,8 +340,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<bool, Func<IXLColumn, Boolean>, ClosedXML.Excel.IXLColumns> _d = new FakesDelegates.Func<bool, Func<IXLColumn, Boolean>, ClosedXML.Excel.IXLColumns>(((ClosedXML.Excel.IXLWorksheet)this).ColumnsUsed);
-                observer.Enter(typeof(IXLWorksheet), _d, includeFormats, predicate);
+                FakesDelegates.Func<bool, Func<IXLColumn, Boolean>, ClosedXML.Excel.IXLColumns> callback = new FakesDelegates.Func<bool, Func<IXLColumn, Boolean>, ClosedXML.Excel.IXLColumns>(((ClosedXML.Excel.IXLWorksheet)this).ColumnsUsed);
+                observer.Enter(typeof(IXLWorksheet), callback, includeFormats, predicate);
             }
             FakesDelegates.Func<bool, Func<IXLColumn, Boolean>, ClosedXML.Excel.IXLColumns> func = this.ColumnsUsedBooleanFuncOfIXLColumnBoolean;
             if ((object)func != null)
@@ -361,8 +361,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, ClosedXML.Excel.IXLWorksheet> _d = new FakesDelegates.Func<string, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CopyTo);
-                observer.Enter(typeof(IXLWorksheet), _d, newSheetName);
+                FakesDelegates.Func<string, ClosedXML.Excel.IXLWorksheet> callback = new FakesDelegates.Func<string, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CopyTo);
+                observer.Enter(typeof(IXLWorksheet), callback, newSheetName);
             }
             FakesDelegates.Func<string, ClosedXML.Excel.IXLWorksheet> func = this.CopyToString;
             if ((object)func != null)
@@ -377,8 +377,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<ClosedXML.Excel.XLWorkbook, string, ClosedXML.Excel.IXLWorksheet> _d = new FakesDelegates.Func<ClosedXML.Excel.XLWorkbook, string, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CopyTo);
-                observer.Enter(typeof(IXLWorksheet), _d, workbook, newSheetName);
+                FakesDelegates.Func<ClosedXML.Excel.XLWorkbook, string, ClosedXML.Excel.IXLWorksheet> callback = new FakesDelegates.Func<ClosedXML.Excel.XLWorkbook, string, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CopyTo);
+                observer.Enter(typeof(IXLWorksheet), callback, workbook, newSheetName);
             }
             FakesDelegates.Func<ClosedXML.Excel.XLWorkbook, string, ClosedXML.Excel.IXLWorksheet> func = this.CopyToXLWorkbookString;
             if ((object)func != null)
@@ -393,8 +393,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, int, ClosedXML.Excel.IXLWorksheet> _d = new FakesDelegates.Func<string, int, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CopyTo);
-                observer.Enter(typeof(IXLWorksheet), _d, newSheetName, position);
+                FakesDelegates.Func<string, int, ClosedXML.Excel.IXLWorksheet> callback = new FakesDelegates.Func<string, int, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CopyTo);
+                observer.Enter(typeof(IXLWorksheet), callback, newSheetName, position);
             }
             FakesDelegates.Func<string, int, ClosedXML.Excel.IXLWorksheet> func = this.CopyToStringInt32;
             if ((object)func != null)
@@ -409,10 +409,10 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<ClosedXML.Excel.XLWorkbook, string, int, ClosedXML.Excel.IXLWorksheet> _d = new FakesDelegates.Func<ClosedXML.Excel.XLWorkbook, string, int, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CopyTo);
+                FakesDelegates.Func<ClosedXML.Excel.XLWorkbook, string, int, ClosedXML.Excel.IXLWorksheet> callback = new FakesDelegates.Func<ClosedXML.Excel.XLWorkbook, string, int, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).CopyTo);
                 // The observer receives all three arguments in declared order: workbook, name,
                 // position.
-                observer.Enter(typeof(IXLWorksheet), _d, workbook, newSheetName, position);
+                observer.Enter(typeof(IXLWorksheet), callback, workbook, newSheetName, position);
             }
             FakesDelegates.Func<ClosedXML.Excel.XLWorkbook, string, int, ClosedXML.Excel.IXLWorksheet> func = this.CopyToXLWorkbookStringInt32;
             if ((object)func != null)
@@ -430,8 +430,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action _d = new FakesDelegates.Action(((ClosedXML.Excel.IXLWorksheet)this).Delete);
-                observer.Enter(typeof(IXLWorksheet), _d);
+                FakesDelegates.Action callback = new FakesDelegates.Action(((ClosedXML.Excel.IXLWorksheet)this).Delete);
+                observer.Enter(typeof(IXLWorksheet), callback);
             }
             FakesDelegates.Action action = this.Delete;
             if ((object)action != null)
@@ -454,8 +454,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, object> _d = new FakesDelegates.Func<string, object>(((ClosedXML.Excel.IXLWorksheet)this).Evaluate);
-                observer.Enter(typeof(IXLWorksheet), _d, expression);
+                FakesDelegates.Func<string, object> callback = new FakesDelegates.Func<string, object>(((ClosedXML.Excel.IXLWorksheet)this).Evaluate);
+                observer.Enter(typeof(IXLWorksheet), callback, expression);
             }
             FakesDelegates.Func<string, object> func = this.EvaluateString;
             if ((object)func != null)
@@ -474,8 +474,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet> _d = new FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).ExpandColumns);
-                observer.Enter(typeof(IXLWorksheet), _d);
+                FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet> callback = new FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).ExpandColumns);
+                observer.Enter(typeof(IXLWorksheet), callback);
             }
             FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet> func = this.ExpandColumns;
             if ((object)func != null)
@@ -490,8 +490,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet> _d = new FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).ExpandColumns);
-                observer.Enter(typeof(IXLWorksheet), _d, outlineLevel);
+                FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet> callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).ExpandColumns);
+                observer.Enter(typeof(IXLWorksheet), callback, outlineLevel);
             }
             FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet> func = this.ExpandColumnsInt32;
             if ((object)func != null)
@@ -506,8 +506,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet> _d = new FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).ExpandRows);
-                observer.Enter(typeof(IXLWorksheet), _d);
+                FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet> callback = new FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).ExpandRows);
+                observer.Enter(typeof(IXLWorksheet), callback);
             }
             FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet> func = this.ExpandRows;
             if ((object)func != null)
@@ -522,8 +522,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet> _d = new FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).ExpandRows);
-                observer.Enter(typeof(IXLWorksheet), _d, outlineLevel);
+                FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet> callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet>(((ClosedXML.Excel.IXLWorksheet)this).ExpandRows);
+                observer.Enter(typeof(IXLWorksheet), callback, outlineLevel);
             }
             FakesDelegates.Func<int, ClosedXML.Excel.IXLWorksheet> func = this.ExpandRowsInt32;
             if ((object)func != null)
