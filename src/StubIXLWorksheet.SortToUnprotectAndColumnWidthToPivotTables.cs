@@ -39,7 +39,7 @@ namespace ClosedXML.Excel.Fakes
             // When no delegate is set, the result comes from InstanceBehavior under the name
             // "ClosedXML.Excel.IXLWorksheet.Sort". Both Sort overloads pass the same name, so a
             // behaviour keyed by that name cannot tell them apart.
-            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLRange>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.Sort");
+            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLRange>(this, "ClosedXML.Excel.IXLWorksheet.Sort");
         }
 
         /// <summary>Calls the stub of IXLWorksheet.Sort()</summary>
@@ -61,7 +61,7 @@ namespace ClosedXML.Excel.Fakes
                 return func(columnToSortBy, sortOrder, matchCase, ignoreBlanks);
             // The member name is the same as for the string-column overload, so both Sort
             // overloads fall back to the same default behaviour.
-            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLRange>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.Sort");
+            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLRange>(this, "ClosedXML.Excel.IXLWorksheet.Sort");
         }
 
         /// <summary>Calls the stub of IXLWorksheet.SortLeftToRight()</summary>
@@ -79,7 +79,7 @@ namespace ClosedXML.Excel.Fakes
             FakesDelegates.Func<XLSortOrder, bool, bool, IXLRange> func = SortLeftToRightXLSortOrderBooleanBoolean;
             if (func != null)
                 return func(sortOrder, matchCase, ignoreBlanks);
-            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLRange>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.SortLeftToRight");
+            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLRange>(this, "ClosedXML.Excel.IXLWorksheet.SortLeftToRight");
         }
 
         /// <summary>Calls the stub of IXLWorksheet.Table()</summary>
@@ -95,7 +95,7 @@ namespace ClosedXML.Excel.Fakes
                 return func(name);
             // Both Table overloads report "ClosedXML.Excel.IXLWorksheet.Table" to the fallback
             // behaviour.
-            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLTable>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.Table");
+            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLTable>(this, "ClosedXML.Excel.IXLWorksheet.Table");
         }
 
         /// <summary>Calls the stub of IXLWorksheet.Table()</summary>
@@ -107,7 +107,7 @@ namespace ClosedXML.Excel.Fakes
             FakesDelegates.Func<int, IXLTable> func = TableInt32;
             if (func != null)
                 return func(index);
-            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLTable>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.Table");
+            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLTable>(this, "ClosedXML.Excel.IXLWorksheet.Table");
         }
 
         /// <summary>Calls the stub of IXLWorksheet.Unhide()</summary>
@@ -121,7 +121,7 @@ namespace ClosedXML.Excel.Fakes
             FakesDelegates.Func<IXLWorksheet> func = Unhide;
             if (func != null)
                 return func();
-            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLWorksheet>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.Unhide");
+            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLWorksheet>(this, "ClosedXML.Excel.IXLWorksheet.Unhide");
         }
 
         /// <summary>Calls the stub of IXLWorksheet.Unprotect()</summary>
@@ -135,7 +135,7 @@ namespace ClosedXML.Excel.Fakes
             FakesDelegates.Func<IXLSheetProtection> func = Unprotect;
             if (func != null)
                 return func();
-            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLSheetProtection>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.Unprotect");
+            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLSheetProtection>(this, "ClosedXML.Excel.IXLWorksheet.Unprotect");
         }
 
         /// <summary>Calls the stub of IXLWorksheet.Unprotect()</summary>
@@ -147,7 +147,7 @@ namespace ClosedXML.Excel.Fakes
             FakesDelegates.Func<string, IXLSheetProtection> func = UnprotectString;
             if (func != null)
                 return func(password);
-            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLSheetProtection>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.Unprotect");
+            return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLSheetProtection>(this, "ClosedXML.Excel.IXLWorksheet.Unprotect");
         }
 
         /// <summary>Gets or sets the stub of IXLWorksheet.ColumnWidth()</summary>
@@ -168,7 +168,7 @@ namespace ClosedXML.Excel.Fakes
                     return func();
                 // With no delegate, the default behaviour is looked up under the accessor name
                 // get_ColumnWidth, not ColumnWidth.
-                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, double>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.get_ColumnWidth");
+                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, double>(this, "ClosedXML.Excel.IXLWorksheet.get_ColumnWidth");
             }
             set
             {
@@ -182,7 +182,7 @@ namespace ClosedXML.Excel.Fakes
                 if (action != null)
                     action(value);
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubIXLWorksheet>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.set_ColumnWidth");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubIXLWorksheet>(this, "ClosedXML.Excel.IXLWorksheet.set_ColumnWidth");
             }
         }
 
@@ -197,7 +197,7 @@ namespace ClosedXML.Excel.Fakes
                 FakesDelegates.Func<IXLConditionalFormats> func = ConditionalFormatsGet;
                 if (func != null)
                     return func();
-                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLConditionalFormats>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.get_ConditionalFormats");
+                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLConditionalFormats>(this, "ClosedXML.Excel.IXLWorksheet.get_ConditionalFormats");
             }
         }
 
@@ -215,7 +215,7 @@ namespace ClosedXML.Excel.Fakes
                 if (action != null)
                     action(value);
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubIXLWorksheet>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLRangeBase.set_DataType");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubIXLWorksheet>(this, "ClosedXML.Excel.IXLRangeBase.set_DataType");
             }
         }
 
@@ -230,7 +230,7 @@ namespace ClosedXML.Excel.Fakes
                 FakesDelegates.Func<IXLDataValidations> func = DataValidationsGet;
                 if (func != null)
                     return func();
-                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLDataValidations>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.get_DataValidations");
+                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLDataValidations>(this, "ClosedXML.Excel.IXLWorksheet.get_DataValidations");
             }
         }
 
@@ -248,7 +248,7 @@ namespace ClosedXML.Excel.Fakes
                 if (action != null)
                     action(value);
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubIXLWorksheet>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLRangeBase.set_FormulaA1");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubIXLWorksheet>(this, "ClosedXML.Excel.IXLRangeBase.set_FormulaA1");
             }
         }
 
@@ -264,7 +264,7 @@ namespace ClosedXML.Excel.Fakes
                 if (action != null)
                     action(value);
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubIXLWorksheet>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLRangeBase.set_FormulaR1C1");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubIXLWorksheet>(this, "ClosedXML.Excel.IXLRangeBase.set_FormulaR1C1");
             }
         }
 
@@ -281,7 +281,7 @@ namespace ClosedXML.Excel.Fakes
                 FakesDelegates.Func<IXLHyperlinks> func = HyperlinksGet;
                 if (func != null)
                     return func();
-                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLHyperlinks>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLRangeBase.get_Hyperlinks");
+                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLHyperlinks>(this, "ClosedXML.Excel.IXLRangeBase.get_Hyperlinks");
             }
         }
 
@@ -296,7 +296,7 @@ namespace ClosedXML.Excel.Fakes
                 FakesDelegates.Func<IXLRanges> func = MergedRangesGet;
                 if (func != null)
                     return func();
-                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLRanges>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.get_MergedRanges");
+                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLRanges>(this, "ClosedXML.Excel.IXLWorksheet.get_MergedRanges");
             }
         }
 
@@ -312,12 +312,10 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable) this).InstanceObserver;
                 if (instanceObserver != null)
                     instanceObserver.Enter(typeof (IXLWorksheet), (Delegate) StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), (object) this, typeof(IXLWorksheet), "Name", true, typeof(string)));
-                // The cast matches the declared delegate type and does not change which delegate
-                // runs.
-                FakesDelegates.Func<string> func = (FakesDelegates.Func<string>) NameGet;
+                FakesDelegates.Func<string> func = NameGet;
                 if (func != null)
                     return func();
-                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, string>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.get_Name");
+                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, string>(this, "ClosedXML.Excel.IXLWorksheet.get_Name");
             }
             set
             {
@@ -327,11 +325,11 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable) this).InstanceObserver;
                 if (instanceObserver != null)
                     instanceObserver.Enter(typeof (IXLWorksheet), (Delegate) StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), (object) this, typeof(IXLWorksheet), "Name", false, typeof(string)), (object) value);
-                FakesDelegates.Action<string> action = (FakesDelegates.Action<string>) NameSetString;
+                FakesDelegates.Action<string> action = NameSetString;
                 if (action != null)
                     action(value);
                 else
-                    ((IStub) this).InstanceBehavior.VoidResult<StubIXLWorksheet>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.set_Name");
+                    ((IStub) this).InstanceBehavior.VoidResult<StubIXLWorksheet>(this, "ClosedXML.Excel.IXLWorksheet.set_Name");
             }
         }
 
@@ -345,10 +343,10 @@ namespace ClosedXML.Excel.Fakes
                     instanceObserver.Enter(typeof (IXLWorksheet), (Delegate) StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLNamedRanges>), (object) this, typeof(IXLWorksheet), "NamedRanges", true, typeof(IXLNamedRanges)));
                 // The read-only collection properties that follow all have only a Get delegate;
                 // none of them can be assigned through the stub.
-                FakesDelegates.Func<IXLNamedRanges> func = (FakesDelegates.Func<IXLNamedRanges>) NamedRangesGet;
+                FakesDelegates.Func<IXLNamedRanges> func = NamedRangesGet;
                 if (func != null)
                     return func();
-                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLNamedRanges>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.get_NamedRanges");
+                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLNamedRanges>(this, "ClosedXML.Excel.IXLWorksheet.get_NamedRanges");
             }
         }
 
@@ -363,7 +361,7 @@ namespace ClosedXML.Excel.Fakes
                 FakesDelegates.Func<IXLOutline> func = OutlineGet;
                 if (func != null)
                     return func();
-                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLOutline>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.get_Outline");
+                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLOutline>(this, "ClosedXML.Excel.IXLWorksheet.get_Outline");
             }
         }
 
@@ -378,7 +376,7 @@ namespace ClosedXML.Excel.Fakes
                 FakesDelegates.Func<IXLPageSetup> func = PageSetupGet;
                 if (func != null)
                     return func();
-                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLPageSetup>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.get_PageSetup");
+                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLPageSetup>(this, "ClosedXML.Excel.IXLWorksheet.get_PageSetup");
             }
         }
 
@@ -390,10 +388,10 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable) this).InstanceObserver;
                 if (instanceObserver != null)
                     instanceObserver.Enter(typeof (IXLWorksheet), (Delegate) StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLPivotTables>), (object) this, typeof(IXLWorksheet), "PivotTables", true, typeof(IXLPivotTables)));
-                FakesDelegates.Func<IXLPivotTables> func = (FakesDelegates.Func<IXLPivotTables>) PivotTablesGet;
+                FakesDelegates.Func<IXLPivotTables> func = PivotTablesGet;
                 if (func != null)
                     return func();
-                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLPivotTables>((StubIXLWorksheet) this, "ClosedXML.Excel.IXLWorksheet.get_PivotTables");
+                return ((IStub) this).InstanceBehavior.Result<StubIXLWorksheet, IXLPivotTables>(this, "ClosedXML.Excel.IXLWorksheet.get_PivotTables");
             }
         }
     }
