@@ -24,13 +24,13 @@ namespace ClosedXML.Excel.Fakes
                 shim) {
                 // The array length has to equal the number of generic parameters on
                 // LoadTextBoxInset. The method has one, T, so the array holds a single element.
-                global::System.Type[] T_Type_Array = new global::System.Type[1];
-                T_Type_Array[0] = typeof(T);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(T);
                 // Generic methods register through SetGenericShimNonPublicInstance, which takes
                 // the type arguments separately from the parameter types. The parameter list still
-                // names the closed type IXLDrawing<T>, so it and T_Type_Array must use the same T.
+                // names the closed type IXLDrawing<T>, so it and typeArguments must use the same T.
                 // Each T a test uses needs its own call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimNonPublicInstance(shim, typeof(global::ClosedXML.Excel.XLWorkbook), null, "LoadTextBoxInset", T_Type_Array, typeof(void), new Type[] {typeof(ClosedXML.Excel.IXLDrawing<T>), typeof(System.Xml.Linq.XAttribute)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimNonPublicInstance(shim, typeof(global::ClosedXML.Excel.XLWorkbook), null, "LoadTextBoxInset", typeArguments, typeof(void), new Type[] {typeof(ClosedXML.Excel.IXLDrawing<T>), typeof(System.Xml.Linq.XAttribute)});
             }
             
             /// <summary>
@@ -41,11 +41,11 @@ namespace ClosedXML.Excel.Fakes
                 shim) {
                 // This mirrors LoadTextBoxInset. One slot is needed because LoadTextBox has a
                 // single generic parameter.
-                global::System.Type[] T_Type_Array = new global::System.Type[1];
-                T_Type_Array[0] = typeof(T);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(T);
                 // Only the second parameter type, XElement, tells this registration apart from
                 // LoadTextBoxInset. Both use the same generic type argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimNonPublicInstance(shim, typeof(global::ClosedXML.Excel.XLWorkbook), null, "LoadTextBox", T_Type_Array, typeof(void), new Type[] {typeof(ClosedXML.Excel.IXLDrawing<T>), typeof(System.Xml.Linq.XElement)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimNonPublicInstance(shim, typeof(global::ClosedXML.Excel.XLWorkbook), null, "LoadTextBox", typeArguments, typeof(void), new Type[] {typeof(ClosedXML.Excel.IXLDrawing<T>), typeof(System.Xml.Linq.XElement)});
             }
             
             /// <summary>
