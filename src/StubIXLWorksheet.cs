@@ -40,7 +40,7 @@ namespace ClosedXML.Excel.Fakes
                 // Copy the delegate to a local first so the observer notification and the call
                 // below use the same delegate, even if a test reassigns the field meanwhile.
                 FakesDelegates.Func<IXLCell> activeCellGet = ActiveCellGet;
-                IStub @this = (IStub) this;
+                IStub stub = (IStub) this;
                 IStubObserver instanceObserver = ((IStubObservable) this).InstanceObserver;
                 // Observing is optional; with no observer the call goes straight to the delegate
                 // or the behavior.
@@ -57,7 +57,7 @@ namespace ClosedXML.Excel.Fakes
                 // the instance behavior, keyed by the full accessor name; what comes back, a
                 // default or an exception, depends on that behavior.
                 return activeCellGet == null
-                    ? @this.InstanceBehavior.Result<StubIXLWorksheet, IXLCell>(this, "ClosedXML.Excel.IXLWorksheet.get_ActiveCell")
+                    ? stub.InstanceBehavior.Result<StubIXLWorksheet, IXLCell>(this, "ClosedXML.Excel.IXLWorksheet.get_ActiveCell")
                     : activeCellGet();
             }
             set
@@ -68,7 +68,7 @@ namespace ClosedXML.Excel.Fakes
 
                 // Read once into a local, for the same reason as in the getter.
                 FakesDelegates.Action<IXLCell> action = ActiveCellSetIXLCell;
-                IStub @this = (IStub) this;
+                IStub stub = (IStub) this;
                 IStubObserver instanceObserver = ((IStubObservable) this).InstanceObserver;
                 if (instanceObserver != null)
                 {
@@ -81,7 +81,7 @@ namespace ClosedXML.Excel.Fakes
                 // With no setter delegate the write goes to the instance behavior, which may
                 // ignore it or throw; the value is only kept when the backing field was attached.
                 if (action == null)
-                    @this.InstanceBehavior.VoidResult<StubIXLWorksheet>(this, "ClosedXML.Excel.IXLWorksheet.set_ActiveCell");
+                    stub.InstanceBehavior.VoidResult<StubIXLWorksheet>(this, "ClosedXML.Excel.IXLWorksheet.set_ActiveCell");
                 else
                     action(value);
             }
