@@ -40,7 +40,7 @@ namespace ClosedXML.Excel.Fakes
                 // Copy the delegate to a local first so the observer notification and the call
                 // below use the same delegate, even if a test reassigns the field meanwhile.
                 FakesDelegates.Func<IXLCell> activeCellGet = ActiveCellGet;
-                IStub @this = (IStub) this;
+                IStub stub = (IStub) this;
                 IStubObserver instanceObserver = ((IStubObservable) this).InstanceObserver;
                 // Observing is optional; with no observer the call goes straight to the delegate
                 // or the behavior.
@@ -57,7 +57,7 @@ namespace ClosedXML.Excel.Fakes
                 // the instance behavior, keyed by the full accessor name; what comes back, a
                 // default or an exception, depends on that behavior.
                 return activeCellGet == null
-                    ? @this.InstanceBehavior.Result<StubIXLWorksheet, IXLCell>(this, "ClosedXML.Excel.IXLWorksheet.get_ActiveCell")
+                    ? stub.InstanceBehavior.Result<StubIXLWorksheet, IXLCell>(this, "ClosedXML.Excel.IXLWorksheet.get_ActiveCell")
                     : activeCellGet();
             }
             set
@@ -68,7 +68,7 @@ namespace ClosedXML.Excel.Fakes
 
                 // Read once into a local, for the same reason as in the getter.
                 FakesDelegates.Action<IXLCell> action = ActiveCellSetIXLCell;
-                IStub @this = (IStub) this;
+                IStub stub = (IStub) this;
                 IStubObserver instanceObserver = ((IStubObservable) this).InstanceObserver;
                 if (instanceObserver != null)
                 {
@@ -81,7 +81,7 @@ namespace ClosedXML.Excel.Fakes
                 // With no setter delegate the write goes to the instance behavior, which may
                 // ignore it or throw; the value is only kept when the backing field was attached.
                 if (action == null)
-                    @this.InstanceBehavior.VoidResult<StubIXLWorksheet>(this, "ClosedXML.Excel.IXLWorksheet.set_ActiveCell");
+                    stub.InstanceBehavior.VoidResult<StubIXLWorksheet>(this, "ClosedXML.Excel.IXLWorksheet.set_ActiveCell");
                 else
                     action(value);
             }
@@ -97,15 +97,15 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToActiveCell()
         {
             IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
-            IXLCell backField_1;
+            IXLCell backingField;
             // Both delegates must be null. If a test set just one of them, the property is left
             // alone rather than mixing a custom accessor with a stored one.
-            if (ActiveCellSetIXLCell == null && ActiveCellGet == null && instanceBehavior.TryGetValue(this, out backField_1))
+            if (ActiveCellSetIXLCell == null && ActiveCellGet == null && instanceBehavior.TryGetValue(this, out backingField))
             {
                 // The getter and setter built below share one holder, so a value set through
                 // ActiveCellSetIXLCell is what ActiveCellGet returns; the first value comes from
                 // the behavior.
-                var valueHolder = new StubValueHolder<IXLCell>(backField_1);
+                var valueHolder = new StubValueHolder<IXLCell>(backingField);
                 ActiveCellGet = valueHolder.GetGetter();
                 ActiveCellSetIXLCell = valueHolder.GetSetter();
             }
@@ -138,11 +138,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToAuthor()
         {
             IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
-            string backField_1;
-            if (AuthorSetString == null && AuthorGet == null && instanceBehavior.TryGetValue(this, out backField_1))
+            string backingField;
+            if (AuthorSetString == null && AuthorGet == null && instanceBehavior.TryGetValue(this, out backingField))
             {
                 // One holder backs both accessors, so Author reads return the last written string.
-                var valueHolder = new StubValueHolder<string>(backField_1);
+                var valueHolder = new StubValueHolder<string>(backingField);
                 AuthorGet = valueHolder.GetGetter();
                 AuthorSetString = valueHolder.GetSetter();
             }
@@ -208,12 +208,12 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToColumnWidth()
         {
             IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
-            double backField_1;
-            if (ColumnWidthSetDouble == null && ColumnWidthGet == null && instanceBehavior.TryGetValue(this, out backField_1))
+            double backingField;
+            if (ColumnWidthSetDouble == null && ColumnWidthGet == null && instanceBehavior.TryGetValue(this, out backingField))
             {
                 // Getter and setter share this holder; setting 12.5 makes the next read return
                 // 12.5.
-                var valueHolder = new StubValueHolder<double>(backField_1);
+                var valueHolder = new StubValueHolder<double>(backingField);
                 ColumnWidthGet = valueHolder.GetGetter();
                 ColumnWidthSetDouble = valueHolder.GetSetter();
             }
@@ -361,11 +361,11 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToName()
         {
             IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
-            string backField_1;
-            if (NameSetString == null && NameGet == null && instanceBehavior.TryGetValue(this, out backField_1))
+            string backingField;
+            if (NameSetString == null && NameGet == null && instanceBehavior.TryGetValue(this, out backingField))
             {
                 // Name reads and writes share this holder once it is attached.
-                var valueHolder = new StubValueHolder<string>(backField_1);
+                var valueHolder = new StubValueHolder<string>(backingField);
                 NameGet = valueHolder.GetGetter();
                 NameSetString = valueHolder.GetSetter();
             }
