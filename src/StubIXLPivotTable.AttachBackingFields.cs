@@ -30,17 +30,17 @@ namespace ClosedXML.Excel.Fakes
                     // The delegate passed to the observer only identifies the property getter. It
                     // is not invoked here, and it is built only when an observer is present, so
                     // unobserved stubs skip the binding work.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> bh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "AutofitColumns", true, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "AutofitColumns", true, typeof(bool));
                     // The observer is told of the call before the test delegate or the behavior
                     // runs. A call that then throws is still recorded.
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), (global::System.Delegate)(object)bh);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), (global::System.Delegate)callback);
                 }
                 // The delegate is copied to a local before the null check. Because of this, a test
                 // that clears the field during the call cannot cause a null invocation between the
                 // check and the call.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> h = this.AutofitColumnsGet;
-                if (h != null)
-                    return h();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.AutofitColumnsGet;
+                if (func != null)
+                    return func();
                 // With no getter delegate, the result comes from the instance behavior under the
                 // getter's method name. Whether that throws or returns a default depends on the
                 // behavior the stub was given.
@@ -60,16 +60,16 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // The false argument marks the setter of the same property that the getter
                     // binds with true.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> bhh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "AutofitColumns", false, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "AutofitColumns", false, typeof(bool));
                     // The assigned value is passed to the observer, so recorded calls include the
                     // argument as well as the property.
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), (global::System.Delegate)(object)bhh, (object)value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), (global::System.Delegate)callback, (object)value);
                 }
                 // The local copy guards against the delegate being cleared between the check and
                 // the call, as in the getter.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> h = this.AutofitColumnsSetBoolean;
-                if (h != null)
-                    h(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action = this.AutofitColumnsSetBoolean;
+                if (action != null)
+                    action(value);
                 else
                     ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.set_AutofitColumns");
             }
@@ -92,14 +92,14 @@ namespace ClosedXML.Excel.Fakes
                 // cost of an unobserved get down to the attach and one delegate check.
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> bh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "ClassicPivotTableLayout", true, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), (global::System.Delegate)(object)bh);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "ClassicPivotTableLayout", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), (global::System.Delegate)callback);
                 }
                 // A getter supplied by the test, or one installed by the attach step, takes
                 // priority over the behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> h = this.ClassicPivotTableLayoutGet;
-                if (h != null)
-                    return h();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.ClassicPivotTableLayoutGet;
+                if (func != null)
+                    return func();
                 // This is reached only when no getter exists. That happens either because the
                 // behavior gave no value to the attach step, or because the test set only the
                 // setter.
@@ -113,16 +113,16 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> bhh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "ClassicPivotTableLayout", false, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "ClassicPivotTableLayout", false, typeof(bool));
                     // The value is boxed for the observer. A bool argument therefore arrives as an
                     // object.
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), (global::System.Delegate)(object)bhh, (object)value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), (global::System.Delegate)callback, (object)value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> h = this.ClassicPivotTableLayoutSetBoolean;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action = this.ClassicPivotTableLayoutSetBoolean;
                 // A setter alone does not make the getter return the value. Reads still go to the
                 // behavior unless a getter is also set or a backing field is attached.
-                if (h != null)
-                    h(value);
+                if (action != null)
+                    action(value);
                 else
                     ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.set_ClassicPivotTableLayout");
             }
@@ -141,26 +141,26 @@ namespace ClosedXML.Excel.Fakes
         {
             // The behavior is read at call time, so the stub's current behavior decides whether a
             // starting value is available.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             // Attaching is all-or-nothing. If the test has set either delegate, nothing is
             // changed, so a hand-written getter or setter is never replaced by the holder. Calling
             // this method again after it has attached does nothing, because both delegates are
             // then set.
             if (this.EnableShowDetailsSetBoolean == null
              && this.EnableShowDetailsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
                 // The holder starts with the value the behavior returned. For a behavior that
                 // yields default values, that is false for bool, 0 for int and null for reference
                 // types.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
                 // The getter and setter come from the same holder, so a value written through the
                 // setter is the one the getter returns. For example, setting 3 and then getting
                 // returns 3.
-                this.EnableShowDetailsGet = h.GetGetter();
-                this.EnableShowDetailsSetBoolean = h.GetSetter();
+                this.EnableShowDetailsGet = holder.GetGetter();
+                this.EnableShowDetailsSetBoolean = holder.GetSetter();
             }
         }
 
@@ -176,18 +176,18 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToErrorValueReplacement()
         {
             // This uses the same attach rule as EnableShowDetails, with a string holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            string defaultValue;
             // A string property left unset reads as whatever value the behavior supplied, which
             // may be null. Tests that compare against text should set the value first.
             if (this.ErrorValueReplacementSetString == null
              && this.ErrorValueReplacementGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(v);
-                this.ErrorValueReplacementGet = h.GetGetter();
-                this.ErrorValueReplacementSetString = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(defaultValue);
+                this.ErrorValueReplacementGet = holder.GetGetter();
+                this.ErrorValueReplacementSetString = holder.GetSetter();
             }
         }
 
@@ -204,18 +204,18 @@ namespace ClosedXML.Excel.Fakes
         {
             // The enum value is taken from the behavior. A default-value behavior gives the enum's
             // zero value, whether or not that value is a named member.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.XLFilterAreaOrder v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::ClosedXML.Excel.XLFilterAreaOrder defaultValue;
             // The attach is skipped if either accessor was supplied, so a getter-only setup keeps
             // writes going to the behavior.
             if (this.FilterAreaOrderSetXLFilterAreaOrder == null
              && this.FilterAreaOrderGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFilterAreaOrder> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFilterAreaOrder>(v);
-                this.FilterAreaOrderGet = h.GetGetter();
-                this.FilterAreaOrderSetXLFilterAreaOrder = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFilterAreaOrder> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFilterAreaOrder>(defaultValue);
+                this.FilterAreaOrderGet = holder.GetGetter();
+                this.FilterAreaOrderSetXLFilterAreaOrder = holder.GetSetter();
             }
         }
 
@@ -232,18 +232,18 @@ namespace ClosedXML.Excel.Fakes
         {
             // This is an int property: a default-value behavior starts the holder at 0, and no
             // range is checked on later sets.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            int defaultValue;
             // The setter field carries the Int32 suffix from the parameter type. The getter field
             // has no suffix.
             if (this.FilterFieldsPageWrapSetInt32 == null
              && this.FilterFieldsPageWrapGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(v);
-                this.FilterFieldsPageWrapGet = h.GetGetter();
-                this.FilterFieldsPageWrapSetInt32 = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(defaultValue);
+                this.FilterFieldsPageWrapGet = holder.GetGetter();
+                this.FilterFieldsPageWrapSetInt32 = holder.GetSetter();
             }
         }
 
@@ -259,16 +259,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToFilteredItemsInSubtotals()
         {
             // This uses the same all-or-nothing attach as the other bool properties.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.FilteredItemsInSubtotalsSetBoolean == null
              && this.FilteredItemsInSubtotalsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.FilteredItemsInSubtotalsGet = h.GetGetter();
-                this.FilteredItemsInSubtotalsSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.FilteredItemsInSubtotalsGet = holder.GetGetter();
+                this.FilteredItemsInSubtotalsSetBoolean = holder.GetSetter();
             }
         }
 
@@ -285,16 +285,16 @@ namespace ClosedXML.Excel.Fakes
         {
             // The enum type here is XLItemsToRetain. Its starting value comes only from the
             // behavior.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.XLItemsToRetain v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::ClosedXML.Excel.XLItemsToRetain defaultValue;
             if (this.ItemsToRetainPerFieldSetXLItemsToRetain == null
              && this.ItemsToRetainPerFieldGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLItemsToRetain> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLItemsToRetain>(v);
-                this.ItemsToRetainPerFieldGet = h.GetGetter();
-                this.ItemsToRetainPerFieldSetXLItemsToRetain = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLItemsToRetain> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLItemsToRetain>(defaultValue);
+                this.ItemsToRetainPerFieldGet = holder.GetGetter();
+                this.ItemsToRetainPerFieldSetXLItemsToRetain = holder.GetSetter();
             }
         }
 
@@ -311,16 +311,16 @@ namespace ClosedXML.Excel.Fakes
         {
             // The holder is shared by both accessors, so after attaching, each read returns the
             // last written bool.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.MergeAndCenterWithLabelsSetBoolean == null
              && this.MergeAndCenterWithLabelsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.MergeAndCenterWithLabelsGet = h.GetGetter();
-                this.MergeAndCenterWithLabelsSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.MergeAndCenterWithLabelsGet = holder.GetGetter();
+                this.MergeAndCenterWithLabelsSetBoolean = holder.GetSetter();
             }
         }
 
@@ -337,16 +337,16 @@ namespace ClosedXML.Excel.Fakes
         {
             // Name is a string, so the starting value may be null when the behavior yields
             // defaults.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            string defaultValue;
             if (this.NameSetString == null
              && this.NameGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(v);
-                this.NameGet = h.GetGetter();
-                this.NameSetString = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(defaultValue);
+                this.NameGet = holder.GetGetter();
+                this.NameSetString = holder.GetSetter();
             }
         }
 
@@ -363,16 +363,16 @@ namespace ClosedXML.Excel.Fakes
         {
             // If TryGetValue reports no value, nothing is attached and both accessors keep falling
             // back to the behavior.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.PreserveCellFormattingSetBoolean == null
              && this.PreserveCellFormattingGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.PreserveCellFormattingGet = h.GetGetter();
-                this.PreserveCellFormattingSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.PreserveCellFormattingGet = holder.GetGetter();
+                this.PreserveCellFormattingSetBoolean = holder.GetSetter();
             }
         }
 
@@ -388,16 +388,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToPrintExpandCollapsedButtons()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.PrintExpandCollapsedButtonsSetBoolean == null
              && this.PrintExpandCollapsedButtonsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.PrintExpandCollapsedButtonsGet = h.GetGetter();
-                this.PrintExpandCollapsedButtonsSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.PrintExpandCollapsedButtonsGet = holder.GetGetter();
+                this.PrintExpandCollapsedButtonsSetBoolean = holder.GetSetter();
             }
         }
 
@@ -413,16 +413,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToPrintTitles()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.PrintTitlesSetBoolean == null
              && this.PrintTitlesGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.PrintTitlesGet = h.GetGetter();
-                this.PrintTitlesSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.PrintTitlesGet = holder.GetGetter();
+                this.PrintTitlesSetBoolean = holder.GetSetter();
             }
         }
 
@@ -438,16 +438,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToRefreshDataOnOpen()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.RefreshDataOnOpenSetBoolean == null
              && this.RefreshDataOnOpenGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.RefreshDataOnOpenGet = h.GetGetter();
-                this.RefreshDataOnOpenSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.RefreshDataOnOpenGet = holder.GetGetter();
+                this.RefreshDataOnOpenSetBoolean = holder.GetSetter();
             }
         }
 
@@ -463,16 +463,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToRepeatRowLabels()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.RepeatRowLabelsSetBoolean == null
              && this.RepeatRowLabelsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.RepeatRowLabelsGet = h.GetGetter();
-                this.RepeatRowLabelsSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.RepeatRowLabelsGet = holder.GetGetter();
+                this.RepeatRowLabelsSetBoolean = holder.GetSetter();
             }
         }
 
@@ -489,16 +489,16 @@ namespace ClosedXML.Excel.Fakes
         {
             // This is an int holder. Any int, negative ones included, is stored and read back
             // unchanged.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            int defaultValue;
             if (this.RowLabelIndentSetInt32 == null
              && this.RowLabelIndentGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(v);
-                this.RowLabelIndentGet = h.GetGetter();
-                this.RowLabelIndentSetInt32 = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(defaultValue);
+                this.RowLabelIndentGet = holder.GetGetter();
+                this.RowLabelIndentSetInt32 = holder.GetSetter();
             }
         }
 
@@ -514,16 +514,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToSaveSourceData()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.SaveSourceDataSetBoolean == null
              && this.SaveSourceDataGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.SaveSourceDataGet = h.GetGetter();
-                this.SaveSourceDataSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.SaveSourceDataGet = holder.GetGetter();
+                this.SaveSourceDataSetBoolean = holder.GetSetter();
             }
         }
 
@@ -539,16 +539,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowColumnHeaders()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.ShowColumnHeadersSetBoolean == null
              && this.ShowColumnHeadersGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.ShowColumnHeadersGet = h.GetGetter();
-                this.ShowColumnHeadersSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.ShowColumnHeadersGet = holder.GetGetter();
+                this.ShowColumnHeadersSetBoolean = holder.GetSetter();
             }
         }
 
@@ -564,16 +564,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowColumnStripes()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.ShowColumnStripesSetBoolean == null
              && this.ShowColumnStripesGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.ShowColumnStripesGet = h.GetGetter();
-                this.ShowColumnStripesSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.ShowColumnStripesGet = holder.GetGetter();
+                this.ShowColumnStripesSetBoolean = holder.GetSetter();
             }
         }
 
@@ -589,16 +589,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowContextualTooltips()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.ShowContextualTooltipsSetBoolean == null
              && this.ShowContextualTooltipsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.ShowContextualTooltipsGet = h.GetGetter();
-                this.ShowContextualTooltipsSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.ShowContextualTooltipsGet = holder.GetGetter();
+                this.ShowContextualTooltipsSetBoolean = holder.GetSetter();
             }
         }
 
@@ -614,16 +614,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowEmptyItemsOnColumns()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.ShowEmptyItemsOnColumnsSetBoolean == null
              && this.ShowEmptyItemsOnColumnsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.ShowEmptyItemsOnColumnsGet = h.GetGetter();
-                this.ShowEmptyItemsOnColumnsSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.ShowEmptyItemsOnColumnsGet = holder.GetGetter();
+                this.ShowEmptyItemsOnColumnsSetBoolean = holder.GetSetter();
             }
         }
 
@@ -639,16 +639,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowEmptyItemsOnRows()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.ShowEmptyItemsOnRowsSetBoolean == null
              && this.ShowEmptyItemsOnRowsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.ShowEmptyItemsOnRowsGet = h.GetGetter();
-                this.ShowEmptyItemsOnRowsSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.ShowEmptyItemsOnRowsGet = holder.GetGetter();
+                this.ShowEmptyItemsOnRowsSetBoolean = holder.GetSetter();
             }
         }
 
@@ -664,16 +664,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowExpandCollapseButtons()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.ShowExpandCollapseButtonsSetBoolean == null
              && this.ShowExpandCollapseButtonsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.ShowExpandCollapseButtonsGet = h.GetGetter();
-                this.ShowExpandCollapseButtonsSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.ShowExpandCollapseButtonsGet = holder.GetGetter();
+                this.ShowExpandCollapseButtonsSetBoolean = holder.GetSetter();
             }
         }
 
@@ -689,16 +689,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowGrandTotalsColumns()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.ShowGrandTotalsColumnsSetBoolean == null
              && this.ShowGrandTotalsColumnsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.ShowGrandTotalsColumnsGet = h.GetGetter();
-                this.ShowGrandTotalsColumnsSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.ShowGrandTotalsColumnsGet = holder.GetGetter();
+                this.ShowGrandTotalsColumnsSetBoolean = holder.GetSetter();
             }
         }
 
@@ -714,16 +714,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowGrandTotalsRows()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.ShowGrandTotalsRowsSetBoolean == null
              && this.ShowGrandTotalsRowsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.ShowGrandTotalsRowsGet = h.GetGetter();
-                this.ShowGrandTotalsRowsSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.ShowGrandTotalsRowsGet = holder.GetGetter();
+                this.ShowGrandTotalsRowsSetBoolean = holder.GetSetter();
             }
         }
 
@@ -739,16 +739,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowPropertiesInTooltips()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.ShowPropertiesInTooltipsSetBoolean == null
              && this.ShowPropertiesInTooltipsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.ShowPropertiesInTooltipsGet = h.GetGetter();
-                this.ShowPropertiesInTooltipsSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.ShowPropertiesInTooltipsGet = holder.GetGetter();
+                this.ShowPropertiesInTooltipsSetBoolean = holder.GetSetter();
             }
         }
 
@@ -764,16 +764,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowRowHeaders()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.ShowRowHeadersSetBoolean == null
              && this.ShowRowHeadersGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.ShowRowHeadersGet = h.GetGetter();
-                this.ShowRowHeadersSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.ShowRowHeadersGet = holder.GetGetter();
+                this.ShowRowHeadersSetBoolean = holder.GetSetter();
             }
         }
 
@@ -789,16 +789,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowRowStripes()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.ShowRowStripesSetBoolean == null
              && this.ShowRowStripesGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.ShowRowStripesGet = h.GetGetter();
-                this.ShowRowStripesSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.ShowRowStripesGet = holder.GetGetter();
+                this.ShowRowStripesSetBoolean = holder.GetSetter();
             }
         }
 
@@ -814,16 +814,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShowValuesRow()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.ShowValuesRowSetBoolean == null
              && this.ShowValuesRowGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.ShowValuesRowGet = h.GetGetter();
-                this.ShowValuesRowSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.ShowValuesRowGet = holder.GetGetter();
+                this.ShowValuesRowSetBoolean = holder.GetSetter();
             }
         }
 
@@ -839,16 +839,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToSortFieldsAtoZ()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.SortFieldsAtoZSetBoolean == null
              && this.SortFieldsAtoZGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.SortFieldsAtoZGet = h.GetGetter();
-                this.SortFieldsAtoZSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.SortFieldsAtoZGet = holder.GetGetter();
+                this.SortFieldsAtoZSetBoolean = holder.GetSetter();
             }
         }
 
@@ -865,18 +865,18 @@ namespace ClosedXML.Excel.Fakes
         {
             // This is a reference-typed holder. It stores the range reference given to the setter,
             // so reads return that same object.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.IXLRange v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::ClosedXML.Excel.IXLRange defaultValue;
             // Supplying either SourceRange delegate leaves this property under the test's control,
             // and no holder is attached.
             if (this.SourceRangeSetIXLRange == null
              && this.SourceRangeGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.IXLRange> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.IXLRange>(v);
-                this.SourceRangeGet = h.GetGetter();
-                this.SourceRangeSetIXLRange = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.IXLRange> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.IXLRange>(defaultValue);
+                this.SourceRangeGet = holder.GetGetter();
+                this.SourceRangeSetIXLRange = holder.GetSetter();
             }
         }
 
@@ -892,16 +892,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToSubtotals()
         {
             // The starting XLPivotSubtotals value comes only from the behavior.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.XLPivotSubtotals v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::ClosedXML.Excel.XLPivotSubtotals defaultValue;
             if (this.SubtotalsSetXLPivotSubtotals == null
              && this.SubtotalsGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLPivotSubtotals> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLPivotSubtotals>(v);
-                this.SubtotalsGet = h.GetGetter();
-                this.SubtotalsSetXLPivotSubtotals = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLPivotSubtotals> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLPivotSubtotals>(defaultValue);
+                this.SubtotalsGet = holder.GetGetter();
+                this.SubtotalsSetXLPivotSubtotals = holder.GetSetter();
             }
         }
 
@@ -918,16 +918,16 @@ namespace ClosedXML.Excel.Fakes
         {
             // The holder keeps the cell reference as given. A default-value behavior starts it at
             // null.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.IXLCell v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::ClosedXML.Excel.IXLCell defaultValue;
             if (this.TargetCellSetIXLCell == null
              && this.TargetCellGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.IXLCell> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.IXLCell>(v);
-                this.TargetCellGet = h.GetGetter();
-                this.TargetCellSetIXLCell = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.IXLCell> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.IXLCell>(defaultValue);
+                this.TargetCellGet = holder.GetGetter();
+                this.TargetCellSetIXLCell = holder.GetSetter();
             }
         }
 
@@ -943,16 +943,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToTheme()
         {
             // The enum starting value comes from the behavior.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.XLPivotTableTheme v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::ClosedXML.Excel.XLPivotTableTheme defaultValue;
             if (this.ThemeSetXLPivotTableTheme == null
              && this.ThemeGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLPivotTableTheme> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLPivotTableTheme>(v);
-                this.ThemeGet = h.GetGetter();
-                this.ThemeSetXLPivotTableTheme = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLPivotTableTheme> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLPivotTableTheme>(defaultValue);
+                this.ThemeGet = holder.GetGetter();
+                this.ThemeSetXLPivotTableTheme = holder.GetSetter();
             }
         }
 
@@ -968,16 +968,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToTitle()
         {
             // Title is a string, so it may start as null, as Name does.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            string defaultValue;
             if (this.TitleSetString == null
              && this.TitleGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(v);
-                this.TitleGet = h.GetGetter();
-                this.TitleSetString = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(defaultValue);
+                this.TitleGet = holder.GetGetter();
+                this.TitleSetString = holder.GetSetter();
             }
         }
 
@@ -993,16 +993,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToUseCustomListsForSorting()
         {
             // This uses the same attach rule, with a bool holder.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool v;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            bool defaultValue;
             if (this.UseCustomListsForSortingSetBoolean == null
              && this.UseCustomListsForSortingGet == null
-             && b.TryGetValue(this, out v))
+             && behavior.TryGetValue(this, out defaultValue))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> h =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(v);
-                this.UseCustomListsForSortingGet = h.GetGetter();
-                this.UseCustomListsForSortingSetBoolean = h.GetSetter();
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
+                    new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
+                this.UseCustomListsForSortingGet = holder.GetGetter();
+                this.UseCustomListsForSortingSetBoolean = holder.GetSetter();
             }
         }
     }
