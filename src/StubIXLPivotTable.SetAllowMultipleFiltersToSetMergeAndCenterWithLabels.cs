@@ -17,25 +17,25 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetAllowMultipleFilters()
         {
-            var r = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
             // Casting to object makes this a plain reference check against null, so no overloaded
             // equality operator on the observer type can take part.
-            if ((object)r != null)
+            if ((object)observer != null)
             {
                 // The delegate handed to the observer is bound to this stub's own explicit
                 // interface method. That lets the observer tell which overload was entered. The
                 // cast to IXLPivotTable is required because the method is an explicit
                 // implementation and cannot be named through the class.
-                var ph = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetAllowMultipleFilters);
-                r.Enter(typeof(IXLPivotTable), ph);
+                var callback = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetAllowMultipleFilters);
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
             // The field is read once into a local, and that local is both checked and invoked. If
             // the field were read twice, another thread clearing it between the check and the call
             // could cause a null reference invocation.
-            var inval = SetAllowMultipleFilters;
-            if ((object)inval != null)
+            var func = SetAllowMultipleFilters;
+            if ((object)func != null)
             {
-                return inval();
+                return func();
             }
             // The member name passed here carries no parameter types. Both SetAllowMultipleFilters
             // overloads therefore hand the behaviour the same string, and a behaviour that keys on
@@ -49,20 +49,20 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetAllowMultipleFilters(bool value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetAllowMultipleFilters);
+                var callback = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetAllowMultipleFilters);
                 // The argument is recorded together with the call, so an observer can check which
                 // value a test passed as well as which method it called.
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
             // The bool overload has its own field, suffixed Boolean. Assigning the parameterless
             // delegate has no effect on calls that pass a value, and the reverse holds too.
-            var inval = SetAllowMultipleFiltersBoolean;
-            if ((object)inval != null)
+            var func = SetAllowMultipleFiltersBoolean;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             // This is the same name string as the parameterless overload. A behaviour sees both
             // calls under one name, while the observer still gets distinct delegates.
@@ -75,16 +75,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetAutofitColumns()
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetAutofitColumns);
-                r.Enter(typeof(IXLPivotTable), ph);
+                var callback = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetAutofitColumns);
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var inval = SetAutofitColumns;
-            if ((object)inval != null)
+            var func = SetAutofitColumns;
+            if ((object)func != null)
             {
-                return inval();
+                return func();
             }
             // If no delegate is set, the result depends entirely on the stub's InstanceBehavior.
             // Depending on how that behaviour is configured, it may return a default, return a
@@ -94,16 +94,16 @@ namespace ClosedXML.Excel.Fakes
 
         IXLPivotTable IXLPivotTable.SetAutofitColumns(bool value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetAutofitColumns);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetAutofitColumns);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var inval = SetAutofitColumnsBoolean;
-            if ((object)inval != null)
+            var func = SetAutofitColumnsBoolean;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetAutofitColumns");
         }
@@ -114,16 +114,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetClassicPivotTableLayout()
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetClassicPivotTableLayout);
-                r.Enter(typeof(IXLPivotTable), ph);
+                var callback = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetClassicPivotTableLayout);
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var inval = SetClassicPivotTableLayout;
-            if ((object)inval != null)
+            var func = SetClassicPivotTableLayout;
+            if ((object)func != null)
             {
-                return inval();
+                return func();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetClassicPivotTableLayout");
         }
@@ -134,16 +134,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetClassicPivotTableLayout(bool value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetClassicPivotTableLayout);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetClassicPivotTableLayout);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var inval = SetClassicPivotTableLayoutBoolean;
-            if ((object)inval != null)
+            var func = SetClassicPivotTableLayoutBoolean;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetClassicPivotTableLayout");
         }
@@ -154,18 +154,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetDescription(string value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<string, IXLPivotTable>(((IXLPivotTable)this).SetDescription);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<string, IXLPivotTable>(((IXLPivotTable)this).SetDescription);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
             // Delegate fields that take an argument are named after the method plus the
             // parameter's type name. Here that is String.
-            var inval = SetDescriptionString;
-            if ((object)inval != null)
+            var func = SetDescriptionString;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetDescription");
         }
@@ -176,32 +176,32 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetDisplayCaptionsAndDropdowns()
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetDisplayCaptionsAndDropdowns);
-                r.Enter(typeof(IXLPivotTable), ph);
+                var callback = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetDisplayCaptionsAndDropdowns);
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var inval = SetDisplayCaptionsAndDropdowns;
-            if ((object)inval != null)
+            var func = SetDisplayCaptionsAndDropdowns;
+            if ((object)func != null)
             {
-                return inval();
+                return func();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetDisplayCaptionsAndDropdowns");
         }
 
         IXLPivotTable IXLPivotTable.SetDisplayCaptionsAndDropdowns(bool value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetDisplayCaptionsAndDropdowns);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetDisplayCaptionsAndDropdowns);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var inval = SetDisplayCaptionsAndDropdownsBoolean;
-            if ((object)inval != null)
+            var func = SetDisplayCaptionsAndDropdownsBoolean;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetDisplayCaptionsAndDropdowns");
         }
@@ -212,32 +212,32 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetDisplayItemLabels()
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetDisplayItemLabels);
-                r.Enter(typeof(IXLPivotTable), ph);
+                var callback = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetDisplayItemLabels);
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var inval = SetDisplayItemLabels;
-            if ((object)inval != null)
+            var func = SetDisplayItemLabels;
+            if ((object)func != null)
             {
-                return inval();
+                return func();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetDisplayItemLabels");
         }
 
         IXLPivotTable IXLPivotTable.SetDisplayItemLabels(bool value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetDisplayItemLabels);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetDisplayItemLabels);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var inval = SetDisplayItemLabelsBoolean;
-            if ((object)inval != null)
+            var func = SetDisplayItemLabelsBoolean;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetDisplayItemLabels");
         }
@@ -247,16 +247,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetEmptyCellReplacement(string value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<string, IXLPivotTable>(((IXLPivotTable)this).SetEmptyCellReplacement);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<string, IXLPivotTable>(((IXLPivotTable)this).SetEmptyCellReplacement);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var inval = SetEmptyCellReplacementString;
-            if ((object)inval != null)
+            var func = SetEmptyCellReplacementString;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetEmptyCellReplacement");
         }
@@ -266,32 +266,32 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetEnableCellEditing()
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetEnableCellEditing);
-                r.Enter(typeof(IXLPivotTable), ph);
+                var callback = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetEnableCellEditing);
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var inval = SetEnableCellEditing;
-            if ((object)inval != null)
+            var func = SetEnableCellEditing;
+            if ((object)func != null)
             {
-                return inval();
+                return func();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetEnableCellEditing");
         }
 
         IXLPivotTable IXLPivotTable.SetEnableCellEditing(bool value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetEnableCellEditing);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetEnableCellEditing);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var inval = SetEnableCellEditingBoolean;
-            if ((object)inval != null)
+            var func = SetEnableCellEditingBoolean;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetEnableCellEditing");
         }
@@ -301,32 +301,32 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetEnableShowDetails()
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetEnableShowDetails);
-                r.Enter(typeof(IXLPivotTable), ph);
+                var callback = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetEnableShowDetails);
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var inval = SetEnableShowDetails;
-            if ((object)inval != null)
+            var func = SetEnableShowDetails;
+            if ((object)func != null)
             {
-                return inval();
+                return func();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetEnableShowDetails");
         }
 
         IXLPivotTable IXLPivotTable.SetEnableShowDetails(bool value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetEnableShowDetails);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetEnableShowDetails);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var inval = SetEnableShowDetailsBoolean;
-            if ((object)inval != null)
+            var func = SetEnableShowDetailsBoolean;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetEnableShowDetails");
         }
@@ -336,16 +336,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetErrorValueReplacement(string value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<string, IXLPivotTable>(((IXLPivotTable)this).SetErrorValueReplacement);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<string, IXLPivotTable>(((IXLPivotTable)this).SetErrorValueReplacement);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var inval = SetErrorValueReplacementString;
-            if ((object)inval != null)
+            var func = SetErrorValueReplacementString;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetErrorValueReplacement");
         }
@@ -356,18 +356,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetFilterAreaOrder(ClosedXML.Excel.XLFilterAreaOrder value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<ClosedXML.Excel.XLFilterAreaOrder, IXLPivotTable>(((IXLPivotTable)this).SetFilterAreaOrder);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<ClosedXML.Excel.XLFilterAreaOrder, IXLPivotTable>(((IXLPivotTable)this).SetFilterAreaOrder);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
             // The field name repeats the enum type name, giving
             // SetFilterAreaOrderXLFilterAreaOrder.
-            var inval = SetFilterAreaOrderXLFilterAreaOrder;
-            if ((object)inval != null)
+            var func = SetFilterAreaOrderXLFilterAreaOrder;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetFilterAreaOrder");
         }
@@ -378,18 +378,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetFilterFieldsPageWrap(int value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<int, IXLPivotTable>(((IXLPivotTable)this).SetFilterFieldsPageWrap);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<int, IXLPivotTable>(((IXLPivotTable)this).SetFilterFieldsPageWrap);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
             // The field suffix is Int32, the type name of int, in line with the other typed
             // fields.
-            var inval = SetFilterFieldsPageWrapInt32;
-            if ((object)inval != null)
+            var func = SetFilterFieldsPageWrapInt32;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetFilterFieldsPageWrap");
         }
@@ -399,32 +399,32 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetFilteredItemsInSubtotals()
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetFilteredItemsInSubtotals);
-                r.Enter(typeof(IXLPivotTable), ph);
+                var callback = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetFilteredItemsInSubtotals);
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var inval = SetFilteredItemsInSubtotals;
-            if ((object)inval != null)
+            var func = SetFilteredItemsInSubtotals;
+            if ((object)func != null)
             {
-                return inval();
+                return func();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetFilteredItemsInSubtotals");
         }
 
         IXLPivotTable IXLPivotTable.SetFilteredItemsInSubtotals(bool value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetFilteredItemsInSubtotals);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetFilteredItemsInSubtotals);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var inval = SetFilteredItemsInSubtotalsBoolean;
-            if ((object)inval != null)
+            var func = SetFilteredItemsInSubtotalsBoolean;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetFilteredItemsInSubtotals");
         }
@@ -434,32 +434,32 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetInsertBlankLines()
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetInsertBlankLines);
-                r.Enter(typeof(IXLPivotTable), ph);
+                var callback = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetInsertBlankLines);
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var inval = SetInsertBlankLines;
-            if ((object)inval != null)
+            var func = SetInsertBlankLines;
+            if ((object)func != null)
             {
-                return inval();
+                return func();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetInsertBlankLines");
         }
 
         IXLPivotTable IXLPivotTable.SetInsertBlankLines(bool value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetInsertBlankLines);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<bool, IXLPivotTable>(((IXLPivotTable)this).SetInsertBlankLines);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var inval = SetInsertBlankLinesBoolean;
-            if ((object)inval != null)
+            var func = SetInsertBlankLinesBoolean;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetInsertBlankLines");
         }
@@ -469,16 +469,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetItemsToRetainPerField(ClosedXML.Excel.XLItemsToRetain value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<ClosedXML.Excel.XLItemsToRetain, IXLPivotTable>(((IXLPivotTable)this).SetItemsToRetainPerField);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<ClosedXML.Excel.XLItemsToRetain, IXLPivotTable>(((IXLPivotTable)this).SetItemsToRetainPerField);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var inval = SetItemsToRetainPerFieldXLItemsToRetain;
-            if ((object)inval != null)
+            var func = SetItemsToRetainPerFieldXLItemsToRetain;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetItemsToRetainPerField");
         }
@@ -489,16 +489,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetLayout(ClosedXML.Excel.XLPivotLayout value)
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<ClosedXML.Excel.XLPivotLayout, IXLPivotTable>(((IXLPivotTable)this).SetLayout);
-                r.Enter(typeof(IXLPivotTable), ph, value);
+                var callback = new FakesDelegates.Func<ClosedXML.Excel.XLPivotLayout, IXLPivotTable>(((IXLPivotTable)this).SetLayout);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var inval = SetLayoutXLPivotLayout;
-            if ((object)inval != null)
+            var func = SetLayoutXLPivotLayout;
+            if ((object)func != null)
             {
-                return inval(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetLayout");
         }
@@ -509,16 +509,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetMergeAndCenterWithLabels()
         {
-            var r = ((IStubObservable)this).InstanceObserver;
-            if ((object)r != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var ph = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetMergeAndCenterWithLabels);
-                r.Enter(typeof(IXLPivotTable), ph);
+                var callback = new FakesDelegates.Func<IXLPivotTable>(((IXLPivotTable)this).SetMergeAndCenterWithLabels);
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var inval = SetMergeAndCenterWithLabels;
-            if ((object)inval != null)
+            var func = SetMergeAndCenterWithLabels;
+            if ((object)func != null)
             {
-                return inval();
+                return func();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetMergeAndCenterWithLabels");
         }
