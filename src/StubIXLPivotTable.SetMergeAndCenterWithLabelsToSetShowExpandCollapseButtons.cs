@@ -14,7 +14,7 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetMergeAndCenterWithLabels(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetMergeAndCenterWithLabelsBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             // Read once so the null check and the Enter call use the same observer; with none
             // attached, the report is skipped entirely.
             IStubObserver observer = InstanceObserver;
@@ -25,16 +25,16 @@ namespace ClosedXML.Excel.Fakes
                 // The delegate is built from an interface-typed reference, so it binds to this
                 // explicit implementation itself. If the observer invokes it, this whole dispatch
                 // runs again, including a second report to the observer.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetMergeAndCenterWithLabels;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetMergeAndCenterWithLabels;
                 // The observer is told of the call before any replacement or default runs, so the
                 // call is recorded even when either of those throws.
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
             // The field is read once into a local, so the null check and the call below see the
             // same delegate even if the field is reassigned in between.
-            SetMergeAndCenterWithLabelsBooleanGetter = this.SetMergeAndCenterWithLabelsBoolean;
-            if ((object)SetMergeAndCenterWithLabelsBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetMergeAndCenterWithLabelsBooleanGetter(value);
+            func = this.SetMergeAndCenterWithLabelsBoolean;
+            if ((object)func != null)
+                return func(value);
             // Reached only when no replacement is set. Whatever the default behaviour returns,
             // including null, is handed back unchanged.
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetMergeAndCenterWithLabels");
@@ -46,16 +46,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetName(string value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotTable> SetNameStringGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetName;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetName;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetNameStringGetter = this.SetNameString;
-            if ((object)SetNameStringGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetNameStringGetter(value);
+            func = this.SetNameString;
+            if ((object)func != null)
+                return func(value);
             // The argument is not passed to the default behaviour, so the default result cannot
             // depend on the name given; a test that needs that must set the replacement.
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetName");
@@ -67,16 +67,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetPreserveCellFormatting()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> SetPreserveCellFormattingGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetPreserveCellFormatting;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetPreserveCellFormatting;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
             }
-            SetPreserveCellFormattingGetter = this.SetPreserveCellFormatting;
-            if ((object)SetPreserveCellFormattingGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetPreserveCellFormattingGetter();
+            func = this.SetPreserveCellFormatting;
+            if ((object)func != null)
+                return func();
             // Same name string as the bool overload below; if either is renamed, decide whether
             // the two should still share it.
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetPreserveCellFormatting");
@@ -88,16 +88,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetPreserveCellFormatting(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetPreserveCellFormattingBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetPreserveCellFormatting;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetPreserveCellFormatting;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetPreserveCellFormattingBooleanGetter = this.SetPreserveCellFormattingBoolean;
-            if ((object)SetPreserveCellFormattingBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetPreserveCellFormattingBooleanGetter(value);
+            func = this.SetPreserveCellFormattingBoolean;
+            if ((object)func != null)
+                return func(value);
             // This name string is the same one the parameterless overload passes, so the default
             // behaviour gets the same name for SetPreserveCellFormatting() and
             // SetPreserveCellFormatting(bool). Only the stub instance and the return type reach it
@@ -111,16 +111,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetPrintExpandCollapsedButtons()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> SetPrintExpandCollapsedButtonsGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetPrintExpandCollapsedButtons;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetPrintExpandCollapsedButtons;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
             }
-            SetPrintExpandCollapsedButtonsGetter = this.SetPrintExpandCollapsedButtons;
-            if ((object)SetPrintExpandCollapsedButtonsGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetPrintExpandCollapsedButtonsGetter();
+            func = this.SetPrintExpandCollapsedButtons;
+            if ((object)func != null)
+                return func();
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetPrintExpandCollapsedButtons");
         }
         
@@ -130,16 +130,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetPrintExpandCollapsedButtons(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetPrintExpandCollapsedButtonsBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetPrintExpandCollapsedButtons;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetPrintExpandCollapsedButtons;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetPrintExpandCollapsedButtonsBooleanGetter = this.SetPrintExpandCollapsedButtonsBoolean;
-            if ((object)SetPrintExpandCollapsedButtonsBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetPrintExpandCollapsedButtonsBooleanGetter(value);
+            func = this.SetPrintExpandCollapsedButtonsBoolean;
+            if ((object)func != null)
+                return func(value);
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetPrintExpandCollapsedButtons");
         }
         
@@ -149,16 +149,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetPrintTitles()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> SetPrintTitlesGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetPrintTitles;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetPrintTitles;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
             }
-            SetPrintTitlesGetter = this.SetPrintTitles;
-            if ((object)SetPrintTitlesGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetPrintTitlesGetter();
+            func = this.SetPrintTitles;
+            if ((object)func != null)
+                return func();
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetPrintTitles");
         }
         
@@ -168,16 +168,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetPrintTitles(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetPrintTitlesBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetPrintTitles;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetPrintTitles;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetPrintTitlesBooleanGetter = this.SetPrintTitlesBoolean;
-            if ((object)SetPrintTitlesBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetPrintTitlesBooleanGetter(value);
+            func = this.SetPrintTitlesBoolean;
+            if ((object)func != null)
+                return func(value);
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetPrintTitles");
         }
         
@@ -187,16 +187,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetRefreshDataOnOpen()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> SetRefreshDataOnOpenGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetRefreshDataOnOpen;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetRefreshDataOnOpen;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
             }
-            SetRefreshDataOnOpenGetter = this.SetRefreshDataOnOpen;
-            if ((object)SetRefreshDataOnOpenGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetRefreshDataOnOpenGetter();
+            func = this.SetRefreshDataOnOpen;
+            if ((object)func != null)
+                return func();
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetRefreshDataOnOpen");
         }
         
@@ -206,16 +206,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetRefreshDataOnOpen(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetRefreshDataOnOpenBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetRefreshDataOnOpen;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetRefreshDataOnOpen;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetRefreshDataOnOpenBooleanGetter = this.SetRefreshDataOnOpenBoolean;
-            if ((object)SetRefreshDataOnOpenBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetRefreshDataOnOpenBooleanGetter(value);
+            func = this.SetRefreshDataOnOpenBoolean;
+            if ((object)func != null)
+                return func(value);
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetRefreshDataOnOpen");
         }
         
@@ -225,16 +225,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetRepeatRowLabels()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> SetRepeatRowLabelsGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetRepeatRowLabels;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetRepeatRowLabels;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
             }
-            SetRepeatRowLabelsGetter = this.SetRepeatRowLabels;
-            if ((object)SetRepeatRowLabelsGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetRepeatRowLabelsGetter();
+            func = this.SetRepeatRowLabels;
+            if ((object)func != null)
+                return func();
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetRepeatRowLabels");
         }
         
@@ -244,16 +244,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetRepeatRowLabels(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetRepeatRowLabelsBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetRepeatRowLabels;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetRepeatRowLabels;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetRepeatRowLabelsBooleanGetter = this.SetRepeatRowLabelsBoolean;
-            if ((object)SetRepeatRowLabelsBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetRepeatRowLabelsBooleanGetter(value);
+            func = this.SetRepeatRowLabelsBoolean;
+            if ((object)func != null)
+                return func(value);
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetRepeatRowLabels");
         }
         
@@ -263,16 +263,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetRowLabelIndent(int value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLPivotTable> SetRowLabelIndentInt32Getter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetRowLabelIndent;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetRowLabelIndent;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetRowLabelIndentInt32Getter = this.SetRowLabelIndentInt32;
-            if ((object)SetRowLabelIndentInt32Getter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetRowLabelIndentInt32Getter(value);
+            func = this.SetRowLabelIndentInt32;
+            if ((object)func != null)
+                return func(value);
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetRowLabelIndent");
         }
         
@@ -282,16 +282,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetSaveSourceData()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> SetSaveSourceDataGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetSaveSourceData;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetSaveSourceData;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
             }
-            SetSaveSourceDataGetter = this.SetSaveSourceData;
-            if ((object)SetSaveSourceDataGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetSaveSourceDataGetter();
+            func = this.SetSaveSourceData;
+            if ((object)func != null)
+                return func();
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetSaveSourceData");
         }
         
@@ -301,16 +301,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetSaveSourceData(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetSaveSourceDataBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetSaveSourceData;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetSaveSourceData;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetSaveSourceDataBooleanGetter = this.SetSaveSourceDataBoolean;
-            if ((object)SetSaveSourceDataBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetSaveSourceDataBooleanGetter(value);
+            func = this.SetSaveSourceDataBoolean;
+            if ((object)func != null)
+                return func(value);
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetSaveSourceData");
         }
         
@@ -320,16 +320,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetShowColumnHeaders()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> SetShowColumnHeadersGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowColumnHeaders;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowColumnHeaders;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
             }
-            SetShowColumnHeadersGetter = this.SetShowColumnHeaders;
-            if ((object)SetShowColumnHeadersGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetShowColumnHeadersGetter();
+            func = this.SetShowColumnHeaders;
+            if ((object)func != null)
+                return func();
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowColumnHeaders");
         }
         
@@ -339,16 +339,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetShowColumnHeaders(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetShowColumnHeadersBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowColumnHeaders;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowColumnHeaders;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetShowColumnHeadersBooleanGetter = this.SetShowColumnHeadersBoolean;
-            if ((object)SetShowColumnHeadersBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetShowColumnHeadersBooleanGetter(value);
+            func = this.SetShowColumnHeadersBoolean;
+            if ((object)func != null)
+                return func(value);
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowColumnHeaders");
         }
         
@@ -358,16 +358,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetShowColumnStripes()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> SetShowColumnStripesGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowColumnStripes;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowColumnStripes;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
             }
-            SetShowColumnStripesGetter = this.SetShowColumnStripes;
-            if ((object)SetShowColumnStripesGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetShowColumnStripesGetter();
+            func = this.SetShowColumnStripes;
+            if ((object)func != null)
+                return func();
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowColumnStripes");
         }
         
@@ -377,16 +377,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetShowColumnStripes(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetShowColumnStripesBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowColumnStripes;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowColumnStripes;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetShowColumnStripesBooleanGetter = this.SetShowColumnStripesBoolean;
-            if ((object)SetShowColumnStripesBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetShowColumnStripesBooleanGetter(value);
+            func = this.SetShowColumnStripesBoolean;
+            if ((object)func != null)
+                return func(value);
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowColumnStripes");
         }
         
@@ -396,16 +396,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetShowContextualTooltips()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> SetShowContextualTooltipsGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowContextualTooltips;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowContextualTooltips;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
             }
-            SetShowContextualTooltipsGetter = this.SetShowContextualTooltips;
-            if ((object)SetShowContextualTooltipsGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetShowContextualTooltipsGetter();
+            func = this.SetShowContextualTooltips;
+            if ((object)func != null)
+                return func();
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowContextualTooltips");
         }
         
@@ -415,16 +415,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetShowContextualTooltips(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetShowContextualTooltipsBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowContextualTooltips;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowContextualTooltips;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetShowContextualTooltipsBooleanGetter = this.SetShowContextualTooltipsBoolean;
-            if ((object)SetShowContextualTooltipsBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetShowContextualTooltipsBooleanGetter(value);
+            func = this.SetShowContextualTooltipsBoolean;
+            if ((object)func != null)
+                return func(value);
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowContextualTooltips");
         }
         
@@ -434,16 +434,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetShowEmptyItemsOnColumns()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> SetShowEmptyItemsOnColumnsGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowEmptyItemsOnColumns;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowEmptyItemsOnColumns;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
             }
-            SetShowEmptyItemsOnColumnsGetter = this.SetShowEmptyItemsOnColumns;
-            if ((object)SetShowEmptyItemsOnColumnsGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetShowEmptyItemsOnColumnsGetter();
+            func = this.SetShowEmptyItemsOnColumns;
+            if ((object)func != null)
+                return func();
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowEmptyItemsOnColumns");
         }
         
@@ -453,16 +453,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetShowEmptyItemsOnColumns(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetShowEmptyItemsOnColumnsBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowEmptyItemsOnColumns;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowEmptyItemsOnColumns;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetShowEmptyItemsOnColumnsBooleanGetter = this.SetShowEmptyItemsOnColumnsBoolean;
-            if ((object)SetShowEmptyItemsOnColumnsBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetShowEmptyItemsOnColumnsBooleanGetter(value);
+            func = this.SetShowEmptyItemsOnColumnsBoolean;
+            if ((object)func != null)
+                return func(value);
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowEmptyItemsOnColumns");
         }
         
@@ -472,16 +472,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetShowEmptyItemsOnRows()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> SetShowEmptyItemsOnRowsGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowEmptyItemsOnRows;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowEmptyItemsOnRows;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
             }
-            SetShowEmptyItemsOnRowsGetter = this.SetShowEmptyItemsOnRows;
-            if ((object)SetShowEmptyItemsOnRowsGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetShowEmptyItemsOnRowsGetter();
+            func = this.SetShowEmptyItemsOnRows;
+            if ((object)func != null)
+                return func();
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowEmptyItemsOnRows");
         }
         
@@ -491,16 +491,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetShowEmptyItemsOnRows(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetShowEmptyItemsOnRowsBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowEmptyItemsOnRows;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowEmptyItemsOnRows;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetShowEmptyItemsOnRowsBooleanGetter = this.SetShowEmptyItemsOnRowsBoolean;
-            if ((object)SetShowEmptyItemsOnRowsBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetShowEmptyItemsOnRowsBooleanGetter(value);
+            func = this.SetShowEmptyItemsOnRowsBoolean;
+            if ((object)func != null)
+                return func(value);
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowEmptyItemsOnRows");
         }
         
@@ -510,16 +510,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetShowExpandCollapseButtons()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> SetShowExpandCollapseButtonsGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowExpandCollapseButtons;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowExpandCollapseButtons;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
             }
-            SetShowExpandCollapseButtonsGetter = this.SetShowExpandCollapseButtons;
-            if ((object)SetShowExpandCollapseButtonsGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetShowExpandCollapseButtonsGetter();
+            func = this.SetShowExpandCollapseButtons;
+            if ((object)func != null)
+                return func();
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowExpandCollapseButtons");
         }
         
@@ -529,16 +529,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLPivotTable.SetShowExpandCollapseButtons(bool value)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> SetShowExpandCollapseButtonsBooleanGetter = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> func = null;
             IStubObserver observer = InstanceObserver;
             if ((global::System.Object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> inheritedBehavior = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowExpandCollapseButtons;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), inheritedBehavior, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLPivotTable)this).SetShowExpandCollapseButtons;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
             }
-            SetShowExpandCollapseButtonsBooleanGetter = this.SetShowExpandCollapseButtonsBoolean;
-            if ((object)SetShowExpandCollapseButtonsBooleanGetter != null)
-                return (global::ClosedXML.Excel.IXLPivotTable)SetShowExpandCollapseButtonsBooleanGetter(value);
+            func = this.SetShowExpandCollapseButtonsBoolean;
+            if ((object)func != null)
+                return func(value);
             return this.InstanceBehavior.Result<StubIXLPivotTable, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowExpandCollapseButtons");
         }
     }
