@@ -38,10 +38,10 @@ namespace ClosedXML.Excel.Fakes
 
                 // The delegate field is copied to a local before the null test. Clearing the field
                 // between the test and the call then cannot cause a null invocation.
-                var defaultThunk = PreserveCellFormattingGet;
-                if (defaultThunk != null)
+                var getter = PreserveCellFormattingGet;
+                if (getter != null)
                 {
-                    return defaultThunk();
+                    return getter();
                 }
                 else
                 {
@@ -73,10 +73,10 @@ namespace ClosedXML.Excel.Fakes
                 // The setter delegate has a separate name from the getter delegate, so a test can
                 // plug in one without the other. A read then still falls back to the instance
                 // behaviour while writes go to the test's own code.
-                var defaultThunk = PreserveCellFormattingSetBoolean;
-                if (defaultThunk != null)
+                var setter = PreserveCellFormattingSetBoolean;
+                if (setter != null)
                 {
-                    defaultThunk(value);
+                    setter(value);
                 }
                 else
                 {
@@ -101,10 +101,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), func);
                 }
 
-                var defaultThunk = PrintExpandCollapsedButtonsGet;
-                if (defaultThunk != null)
+                var getter = PrintExpandCollapsedButtonsGet;
+                if (getter != null)
                 {
-                    return defaultThunk();
+                    return getter();
                 }
                 else
                 {
@@ -122,10 +122,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), action, value);
                 }
 
-                var defaultThunk = PrintExpandCollapsedButtonsSetBoolean;
-                if (defaultThunk != null)
+                var setter = PrintExpandCollapsedButtonsSetBoolean;
+                if (setter != null)
                 {
-                    defaultThunk(value);
+                    setter(value);
                 }
                 else
                 {
@@ -150,10 +150,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), func);
                 }
 
-                var defaultThunk = PrintTitlesGet;
-                if (defaultThunk != null)
+                var getter = PrintTitlesGet;
+                if (getter != null)
                 {
-                    return defaultThunk();
+                    return getter();
                 }
                 else
                 {
@@ -171,10 +171,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), action, value);
                 }
 
-                var defaultThunk = PrintTitlesSetBoolean;
-                if (defaultThunk != null)
+                var setter = PrintTitlesSetBoolean;
+                if (setter != null)
                 {
-                    defaultThunk(value);
+                    setter(value);
                 }
                 else
                 {
@@ -199,10 +199,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), func);
                 }
 
-                var defaultThunk = RefreshDataOnOpenGet;
-                if (defaultThunk != null)
+                var getter = RefreshDataOnOpenGet;
+                if (getter != null)
                 {
-                    return defaultThunk();
+                    return getter();
                 }
                 else
                 {
@@ -220,10 +220,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), action, value);
                 }
 
-                var defaultThunk = RefreshDataOnOpenSetBoolean;
-                if (defaultThunk != null)
+                var setter = RefreshDataOnOpenSetBoolean;
+                if (setter != null)
                 {
-                    defaultThunk(value);
+                    setter(value);
                 }
                 else
                 {
@@ -248,10 +248,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), func);
                 }
 
-                var defaultThunk = RepeatRowLabelsGet;
-                if (defaultThunk != null)
+                var getter = RepeatRowLabelsGet;
+                if (getter != null)
                 {
-                    return defaultThunk();
+                    return getter();
                 }
                 else
                 {
@@ -269,10 +269,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), action, value);
                 }
 
-                var defaultThunk = RepeatRowLabelsSetBoolean;
-                if (defaultThunk != null)
+                var setter = RepeatRowLabelsSetBoolean;
+                if (setter != null)
                 {
-                    defaultThunk(value);
+                    setter(value);
                 }
                 else
                 {
@@ -302,10 +302,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), func);
                 }
 
-                var defaultThunk = ReportFiltersGet;
-                if (defaultThunk != null)
+                var getter = ReportFiltersGet;
+                if (getter != null)
                 {
-                    return defaultThunk();
+                    return getter();
                 }
                 else
                 {
@@ -337,10 +337,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), func);
                 }
 
-                var defaultThunk = RowLabelIndentGet;
-                if (defaultThunk != null)
+                var getter = RowLabelIndentGet;
+                if (getter != null)
                 {
-                    return defaultThunk();
+                    return getter();
                 }
                 else
                 {
@@ -365,10 +365,10 @@ namespace ClosedXML.Excel.Fakes
 
                 // Any int is handed to the plugged-in delegate as given. The stub itself rejects
                 // no value.
-                var defaultThunk = RowLabelIndentSetInt32;
-                if (defaultThunk != null)
+                var setter = RowLabelIndentSetInt32;
+                if (setter != null)
                 {
-                    defaultThunk(value);
+                    setter(value);
                 }
                 else
                 {
@@ -398,10 +398,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), func);
                 }
 
-                var defaultThunk = RowLabelsGet;
-                if (defaultThunk != null)
+                var getter = RowLabelsGet;
+                if (getter != null)
                 {
-                    return defaultThunk();
+                    return getter();
                 }
                 else
                 {
@@ -432,10 +432,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), func);
                 }
 
-                var defaultThunk = SaveSourceDataGet;
-                if (defaultThunk != null)
+                var getter = SaveSourceDataGet;
+                if (getter != null)
                 {
-                    return defaultThunk();
+                    return getter();
                 }
                 else
                 {
@@ -453,10 +453,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), action, value);
                 }
 
-                var defaultThunk = SaveSourceDataSetBoolean;
-                if (defaultThunk != null)
+                var setter = SaveSourceDataSetBoolean;
+                if (setter != null)
                 {
-                    defaultThunk(value);
+                    setter(value);
                 }
                 else
                 {
@@ -485,10 +485,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), func);
                 }
 
-                var defaultThunk = ShowColumnHeadersGet;
-                if (defaultThunk != null)
+                var getter = ShowColumnHeadersGet;
+                if (getter != null)
                 {
-                    return defaultThunk();
+                    return getter();
                 }
                 else
                 {
@@ -506,10 +506,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), action, value);
                 }
 
-                var defaultThunk = ShowColumnHeadersSetBoolean;
-                if (defaultThunk != null)
+                var setter = ShowColumnHeadersSetBoolean;
+                if (setter != null)
                 {
-                    defaultThunk(value);
+                    setter(value);
                 }
                 else
                 {
@@ -538,10 +538,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), func);
                 }
 
-                var defaultThunk = ShowColumnStripesGet;
-                if (defaultThunk != null)
+                var getter = ShowColumnStripesGet;
+                if (getter != null)
                 {
-                    return defaultThunk();
+                    return getter();
                 }
                 else
                 {
@@ -559,10 +559,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), action, value);
                 }
 
-                var defaultThunk = ShowColumnStripesSetBoolean;
-                if (defaultThunk != null)
+                var setter = ShowColumnStripesSetBoolean;
+                if (setter != null)
                 {
-                    defaultThunk(value);
+                    setter(value);
                 }
                 else
                 {
@@ -591,10 +591,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), func);
                 }
 
-                var defaultThunk = ShowContextualTooltipsGet;
-                if (defaultThunk != null)
+                var getter = ShowContextualTooltipsGet;
+                if (getter != null)
                 {
-                    return defaultThunk();
+                    return getter();
                 }
                 else
                 {
@@ -612,10 +612,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), action, value);
                 }
 
-                var defaultThunk = ShowContextualTooltipsSetBoolean;
-                if (defaultThunk != null)
+                var setter = ShowContextualTooltipsSetBoolean;
+                if (setter != null)
                 {
-                    defaultThunk(value);
+                    setter(value);
                 }
                 else
                 {
