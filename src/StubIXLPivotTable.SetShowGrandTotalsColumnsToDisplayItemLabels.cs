@@ -17,20 +17,20 @@ namespace ClosedXML.Excel.Fakes
             // The observer is read once into a local. The null check and the Enter call then use
             // the same instance. When no observer is attached, nothing is recorded and the call
             // goes on.
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The callback is the interface method itself, not the user delegate. The observer
                 // records which member was called even when no behaviour was set for it.
-                FakesDelegates.Func<IXLPivotTable> __callback = ((IXLPivotTable)this).SetShowGrandTotalsColumns;
-                __observer.Enter(typeof(IXLPivotTable), __callback);
+                FakesDelegates.Func<IXLPivotTable> callback = ((IXLPivotTable)this).SetShowGrandTotalsColumns;
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
             // A user-set delegate always takes precedence. Only when it is null does the call fall
             // through to InstanceBehavior. The behaviour may return a default value or throw for
             // members that are not set.
-            var __callbackDelegate = SetShowGrandTotalsColumns;
-            if (__callbackDelegate != null)
-                return __callbackDelegate();
+            var userDelegate = SetShowGrandTotalsColumns;
+            if (userDelegate != null)
+                return userDelegate();
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowGrandTotalsColumns");
         }
@@ -39,19 +39,19 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetShowGrandTotalsColumns(bool value)
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLPivotTable> __callback = ((IXLPivotTable)this).SetShowGrandTotalsColumns;
+                FakesDelegates.Func<bool, IXLPivotTable> callback = ((IXLPivotTable)this).SetShowGrandTotalsColumns;
                 // The argument goes to the observer along with the delegate, so a test can check
                 // which bool was passed. The parameterless overload records no arguments.
-                __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
             // The overload that takes a bool reads the field with the Boolean suffix. Setting the
             // parameterless field has no effect on this overload, and the reverse is also true.
-            var __callbackDelegate = SetShowGrandTotalsColumnsBoolean;
-            if (__callbackDelegate != null)
-                return __callbackDelegate(value);
+            var userDelegate = SetShowGrandTotalsColumnsBoolean;
+            if (userDelegate != null)
+                return userDelegate(value);
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowGrandTotalsColumns");
         }
@@ -60,15 +60,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetShowGrandTotalsRows()
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<IXLPivotTable> __callback = ((IXLPivotTable)this).SetShowGrandTotalsRows;
-                __observer.Enter(typeof(IXLPivotTable), __callback);
+                FakesDelegates.Func<IXLPivotTable> callback = ((IXLPivotTable)this).SetShowGrandTotalsRows;
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var __callbackDelegate = SetShowGrandTotalsRows;
-            if (__callbackDelegate != null)
-                return __callbackDelegate();
+            var userDelegate = SetShowGrandTotalsRows;
+            if (userDelegate != null)
+                return userDelegate();
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowGrandTotalsRows");
         }
@@ -77,15 +77,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetShowGrandTotalsRows(bool value)
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLPivotTable> __callback = ((IXLPivotTable)this).SetShowGrandTotalsRows;
-                __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                FakesDelegates.Func<bool, IXLPivotTable> callback = ((IXLPivotTable)this).SetShowGrandTotalsRows;
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var __callbackDelegate = SetShowGrandTotalsRowsBoolean;
-            if (__callbackDelegate != null)
-                return __callbackDelegate(value);
+            var userDelegate = SetShowGrandTotalsRowsBoolean;
+            if (userDelegate != null)
+                return userDelegate(value);
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowGrandTotalsRows");
         }
@@ -94,15 +94,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetShowPropertiesInTooltips()
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<IXLPivotTable> __callback = ((IXLPivotTable)this).SetShowPropertiesInTooltips;
-                __observer.Enter(typeof(IXLPivotTable), __callback);
+                FakesDelegates.Func<IXLPivotTable> callback = ((IXLPivotTable)this).SetShowPropertiesInTooltips;
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var __callbackDelegate = SetShowPropertiesInTooltips;
-            if (__callbackDelegate != null)
-                return __callbackDelegate();
+            var userDelegate = SetShowPropertiesInTooltips;
+            if (userDelegate != null)
+                return userDelegate();
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowPropertiesInTooltips");
         }
@@ -111,15 +111,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetShowPropertiesInTooltips(bool value)
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLPivotTable> __callback = ((IXLPivotTable)this).SetShowPropertiesInTooltips;
-                __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                FakesDelegates.Func<bool, IXLPivotTable> callback = ((IXLPivotTable)this).SetShowPropertiesInTooltips;
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var __callbackDelegate = SetShowPropertiesInTooltipsBoolean;
-            if (__callbackDelegate != null)
-                return __callbackDelegate(value);
+            var userDelegate = SetShowPropertiesInTooltipsBoolean;
+            if (userDelegate != null)
+                return userDelegate(value);
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowPropertiesInTooltips");
         }
@@ -128,15 +128,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetShowRowHeaders()
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<IXLPivotTable> __callback = ((IXLPivotTable)this).SetShowRowHeaders;
-                __observer.Enter(typeof(IXLPivotTable), __callback);
+                FakesDelegates.Func<IXLPivotTable> callback = ((IXLPivotTable)this).SetShowRowHeaders;
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var __callbackDelegate = SetShowRowHeaders;
-            if (__callbackDelegate != null)
-                return __callbackDelegate();
+            var userDelegate = SetShowRowHeaders;
+            if (userDelegate != null)
+                return userDelegate();
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowRowHeaders");
         }
@@ -145,15 +145,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetShowRowHeaders(bool value)
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLPivotTable> __callback = ((IXLPivotTable)this).SetShowRowHeaders;
-                __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                FakesDelegates.Func<bool, IXLPivotTable> callback = ((IXLPivotTable)this).SetShowRowHeaders;
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var __callbackDelegate = SetShowRowHeadersBoolean;
-            if (__callbackDelegate != null)
-                return __callbackDelegate(value);
+            var userDelegate = SetShowRowHeadersBoolean;
+            if (userDelegate != null)
+                return userDelegate(value);
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowRowHeaders");
         }
@@ -162,15 +162,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetShowRowStripes()
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<IXLPivotTable> __callback = ((IXLPivotTable)this).SetShowRowStripes;
-                __observer.Enter(typeof(IXLPivotTable), __callback);
+                FakesDelegates.Func<IXLPivotTable> callback = ((IXLPivotTable)this).SetShowRowStripes;
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var __callbackDelegate = SetShowRowStripes;
-            if (__callbackDelegate != null)
-                return __callbackDelegate();
+            var userDelegate = SetShowRowStripes;
+            if (userDelegate != null)
+                return userDelegate();
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowRowStripes");
         }
@@ -179,15 +179,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetShowRowStripes(bool value)
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLPivotTable> __callback = ((IXLPivotTable)this).SetShowRowStripes;
-                __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                FakesDelegates.Func<bool, IXLPivotTable> callback = ((IXLPivotTable)this).SetShowRowStripes;
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var __callbackDelegate = SetShowRowStripesBoolean;
-            if (__callbackDelegate != null)
-                return __callbackDelegate(value);
+            var userDelegate = SetShowRowStripesBoolean;
+            if (userDelegate != null)
+                return userDelegate(value);
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowRowStripes");
         }
@@ -196,15 +196,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetShowValuesRow()
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<IXLPivotTable> __callback = ((IXLPivotTable)this).SetShowValuesRow;
-                __observer.Enter(typeof(IXLPivotTable), __callback);
+                FakesDelegates.Func<IXLPivotTable> callback = ((IXLPivotTable)this).SetShowValuesRow;
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var __callbackDelegate = SetShowValuesRow;
-            if (__callbackDelegate != null)
-                return __callbackDelegate();
+            var userDelegate = SetShowValuesRow;
+            if (userDelegate != null)
+                return userDelegate();
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowValuesRow");
         }
@@ -213,15 +213,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetShowValuesRow(bool value)
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLPivotTable> __callback = ((IXLPivotTable)this).SetShowValuesRow;
-                __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                FakesDelegates.Func<bool, IXLPivotTable> callback = ((IXLPivotTable)this).SetShowValuesRow;
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var __callbackDelegate = SetShowValuesRowBoolean;
-            if (__callbackDelegate != null)
-                return __callbackDelegate(value);
+            var userDelegate = SetShowValuesRowBoolean;
+            if (userDelegate != null)
+                return userDelegate(value);
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetShowValuesRow");
         }
@@ -230,15 +230,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetSortFieldsAtoZ()
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<IXLPivotTable> __callback = ((IXLPivotTable)this).SetSortFieldsAtoZ;
-                __observer.Enter(typeof(IXLPivotTable), __callback);
+                FakesDelegates.Func<IXLPivotTable> callback = ((IXLPivotTable)this).SetSortFieldsAtoZ;
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var __callbackDelegate = SetSortFieldsAtoZ;
-            if (__callbackDelegate != null)
-                return __callbackDelegate();
+            var userDelegate = SetSortFieldsAtoZ;
+            if (userDelegate != null)
+                return userDelegate();
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetSortFieldsAtoZ");
         }
@@ -247,15 +247,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetSortFieldsAtoZ(bool value)
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLPivotTable> __callback = ((IXLPivotTable)this).SetSortFieldsAtoZ;
-                __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                FakesDelegates.Func<bool, IXLPivotTable> callback = ((IXLPivotTable)this).SetSortFieldsAtoZ;
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var __callbackDelegate = SetSortFieldsAtoZBoolean;
-            if (__callbackDelegate != null)
-                return __callbackDelegate(value);
+            var userDelegate = SetSortFieldsAtoZBoolean;
+            if (userDelegate != null)
+                return userDelegate(value);
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetSortFieldsAtoZ");
         }
@@ -264,17 +264,17 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetSubtotals(XLPivotSubtotals value)
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<XLPivotSubtotals, IXLPivotTable> __callback = ((IXLPivotTable)this).SetSubtotals;
-                __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                FakesDelegates.Func<XLPivotSubtotals, IXLPivotTable> callback = ((IXLPivotTable)this).SetSubtotals;
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
             // The field name gets the parameter type as a suffix, XLPivotSubtotals, even though
             // SetSubtotals has only one overload.
-            var __callbackDelegate = SetSubtotalsXLPivotSubtotals;
-            if (__callbackDelegate != null)
-                return __callbackDelegate(value);
+            var userDelegate = SetSubtotalsXLPivotSubtotals;
+            if (userDelegate != null)
+                return userDelegate(value);
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetSubtotals");
         }
@@ -283,17 +283,17 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetTitle(string value)
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<string, IXLPivotTable> __callback = ((IXLPivotTable)this).SetTitle;
-                __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                FakesDelegates.Func<string, IXLPivotTable> callback = ((IXLPivotTable)this).SetTitle;
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
             // The title goes to the delegate as it is. A null or empty string is not checked here,
             // so whatever the test's delegate does with it decides the outcome.
-            var __callbackDelegate = SetTitleString;
-            if (__callbackDelegate != null)
-                return __callbackDelegate(value);
+            var userDelegate = SetTitleString;
+            if (userDelegate != null)
+                return userDelegate(value);
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetTitle");
         }
@@ -302,15 +302,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetUseCustomListsForSorting()
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<IXLPivotTable> __callback = ((IXLPivotTable)this).SetUseCustomListsForSorting;
-                __observer.Enter(typeof(IXLPivotTable), __callback);
+                FakesDelegates.Func<IXLPivotTable> callback = ((IXLPivotTable)this).SetUseCustomListsForSorting;
+                observer.Enter(typeof(IXLPivotTable), callback);
             }
-            var __callbackDelegate = SetUseCustomListsForSorting;
-            if (__callbackDelegate != null)
-                return __callbackDelegate();
+            var userDelegate = SetUseCustomListsForSorting;
+            if (userDelegate != null)
+                return userDelegate();
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetUseCustomListsForSorting");
         }
@@ -319,15 +319,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IXLPivotTable IXLPivotTable.SetUseCustomListsForSorting(bool value)
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLPivotTable> __callback = ((IXLPivotTable)this).SetUseCustomListsForSorting;
-                __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                FakesDelegates.Func<bool, IXLPivotTable> callback = ((IXLPivotTable)this).SetUseCustomListsForSorting;
+                observer.Enter(typeof(IXLPivotTable), callback, value);
             }
-            var __callbackDelegate = SetUseCustomListsForSortingBoolean;
-            if (__callbackDelegate != null)
-                return __callbackDelegate(value);
+            var userDelegate = SetUseCustomListsForSortingBoolean;
+            if (userDelegate != null)
+                return userDelegate(value);
             else
                 return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.SetUseCustomListsForSorting");
         }
@@ -338,22 +338,22 @@ namespace ClosedXML.Excel.Fakes
         {
             get
             {
-                var __observer = ((IStubObservable)this).InstanceObserver;
-                if (__observer != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // A property has no method group to pass, so the getter is bound by name
                     // through StubRuntime.BindProperty. The true argument selects the getter. The
                     // observer then records a delegate it can invoke or compare, just as the
                     // method stubs do.
-                    FakesDelegates.Func<IXLPivotFields> __callback = (FakesDelegates.Func<IXLPivotFields>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLPivotFields>), this, typeof(IXLPivotTable), "ColumnLabels", true, typeof(IXLPivotFields));
-                    __observer.Enter(typeof(IXLPivotTable), __callback);
+                    FakesDelegates.Func<IXLPivotFields> callback = (FakesDelegates.Func<IXLPivotFields>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLPivotFields>), this, typeof(IXLPivotTable), "ColumnLabels", true, typeof(IXLPivotFields));
+                    observer.Enter(typeof(IXLPivotTable), callback);
                 }
                 
                 // ColumnLabels has a getter only and no backing field attach step. With no
                 // delegate set, the value comes entirely from InstanceBehavior.
-                var __callbackDelegate = ColumnLabelsGet;
-                if (__callbackDelegate != null)
-                    return __callbackDelegate();
+                var userDelegate = ColumnLabelsGet;
+                if (userDelegate != null)
+                    return userDelegate();
                 else
                     return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, IXLPivotFields>(this, "ClosedXML.Excel.IXLPivotTable.get_ColumnLabels");
             }
@@ -370,16 +370,16 @@ namespace ClosedXML.Excel.Fakes
                 // in place. The setter repeats this step, and neither order of first use (get
                 // before set, or set before get) skips it.
                 AttachBackingFieldToDescription();
-                var __observer = ((IStubObservable)this).InstanceObserver;
-                if (__observer != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<string> __callback = (FakesDelegates.Func<string>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLPivotTable), "Description", true, typeof(string));
-                    __observer.Enter(typeof(IXLPivotTable), __callback);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLPivotTable), "Description", true, typeof(string));
+                    observer.Enter(typeof(IXLPivotTable), callback);
                 }
                 
-                var __callbackDelegate = DescriptionGet;
-                if (__callbackDelegate != null)
-                    return __callbackDelegate();
+                var userDelegate = DescriptionGet;
+                if (userDelegate != null)
+                    return userDelegate();
                 else
                     return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, string>(this, "ClosedXML.Excel.IXLPivotTable.get_Description");
             }
@@ -389,21 +389,21 @@ namespace ClosedXML.Excel.Fakes
                 // as the getter does. This lets a value stored by a default behaviour be read back
                 // by a later get.
                 AttachBackingFieldToDescription();
-                var __observer = ((IStubObservable)this).InstanceObserver;
-                if (__observer != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Here BindProperty gets false, so it binds the setter as an Action<string>.
                     // The new value is handed to the observer next to this delegate, so a recorded
                     // call keeps the value that was assigned.
-                    FakesDelegates.Action<string> __callback = (FakesDelegates.Action<string>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLPivotTable), "Description", false, typeof(string));
-                    __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLPivotTable), "Description", false, typeof(string));
+                    observer.Enter(typeof(IXLPivotTable), callback, value);
                 }
                 
-                var __callbackDelegate = DescriptionSetString;
+                var userDelegate = DescriptionSetString;
                 // The setter returns nothing. A set delegate replaces the default handling
                 // completely, and when it is null, VoidResult decides what happens.
-                if (__callbackDelegate != null)
-                    __callbackDelegate(value);
+                if (userDelegate != null)
+                    userDelegate(value);
                 else
                     ((IStub)this).InstanceBehavior.VoidResult<StubIXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.set_Description");
             }
@@ -419,16 +419,16 @@ namespace ClosedXML.Excel.Fakes
                 // runs. The attach call comes first so a fallback behaviour that stores values has
                 // somewhere to keep the bool.
                 AttachBackingFieldToDisplayCaptionsAndDropdowns();
-                var __observer = ((IStubObservable)this).InstanceObserver;
-                if (__observer != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<bool> __callback = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLPivotTable), "DisplayCaptionsAndDropdowns", true, typeof(bool));
-                    __observer.Enter(typeof(IXLPivotTable), __callback);
+                    FakesDelegates.Func<bool> callback = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLPivotTable), "DisplayCaptionsAndDropdowns", true, typeof(bool));
+                    observer.Enter(typeof(IXLPivotTable), callback);
                 }
                 
-                var __callbackDelegate = DisplayCaptionsAndDropdownsGet;
-                if (__callbackDelegate != null)
-                    return __callbackDelegate();
+                var userDelegate = DisplayCaptionsAndDropdownsGet;
+                if (userDelegate != null)
+                    return userDelegate();
                 else
                     return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, bool>(this, "ClosedXML.Excel.IXLPivotTable.get_DisplayCaptionsAndDropdowns");
             }
@@ -438,16 +438,16 @@ namespace ClosedXML.Excel.Fakes
                 // after the callback, a set handled by the default behaviour could find no field
                 // to write to.
                 AttachBackingFieldToDisplayCaptionsAndDropdowns();
-                var __observer = ((IStubObservable)this).InstanceObserver;
-                if (__observer != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<bool> __callback = (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLPivotTable), "DisplayCaptionsAndDropdowns", false, typeof(bool));
-                    __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                    FakesDelegates.Action<bool> callback = (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLPivotTable), "DisplayCaptionsAndDropdowns", false, typeof(bool));
+                    observer.Enter(typeof(IXLPivotTable), callback, value);
                 }
                 
-                var __callbackDelegate = DisplayCaptionsAndDropdownsSetBoolean;
-                if (__callbackDelegate != null)
-                    __callbackDelegate(value);
+                var userDelegate = DisplayCaptionsAndDropdownsSetBoolean;
+                if (userDelegate != null)
+                    userDelegate(value);
                 else
                     ((IStub)this).InstanceBehavior.VoidResult<StubIXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.set_DisplayCaptionsAndDropdowns");
             }
@@ -462,16 +462,16 @@ namespace ClosedXML.Excel.Fakes
                 // Attaching here first keeps the get and the set of DisplayItemLabels pointing at
                 // the same backing field, whichever of the two a test calls first.
                 AttachBackingFieldToDisplayItemLabels();
-                var __observer = ((IStubObservable)this).InstanceObserver;
-                if (__observer != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<bool> __callback = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLPivotTable), "DisplayItemLabels", true, typeof(bool));
-                    __observer.Enter(typeof(IXLPivotTable), __callback);
+                    FakesDelegates.Func<bool> callback = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLPivotTable), "DisplayItemLabels", true, typeof(bool));
+                    observer.Enter(typeof(IXLPivotTable), callback);
                 }
                 
-                var __callbackDelegate = DisplayItemLabelsGet;
-                if (__callbackDelegate != null)
-                    return __callbackDelegate();
+                var userDelegate = DisplayItemLabelsGet;
+                if (userDelegate != null)
+                    return userDelegate();
                 else
                     return ((IStub)this).InstanceBehavior.Result<StubIXLPivotTable, bool>(this, "ClosedXML.Excel.IXLPivotTable.get_DisplayItemLabels");
             }
@@ -481,16 +481,16 @@ namespace ClosedXML.Excel.Fakes
                 // attach step is the same in the getter and setter, so either one can be the first
                 // access.
                 AttachBackingFieldToDisplayItemLabels();
-                var __observer = ((IStubObservable)this).InstanceObserver;
-                if (__observer != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<bool> __callback = (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLPivotTable), "DisplayItemLabels", false, typeof(bool));
-                    __observer.Enter(typeof(IXLPivotTable), __callback, value);
+                    FakesDelegates.Action<bool> callback = (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLPivotTable), "DisplayItemLabels", false, typeof(bool));
+                    observer.Enter(typeof(IXLPivotTable), callback, value);
                 }
                 
-                var __callbackDelegate = DisplayItemLabelsSetBoolean;
-                if (__callbackDelegate != null)
-                    __callbackDelegate(value);
+                var userDelegate = DisplayItemLabelsSetBoolean;
+                if (userDelegate != null)
+                    userDelegate(value);
                 else
                     ((IStub)this).InstanceBehavior.VoidResult<StubIXLPivotTable>(this, "ClosedXML.Excel.IXLPivotTable.set_DisplayItemLabels");
             }
