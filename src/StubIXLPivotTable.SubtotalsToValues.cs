@@ -16,8 +16,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToSubtotals();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotSubtotals> attachedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotSubtotals>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotSubtotals>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Subtotals", true, typeof(global::ClosedXML.Excel.XLPivotSubtotals))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), attachedDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotSubtotals> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotSubtotals>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotSubtotals>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Subtotals", true, typeof(global::ClosedXML.Excel.XLPivotSubtotals))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotSubtotals> func = this.SubtotalsGet;
                 if ((func != null)) {
@@ -30,8 +30,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToSubtotals();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotSubtotals> attachedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotSubtotals>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotSubtotals>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Subtotals", false, typeof(global::ClosedXML.Excel.XLPivotSubtotals))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), attachedDelegate, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotSubtotals> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotSubtotals>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotSubtotals>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Subtotals", false, typeof(global::ClosedXML.Excel.XLPivotSubtotals))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotSubtotals> func = this.SubtotalsSetXLPivotSubtotals;
                 if ((func != null)) {
@@ -49,8 +49,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToTargetCell();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> attachedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "TargetCell", true, typeof(global::ClosedXML.Excel.IXLCell))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), attachedDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "TargetCell", true, typeof(global::ClosedXML.Excel.IXLCell))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> func = this.TargetCellGet;
                 if ((func != null)) {
@@ -63,8 +63,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToTargetCell();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLCell> attachedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLCell>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLCell>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "TargetCell", false, typeof(global::ClosedXML.Excel.IXLCell))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), attachedDelegate, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLCell> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLCell>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLCell>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "TargetCell", false, typeof(global::ClosedXML.Excel.IXLCell))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLCell> func = this.TargetCellSetIXLCell;
                 if ((func != null)) {
@@ -82,8 +82,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToTheme();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotTableTheme> attachedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotTableTheme>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotTableTheme>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Theme", true, typeof(global::ClosedXML.Excel.XLPivotTableTheme))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), attachedDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotTableTheme> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotTableTheme>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotTableTheme>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Theme", true, typeof(global::ClosedXML.Excel.XLPivotTableTheme))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLPivotTableTheme> func = this.ThemeGet;
                 if ((func != null)) {
@@ -96,8 +96,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToTheme();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotTableTheme> attachedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotTableTheme>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotTableTheme>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Theme", false, typeof(global::ClosedXML.Excel.XLPivotTableTheme))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), attachedDelegate, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotTableTheme> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotTableTheme>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotTableTheme>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Theme", false, typeof(global::ClosedXML.Excel.XLPivotTableTheme))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLPivotTableTheme> func = this.ThemeSetXLPivotTableTheme;
                 if ((func != null)) {
@@ -115,8 +115,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToTitle();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> attachedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Title", true, typeof(string))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), attachedDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Title", true, typeof(string))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.TitleGet;
                 if ((func != null)) {
@@ -129,8 +129,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToTitle();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> attachedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Title", false, typeof(string))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), attachedDelegate, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Title", false, typeof(string))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> func = this.TitleSetString;
                 if ((func != null)) {
@@ -148,8 +148,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToUseCustomListsForSorting();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> attachedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "UseCustomListsForSorting", true, typeof(bool))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), attachedDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "UseCustomListsForSorting", true, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.UseCustomListsForSortingGet;
                 if ((func != null)) {
@@ -162,8 +162,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToUseCustomListsForSorting();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> attachedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "UseCustomListsForSorting", false, typeof(bool))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), attachedDelegate, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "UseCustomListsForSorting", false, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> func = this.UseCustomListsForSortingSetBoolean;
                 if ((func != null)) {
@@ -180,8 +180,8 @@ namespace ClosedXML.Excel.Fakes {
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValues> attachedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValues>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Values", true, typeof(global::ClosedXML.Excel.IXLPivotValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), attachedDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValues> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValues>), this, typeof(global::ClosedXML.Excel.IXLPivotTable), "Values", true, typeof(global::ClosedXML.Excel.IXLPivotValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotTable), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValues> func = this.ValuesGet;
                 if ((func != null)) {

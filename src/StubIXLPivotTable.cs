@@ -41,17 +41,17 @@ namespace ClosedXML.Excel.Fakes
                     {
                         // The true argument binds the getter. The setter passes false, so an
                         // observer can tell a read from a write of the same property.
-                        FakesDelegates.Func<bool> value1 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<bool>), this, typeof(ClosedXML.Excel.IXLPivotTable), "AllowMultipleFilters", true, typeof(bool));
-                        instanceObserver.Enter(typeof(ClosedXML.Excel.IXLPivotTable), value1);
+                        FakesDelegates.Func<bool> callback = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<bool>), this, typeof(ClosedXML.Excel.IXLPivotTable), "AllowMultipleFilters", true, typeof(bool));
+                        instanceObserver.Enter(typeof(ClosedXML.Excel.IXLPivotTable), callback);
                     }
 
                     // The delegate is copied to a local first. A test that clears the field on
                     // another thread between the null check and the call then cannot cause a
                     // NullReferenceException.
-                    var result = AllowMultipleFiltersGet;
-                    if (result != null)
+                    var func = AllowMultipleFiltersGet;
+                    if (func != null)
                     {
-                        return result();
+                        return func();
                     }
                     // With no delegate and no default value, the configured instance behaviour
                     // decides the result. Depending on that behaviour, it may return a default or
@@ -67,17 +67,17 @@ namespace ClosedXML.Excel.Fakes
                     var instanceObserver = (this as IStubObservable).InstanceObserver;
                     if (instanceObserver != null)
                     {
-                        FakesDelegates.Action<bool> value1 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<bool>), this, typeof(ClosedXML.Excel.IXLPivotTable), "AllowMultipleFilters", false, typeof(bool));
+                        FakesDelegates.Action<bool> callback = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<bool>), this, typeof(ClosedXML.Excel.IXLPivotTable), "AllowMultipleFilters", false, typeof(bool));
                         // The written value goes to the observer together with the bound setter,
                         // so recorded calls keep their arguments.
-                        instanceObserver.Enter(typeof(ClosedXML.Excel.IXLPivotTable), value1, value);
+                        instanceObserver.Enter(typeof(ClosedXML.Excel.IXLPivotTable), callback, value);
                     }
 
-                    var result = AllowMultipleFiltersSetBoolean;
+                    var action = AllowMultipleFiltersSetBoolean;
 
-                    if (result != null)
+                    if (action != null)
                     {
-                        result(value);
+                        action(value);
                         // Returning here skips the default behaviour, so a test's setter delegate
                         // fully replaces it and nothing else sees the write.
                         return;
