@@ -18,13 +18,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLTableTheme> @delegate = (FakesDelegates.Func<global::ClosedXML.Excel.XLTableTheme>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLTableTheme>), this, typeof(global::ClosedXML.Excel.IXLTable), "Theme", true, typeof(global::ClosedXML.Excel.XLTableTheme));
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLTableTheme> @delegate = (FakesDelegates.Func<global::ClosedXML.Excel.XLTableTheme>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLTableTheme>), this, typeof(global::ClosedXML.Excel.IXLTable), "Theme", true, typeof(global::ClosedXML.Excel.XLTableTheme));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLTable), (Delegate)@delegate);
                 }
-                FakesDelegates.Func<global::ClosedXML.Excel.XLTableTheme> delegate2 = this.ThemeGet;
-                if ((object)delegate2 != null)
+                FakesDelegates.Func<global::ClosedXML.Excel.XLTableTheme> func = this.ThemeGet;
+                if ((object)func != null)
                 {
-                    return delegate2();
+                    return func();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLTable, global::ClosedXML.Excel.XLTableTheme>(this, "ClosedXML.Excel.IXLTable.get_Theme");
             }
@@ -36,13 +36,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLTableTheme> @delegate = (FakesDelegates.Action<global::ClosedXML.Excel.XLTableTheme>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLTableTheme>), this, typeof(global::ClosedXML.Excel.IXLTable), "Theme", false, typeof(global::ClosedXML.Excel.XLTableTheme));
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLTableTheme> @delegate = (FakesDelegates.Action<global::ClosedXML.Excel.XLTableTheme>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLTableTheme>), this, typeof(global::ClosedXML.Excel.IXLTable), "Theme", false, typeof(global::ClosedXML.Excel.XLTableTheme));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLTable), (Delegate)@delegate, value);
                 }
-                FakesDelegates.Action<global::ClosedXML.Excel.XLTableTheme> delegate2 = this.ThemeSetXLTableTheme;
-                if ((object)delegate2 != null)
+                FakesDelegates.Action<global::ClosedXML.Excel.XLTableTheme> action = this.ThemeSetXLTableTheme;
+                if ((object)action != null)
                 {
-                    delegate2(value);
+                    action(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLTable>(this, "ClosedXML.Excel.IXLTable.set_Theme");
@@ -58,13 +58,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<object> @delegate = (FakesDelegates.Action<object>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Value", false, typeof(object));
+                    FakesDelegates.Action<object> @delegate = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Value", false, typeof(object));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (Delegate)@delegate, value);
                 }
-                FakesDelegates.Action<object> delegate2 = this.ValueSetObject;
-                if ((object)delegate2 != null)
+                FakesDelegates.Action<object> action = this.ValueSetObject;
+                if ((object)action != null)
                 {
-                    delegate2(value);
+                    action(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLTable>(this, "ClosedXML.Excel.IXLRangeBase.set_Value");
@@ -80,13 +80,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> @delegate = (FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Worksheet", true, typeof(global::ClosedXML.Excel.IXLWorksheet));
+                    FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> @delegate = (FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Worksheet", true, typeof(global::ClosedXML.Excel.IXLWorksheet));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (Delegate)@delegate);
                 }
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> delegate2 = this.WorksheetGet;
-                if ((object)delegate2 != null)
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> func = this.WorksheetGet;
+                if ((object)func != null)
                 {
-                    return delegate2();
+                    return func();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLTable, global::ClosedXML.Excel.IXLWorksheet>(this, "ClosedXML.Excel.IXLRangeBase.get_Worksheet");
             }
