@@ -22,12 +22,12 @@ namespace ClosedXML.Excel.Fakes
                 // defined on the observer type can change the outcome.
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<IXLBaseAutoFilter> in_observer;
+                    FakesDelegates.Func<IXLBaseAutoFilter> callback;
                     // A property getter cannot be turned into a delegate the way a method group
                     // can, so the runtime binds the AutoFilter getter by name and return type. The
                     // observer then records a callable that points back at this same property.
-                    in_observer = (FakesDelegates.Func<IXLBaseAutoFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLBaseAutoFilter>), this, typeof(IXLTable), "AutoFilter", true, typeof(IXLBaseAutoFilter));
-                    observer.Enter(typeof(IXLTable), in_observer);
+                    callback = (FakesDelegates.Func<IXLBaseAutoFilter>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLBaseAutoFilter>), this, typeof(IXLTable), "AutoFilter", true, typeof(IXLBaseAutoFilter));
+                    observer.Enter(typeof(IXLTable), callback);
                 }
                 // The delegate field is read once into a local. A test that clears or swaps the
                 // field between the null check and the call then cannot make this line invoke
@@ -49,11 +49,11 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<IXLTable> in_observer;
+                FakesDelegates.Func<IXLTable> callback;
                 // The recorded delegate targets the interface method on this stub, not the test's
                 // delegate. Replaying it goes through the observer and the dispatch again.
-                in_observer = new FakesDelegates.Func<IXLTable>(((IXLRange)this).AsTable);
-                observer.Enter(typeof(IXLRange), in_observer);
+                callback = new FakesDelegates.Func<IXLTable>(((IXLRange)this).AsTable);
+                observer.Enter(typeof(IXLRange), callback);
             }
             // The field is named after the method with no parameter suffix. Any overload that
             // takes parameters gets a suffix naming them, such as AsTableString below.
@@ -73,11 +73,11 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, IXLTable> in_observer;
-                in_observer = new FakesDelegates.Func<string, IXLTable>(((IXLRange)this).AsTable);
+                FakesDelegates.Func<string, IXLTable> callback;
+                callback = new FakesDelegates.Func<string, IXLTable>(((IXLRange)this).AsTable);
                 // Arguments go to the observer in declaration order, after the delegate. A test
                 // that inspects recorded calls reads them in that order.
-                observer.Enter(typeof(IXLRange), in_observer, name);
+                observer.Enter(typeof(IXLRange), callback, name);
             }
             FakesDelegates.Func<string, IXLTable> func = AsTableString;
             if (func != null)
@@ -92,9 +92,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<IXLAddress, IXLCell> in_observer;
-                in_observer = new FakesDelegates.Func<IXLAddress, IXLCell>(((IXLRange)this).Cell);
-                observer.Enter(typeof(IXLRange), in_observer, cellAddressInRange);
+                FakesDelegates.Func<IXLAddress, IXLCell> callback;
+                callback = new FakesDelegates.Func<IXLAddress, IXLCell>(((IXLRange)this).Cell);
+                observer.Enter(typeof(IXLRange), callback, cellAddressInRange);
             }
             FakesDelegates.Func<IXLAddress, IXLCell> func = CellIXLAddress;
             if (func != null)
@@ -111,9 +111,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, IXLCell> in_observer;
-                in_observer = new FakesDelegates.Func<string, IXLCell>(((IXLRange)this).Cell);
-                observer.Enter(typeof(IXLRange), in_observer, cellAddressInRange);
+                FakesDelegates.Func<string, IXLCell> callback;
+                callback = new FakesDelegates.Func<string, IXLCell>(((IXLRange)this).Cell);
+                observer.Enter(typeof(IXLRange), callback, cellAddressInRange);
             }
             FakesDelegates.Func<string, IXLCell> func = CellString;
             if (func != null)
@@ -128,11 +128,11 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int, int, IXLCell> in_observer;
+                FakesDelegates.Func<int, int, IXLCell> callback;
                 // This call and the next differ only in the column's type. The delegate type
                 // chosen here picks which interface overload the observer records.
-                in_observer = new FakesDelegates.Func<int, int, IXLCell>(((IXLRange)this).Cell);
-                observer.Enter(typeof(IXLRange), in_observer, row, column);
+                callback = new FakesDelegates.Func<int, int, IXLCell>(((IXLRange)this).Cell);
+                observer.Enter(typeof(IXLRange), callback, row, column);
             }
             FakesDelegates.Func<int, int, IXLCell> func = CellInt32Int32;
             if (func != null)
@@ -147,9 +147,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int, string, IXLCell> in_observer;
-                in_observer = new FakesDelegates.Func<int, string, IXLCell>(((IXLRange)this).Cell);
-                observer.Enter(typeof(IXLRange), in_observer, row, column);
+                FakesDelegates.Func<int, string, IXLCell> callback;
+                callback = new FakesDelegates.Func<int, string, IXLCell>(((IXLRange)this).Cell);
+                observer.Enter(typeof(IXLRange), callback, row, column);
             }
             FakesDelegates.Func<int, string, IXLCell> func = CellInt32String;
             if (func != null)
@@ -164,9 +164,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<XLClearOptions, IXLRange> in_observer;
-                in_observer = new FakesDelegates.Func<XLClearOptions, IXLRange>(((IXLRange)this).Clear);
-                observer.Enter(typeof(IXLRange), in_observer, clearOptions);
+                FakesDelegates.Func<XLClearOptions, IXLRange> callback;
+                callback = new FakesDelegates.Func<XLClearOptions, IXLRange>(((IXLRange)this).Clear);
+                observer.Enter(typeof(IXLRange), callback, clearOptions);
             }
             // The suffix on this field keeps its name distinct from other members that would
             // otherwise share it. Tests must assign this exact name to answer Clear.
@@ -183,9 +183,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, IXLRangeColumn> in_observer;
-                in_observer = new FakesDelegates.Func<string, IXLRangeColumn>(((IXLRange)this).Column);
-                observer.Enter(typeof(IXLRange), in_observer, column);
+                FakesDelegates.Func<string, IXLRangeColumn> callback;
+                callback = new FakesDelegates.Func<string, IXLRangeColumn>(((IXLRange)this).Column);
+                observer.Enter(typeof(IXLRange), callback, column);
             }
             FakesDelegates.Func<string, IXLRangeColumn> func = ColumnString;
             if (func != null)
@@ -200,9 +200,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int, IXLRangeColumn> in_observer;
-                in_observer = new FakesDelegates.Func<int, IXLRangeColumn>(((IXLRange)this).Column);
-                observer.Enter(typeof(IXLRange), in_observer, column);
+                FakesDelegates.Func<int, IXLRangeColumn> callback;
+                callback = new FakesDelegates.Func<int, IXLRangeColumn>(((IXLRange)this).Column);
+                observer.Enter(typeof(IXLRange), callback, column);
             }
             FakesDelegates.Func<int, IXLRangeColumn> func = ColumnInt32;
             if (func != null)
@@ -217,9 +217,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int> in_observer;
-                in_observer = new FakesDelegates.Func<int>(((IXLRange)this).ColumnCount);
-                observer.Enter(typeof(IXLRange), in_observer);
+                FakesDelegates.Func<int> callback;
+                callback = new FakesDelegates.Func<int>(((IXLRange)this).ColumnCount);
+                observer.Enter(typeof(IXLRange), callback);
             }
             // The field has the same name as the interface method. That works only because the
             // interface member is implemented explicitly, so it does not clash with the field on
@@ -239,9 +239,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, IXLRangeColumns> in_observer;
-                in_observer = new FakesDelegates.Func<string, IXLRangeColumns>(((IXLRange)this).Columns);
-                observer.Enter(typeof(IXLRange), in_observer, columns);
+                FakesDelegates.Func<string, IXLRangeColumns> callback;
+                callback = new FakesDelegates.Func<string, IXLRangeColumns>(((IXLRange)this).Columns);
+                observer.Enter(typeof(IXLRange), callback, columns);
             }
             FakesDelegates.Func<string, IXLRangeColumns> func = ColumnsString;
             if (func != null)
@@ -256,11 +256,11 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumns> in_observer;
-                in_observer = new FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumns>(((IXLRange)this).Columns);
+                FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumns> callback;
+                callback = new FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumns>(((IXLRange)this).Columns);
                 // The predicate is passed on to the test's delegate unchanged, never run here.
                 // Whether it is applied is up to the test's delegate.
-                observer.Enter(typeof(IXLRange), in_observer, predicate);
+                observer.Enter(typeof(IXLRange), callback, predicate);
             }
             FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumns> func = ColumnsFuncOfIXLRangeColumnBoolean;
             if (func != null)
@@ -275,9 +275,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int, int, IXLRangeColumns> in_observer;
-                in_observer = new FakesDelegates.Func<int, int, IXLRangeColumns>(((IXLRange)this).Columns);
-                observer.Enter(typeof(IXLRange), in_observer, firstColumn, lastColumn);
+                FakesDelegates.Func<int, int, IXLRangeColumns> callback;
+                callback = new FakesDelegates.Func<int, int, IXLRangeColumns>(((IXLRange)this).Columns);
+                observer.Enter(typeof(IXLRange), callback, firstColumn, lastColumn);
             }
             FakesDelegates.Func<int, int, IXLRangeColumns> func = ColumnsInt32Int32;
             if (func != null)
@@ -294,9 +294,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, string, IXLRangeColumns> in_observer;
-                in_observer = new FakesDelegates.Func<string, string, IXLRangeColumns>(((IXLRange)this).Columns);
-                observer.Enter(typeof(IXLRange), in_observer, firstColumn, lastColumn);
+                FakesDelegates.Func<string, string, IXLRangeColumns> callback;
+                callback = new FakesDelegates.Func<string, string, IXLRangeColumns>(((IXLRange)this).Columns);
+                observer.Enter(typeof(IXLRange), callback, firstColumn, lastColumn);
             }
             FakesDelegates.Func<string, string, IXLRangeColumns> func = ColumnsStringString;
             if (func != null)
@@ -311,9 +311,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumns> in_observer;
-                in_observer = new FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumns>(((IXLRange)this).ColumnsUsed);
-                observer.Enter(typeof(IXLRange), in_observer, predicate);
+                FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumns> callback;
+                callback = new FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumns>(((IXLRange)this).ColumnsUsed);
+                observer.Enter(typeof(IXLRange), callback, predicate);
             }
             FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumns> func = ColumnsUsedFuncOfIXLRangeColumnBoolean;
             if (func != null)
@@ -328,11 +328,11 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<bool, Func<IXLRangeColumn, bool>, IXLRangeColumns> in_observer;
-                in_observer = new FakesDelegates.Func<bool, Func<IXLRangeColumn, bool>, IXLRangeColumns>(((IXLRange)this).ColumnsUsed);
+                FakesDelegates.Func<bool, Func<IXLRangeColumn, bool>, IXLRangeColumns> callback;
+                callback = new FakesDelegates.Func<bool, Func<IXLRangeColumn, bool>, IXLRangeColumns>(((IXLRange)this).ColumnsUsed);
                 // includeFormats comes before the predicate in the recorded arguments, matching
                 // the interface signature.
-                observer.Enter(typeof(IXLRange), in_observer, includeFormats, predicate);
+                observer.Enter(typeof(IXLRange), callback, includeFormats, predicate);
             }
             FakesDelegates.Func<bool, Func<IXLRangeColumn, bool>, IXLRangeColumns> func = ColumnsUsedBooleanFuncOfIXLRangeColumnBoolean;
             if (func != null)
@@ -347,9 +347,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<IXLCell, IXLRange> in_observer;
-                in_observer = new FakesDelegates.Func<IXLCell, IXLRange>(((IXLRange)this).CopyTo);
-                observer.Enter(typeof(IXLRange), in_observer, target);
+                FakesDelegates.Func<IXLCell, IXLRange> callback;
+                callback = new FakesDelegates.Func<IXLCell, IXLRange>(((IXLRange)this).CopyTo);
+                observer.Enter(typeof(IXLRange), callback, target);
             }
             FakesDelegates.Func<IXLCell, IXLRange> func = CopyToIXLCell;
             if (func != null)
@@ -364,9 +364,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<IXLRangeBase, IXLRange> in_observer;
-                in_observer = new FakesDelegates.Func<IXLRangeBase, IXLRange>(((IXLRange)this).CopyTo);
-                observer.Enter(typeof(IXLRange), in_observer, target);
+                FakesDelegates.Func<IXLRangeBase, IXLRange> callback;
+                callback = new FakesDelegates.Func<IXLRangeBase, IXLRange>(((IXLRange)this).CopyTo);
+                observer.Enter(typeof(IXLRange), callback, target);
             }
             FakesDelegates.Func<IXLRangeBase, IXLRange> func = CopyToIXLRangeBase;
             if (func != null)
@@ -381,9 +381,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<IXLTable> in_observer;
-                in_observer = new FakesDelegates.Func<IXLTable>(((IXLRange)this).CreateTable);
-                observer.Enter(typeof(IXLRange), in_observer);
+                FakesDelegates.Func<IXLTable> callback;
+                callback = new FakesDelegates.Func<IXLTable>(((IXLRange)this).CreateTable);
+                observer.Enter(typeof(IXLRange), callback);
             }
             FakesDelegates.Func<IXLTable> func = CreateTable;
             if (func != null)
@@ -398,9 +398,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, IXLTable> in_observer;
-                in_observer = new FakesDelegates.Func<string, IXLTable>(((IXLRange)this).CreateTable);
-                observer.Enter(typeof(IXLRange), in_observer, name);
+                FakesDelegates.Func<string, IXLTable> callback;
+                callback = new FakesDelegates.Func<string, IXLTable>(((IXLRange)this).CreateTable);
+                observer.Enter(typeof(IXLRange), callback, name);
             }
             FakesDelegates.Func<string, IXLTable> func = CreateTableString;
             if (func != null)
@@ -415,9 +415,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action<XLShiftDeletedCells> in_observer;
-                in_observer = new FakesDelegates.Action<XLShiftDeletedCells>(((IXLRange)this).Delete);
-                observer.Enter(typeof(IXLRange), in_observer, shiftDeleteCells);
+                FakesDelegates.Action<XLShiftDeletedCells> callback;
+                callback = new FakesDelegates.Action<XLShiftDeletedCells>(((IXLRange)this).Delete);
+                observer.Enter(typeof(IXLRange), callback, shiftDeleteCells);
             }
             // A void member has nothing to return, so when no delegate is set it goes to
             // VoidResult rather than Result. The default behavior decides whether that does
@@ -440,9 +440,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn> in_observer;
-                in_observer = new FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FindColumn);
-                observer.Enter(typeof(IXLRange), in_observer, predicate);
+                FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn> callback;
+                callback = new FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FindColumn);
+                observer.Enter(typeof(IXLRange), callback, predicate);
             }
             FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn> func = FindColumnFuncOfIXLRangeColumnBoolean;
             if (func != null)
@@ -459,9 +459,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<Func<IXLRangeRow, bool>, IXLRangeRow> in_observer;
-                in_observer = new FakesDelegates.Func<Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).FindRow);
-                observer.Enter(typeof(IXLRange), in_observer, predicate);
+                FakesDelegates.Func<Func<IXLRangeRow, bool>, IXLRangeRow> callback;
+                callback = new FakesDelegates.Func<Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).FindRow);
+                observer.Enter(typeof(IXLRange), callback, predicate);
             }
             FakesDelegates.Func<Func<IXLRangeRow, bool>, IXLRangeRow> func = FindRowFuncOfIXLRangeRowBoolean;
             if (func != null)
@@ -478,9 +478,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn> in_observer;
-                in_observer = new FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FirstColumn);
-                observer.Enter(typeof(IXLRange), in_observer, predicate);
+                FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn> callback;
+                callback = new FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FirstColumn);
+                observer.Enter(typeof(IXLRange), callback, predicate);
             }
             FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn> func = FirstColumnFuncOfIXLRangeColumnBoolean;
             if (func != null)
@@ -495,9 +495,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn> in_observer;
-                in_observer = new FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FirstColumnUsed);
-                observer.Enter(typeof(IXLRange), in_observer, predicate);
+                FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn> callback;
+                callback = new FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FirstColumnUsed);
+                observer.Enter(typeof(IXLRange), callback, predicate);
             }
             FakesDelegates.Func<Func<IXLRangeColumn, bool>, IXLRangeColumn> func = FirstColumnUsedFuncOfIXLRangeColumnBoolean;
             if (func != null)
@@ -514,9 +514,9 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<bool, Func<IXLRangeColumn, bool>, IXLRangeColumn> in_observer;
-                in_observer = new FakesDelegates.Func<bool, Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FirstColumnUsed);
-                observer.Enter(typeof(IXLRange), in_observer, includeFormats, predicate);
+                FakesDelegates.Func<bool, Func<IXLRangeColumn, bool>, IXLRangeColumn> callback;
+                callback = new FakesDelegates.Func<bool, Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FirstColumnUsed);
+                observer.Enter(typeof(IXLRange), callback, includeFormats, predicate);
             }
             FakesDelegates.Func<bool, Func<IXLRangeColumn, bool>, IXLRangeColumn> func = FirstColumnUsedBooleanFuncOfIXLRangeColumnBoolean;
             if (func != null)
