@@ -51,13 +51,13 @@ namespace ClosedXML.Excel.Fakes
         {
             // The observer is told of the call before any handler runs, so a call is recorded even
             // when the handler or default behaviour throws.
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate is bound to this explicit interface method so the observer records
                 // which member was called, not the handler field.
-                Func<string, global::ClosedXML.Excel.IXLPivotField> post = ((global::ClosedXML.Excel.IXLPivotFields)this).Add;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLPivotFields), post, sourceName);
+                Func<string, global::ClosedXML.Excel.IXLPivotField> callback = ((global::ClosedXML.Excel.IXLPivotFields)this).Add;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotFields), callback, sourceName);
             }
 
             if (this.AddString != null)
@@ -69,12 +69,12 @@ namespace ClosedXML.Excel.Fakes
 
         global::ClosedXML.Excel.IXLPivotField global::ClosedXML.Excel.IXLPivotFields.Add(string sourceName, string customName)
         {
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The typed delegate picks the two-argument overload out of the Add method group.
-                Func<string, string, global::ClosedXML.Excel.IXLPivotField> post = ((global::ClosedXML.Excel.IXLPivotFields)this).Add;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLPivotFields), post, sourceName, customName);
+                Func<string, string, global::ClosedXML.Excel.IXLPivotField> callback = ((global::ClosedXML.Excel.IXLPivotFields)this).Add;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotFields), callback, sourceName, customName);
             }
 
             if (this.AddStringString != null)
@@ -86,11 +86,11 @@ namespace ClosedXML.Excel.Fakes
 
         void global::ClosedXML.Excel.IXLPivotFields.Clear()
         {
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Action post = ((global::ClosedXML.Excel.IXLPivotFields)this).Clear;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLPivotFields), post);
+                Action callback = ((global::ClosedXML.Excel.IXLPivotFields)this).Clear;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotFields), callback);
             }
 
             // The Clear field hides the method name inside the class, which is why the interface
@@ -103,11 +103,11 @@ namespace ClosedXML.Excel.Fakes
 
         int global::ClosedXML.Excel.IXLPivotFields.IndexOf(global::ClosedXML.Excel.IXLPivotField pf)
         {
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Func<global::ClosedXML.Excel.IXLPivotField, int> post = ((global::ClosedXML.Excel.IXLPivotFields)this).IndexOf;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLPivotFields), post, pf);
+                Func<global::ClosedXML.Excel.IXLPivotField, int> callback = ((global::ClosedXML.Excel.IXLPivotFields)this).IndexOf;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotFields), callback, pf);
             }
 
             if (this.IndexOfIXLPivotField != null)
@@ -119,11 +119,11 @@ namespace ClosedXML.Excel.Fakes
 
         void global::ClosedXML.Excel.IXLPivotFields.Remove(string sourceName)
         {
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Action<string> post = ((global::ClosedXML.Excel.IXLPivotFields)this).Remove;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLPivotFields), post, sourceName);
+                Action<string> callback = ((global::ClosedXML.Excel.IXLPivotFields)this).Remove;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotFields), callback, sourceName);
             }
 
             // A null RemoveString sends the call to VoidResult; whether that does nothing or
@@ -136,13 +136,13 @@ namespace ClosedXML.Excel.Fakes
 
         global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLPivotField> global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLPivotField>.GetEnumerator()
         {
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLPivotField>> post = ((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLPivotField>)this).GetEnumerator;
+                Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLPivotField>> callback = ((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLPivotField>)this).GetEnumerator;
                 // Observed under IEnumerable<IXLPivotField> rather than IXLPivotFields, since that
                 // is the interface declaring this method.
-                stub.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLPivotField>), post);
+                observer.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLPivotField>), callback);
             }
 
             if (this.GetEnumerator != null)
@@ -153,11 +153,11 @@ namespace ClosedXML.Excel.Fakes
 
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
         {
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Func<global::System.Collections.IEnumerator> post = ((global::System.Collections.IEnumerable)this).GetEnumerator;
-                stub.Enter(typeof(global::System.Collections.IEnumerable), post);
+                Func<global::System.Collections.IEnumerator> callback = ((global::System.Collections.IEnumerable)this).GetEnumerator;
+                observer.Enter(typeof(global::System.Collections.IEnumerable), callback);
             }
 
             if (this.GetEnumerator01 != null)
