@@ -46,8 +46,8 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The observer receives a delegate bound to this interface method, not to the
                 // public field, so it records which member was called.
-                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue> inst = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValueCombination)this).And);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValueCombination), inst, item);
+                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue> callback = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValueCombination)this).And);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValueCombination), callback, item);
             }
             FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue> func = this.AndString;
             if ((object)func != null)
@@ -64,8 +64,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValue> inst = new FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValueCombination)this).AndNext);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValueCombination), inst);
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValue> callback = new FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValueCombination)this).AndNext);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValueCombination), callback);
             }
             // The field and the method share the name AndNext; this line reads the field, while
             // the observer above binds the interface method.
@@ -82,8 +82,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValue> inst = new FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValueCombination)this).AndPrevious);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValueCombination), inst);
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValue> callback = new FakesDelegates.Func<global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValueCombination)this).AndPrevious);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValueCombination), callback);
             }
             // The field is copied to a local so a concurrent reset to null between the check and
             // the call cannot cause a null invocation.

@@ -70,8 +70,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // Properties have no method group to wrap, so the runtime binds a delegate to
                     // the getter; true selects the getter.
-                    FakesDelegates.Func<string> inst = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "Format", true, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), inst);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "Format", true, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), callback);
                 }
                 FakesDelegates.Func<string> func = this.FormatGet;
                 if ((object)func != null)
@@ -91,8 +91,8 @@ namespace ClosedXML.Excel.Fakes
                 if ((object)observer != null)
                 {
                     // false selects the setter for the observer delegate.
-                    FakesDelegates.Action<string> inst = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "Format", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), inst, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "Format", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), callback, value);
                 }
                 FakesDelegates.Action<string> func = this.FormatSetString;
                 if ((object)func != null)
@@ -134,8 +134,8 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<int> inst = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "NumberFormatId", true, typeof(int));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), inst);
+                    FakesDelegates.Func<int> callback = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "NumberFormatId", true, typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), callback);
                 }
                 FakesDelegates.Func<int> func = this.NumberFormatIdGet;
                 if ((object)func != null)
@@ -150,8 +150,8 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<int> inst = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "NumberFormatId", false, typeof(int));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), inst, value);
+                    FakesDelegates.Action<int> callback = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "NumberFormatId", false, typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), callback, value);
                 }
                 FakesDelegates.Action<int> func = this.NumberFormatIdSetInt32;
                 if ((object)func != null)
@@ -172,8 +172,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLNumberFormatBase, bool> inst = new FakesDelegates.Func<global::ClosedXML.Excel.IXLNumberFormatBase, bool>(((global::System.IEquatable<global::ClosedXML.Excel.IXLNumberFormatBase>)this).Equals);
-                observer.Enter(typeof(global::System.IEquatable<global::ClosedXML.Excel.IXLNumberFormatBase>), inst, other);
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLNumberFormatBase, bool> callback = new FakesDelegates.Func<global::ClosedXML.Excel.IXLNumberFormatBase, bool>(((global::System.IEquatable<global::ClosedXML.Excel.IXLNumberFormatBase>)this).Equals);
+                observer.Enter(typeof(global::System.IEquatable<global::ClosedXML.Excel.IXLNumberFormatBase>), callback, other);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.IXLNumberFormatBase, bool> func = this.EqualsIXLNumberFormatBase;
             if ((object)func != null)
@@ -194,8 +194,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue> inst = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValueFormat)this).SetFormat);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValueFormat), inst, value);
+                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue> callback = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValueFormat)this).SetFormat);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValueFormat), callback, value);
             }
             FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue> func = this.SetFormatString;
             if ((object)func != null)
@@ -214,8 +214,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLPivotValue> inst = new FakesDelegates.Func<int, global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValueFormat)this).SetNumberFormatId);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValueFormat), inst, value);
+                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLPivotValue> callback = new FakesDelegates.Func<int, global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValueFormat)this).SetNumberFormatId);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValueFormat), callback, value);
             }
             FakesDelegates.Func<int, global::ClosedXML.Excel.IXLPivotValue> func = this.SetNumberFormatIdInt32;
             if ((object)func != null)

@@ -57,8 +57,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue> inst = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValues)this).Add);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValues), inst, sourceName);
+                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue> callback = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValues)this).Add);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValues), callback, sourceName);
             }
             FakesDelegates.Func<string, global::ClosedXML.Excel.IXLPivotValue> func = this.AddString;
             if ((object)func != null)
@@ -74,8 +74,8 @@ namespace ClosedXML.Excel.Fakes
             if ((object)observer != null)
             {
                 // The cast picks the two-string overload of Add for the observer delegate.
-                FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLPivotValue> inst = new FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValues)this).Add);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValues), inst, sourceName, customName);
+                FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLPivotValue> callback = new FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLPivotValue>(((global::ClosedXML.Excel.IXLPivotValues)this).Add);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValues), callback, sourceName, customName);
             }
             FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLPivotValue> func = this.AddStringString;
             if ((object)func != null)
@@ -94,8 +94,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action inst = new FakesDelegates.Action(((global::ClosedXML.Excel.IXLPivotValues)this).Clear);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValues), inst);
+                FakesDelegates.Action callback = new FakesDelegates.Action(((global::ClosedXML.Excel.IXLPivotValues)this).Clear);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValues), callback);
             }
             FakesDelegates.Action action = this.Clear;
             if ((object)action != null)
@@ -111,8 +111,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action<string> inst = new FakesDelegates.Action<string>(((global::ClosedXML.Excel.IXLPivotValues)this).Remove);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValues), inst, sourceName);
+                FakesDelegates.Action<string> callback = new FakesDelegates.Action<string>(((global::ClosedXML.Excel.IXLPivotValues)this).Remove);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPivotValues), callback, sourceName);
             }
             // sourceName is passed through unchecked, so null or unknown names reach the handler
             // as given.
@@ -134,8 +134,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLPivotValue>> inst = new FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLPivotValue>>(((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLPivotValue>)this).GetEnumerator);
-                observer.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLPivotValue>), inst);
+                FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLPivotValue>> callback = new FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLPivotValue>>(((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLPivotValue>)this).GetEnumerator);
+                observer.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLPivotValue>), callback);
             }
             // When GetEnumerator is null, enumeration uses whatever enumerator the behavior
             // returns.
@@ -155,8 +155,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<global::System.Collections.IEnumerator> inst = new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)this).GetEnumerator);
-                observer.Enter(typeof(global::System.Collections.IEnumerable), inst);
+                FakesDelegates.Func<global::System.Collections.IEnumerator> callback = new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)this).GetEnumerator);
+                observer.Enter(typeof(global::System.Collections.IEnumerable), callback);
             }
             FakesDelegates.Func<global::System.Collections.IEnumerator> func = this.GetEnumerator01;
             if ((object)func != null)
