@@ -29,8 +29,8 @@ namespace ClosedXML.Excel.Fakes {
                 var observer = InstanceObserver;
                 FakesDelegates.Func<int> handler;
                 if (observer != null) {
-                    var value = (FakesDelegates.Func<int>) StubRuntime.BindProperty (typeof (FakesDelegates.Func<int>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "ElementNumber", true, typeof (int));
-                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), value);
+                    var callback = (FakesDelegates.Func<int>) StubRuntime.BindProperty (typeof (FakesDelegates.Func<int>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "ElementNumber", true, typeof (int));
+                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), callback);
                 }
                 handler = ElementNumberGet;
                 return (handler != null) ? handler () : InstanceBehavior.Result<StubIXLSortElement, int> (this, "ClosedXML.Excel.IXLSortElement.get_ElementNumber");
@@ -40,8 +40,8 @@ namespace ClosedXML.Excel.Fakes {
                 var observer = InstanceObserver;
                 FakesDelegates.Action<int> handler;
                 if (observer != null) {
-                    var value2 = (FakesDelegates.Action<int>) StubRuntime.BindProperty (typeof (FakesDelegates.Action<int>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "ElementNumber", false, typeof (int));
-                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), value2, value);
+                    var callback = (FakesDelegates.Action<int>) StubRuntime.BindProperty (typeof (FakesDelegates.Action<int>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "ElementNumber", false, typeof (int));
+                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), callback, value);
                 }
                 handler = ElementNumberSetInt32;
                 if (handler != null) {
@@ -71,8 +71,8 @@ namespace ClosedXML.Excel.Fakes {
                 var observer = InstanceObserver;
                 FakesDelegates.Func<bool> handler;
                 if (observer != null) {
-                    var value = (FakesDelegates.Func<bool>) StubRuntime.BindProperty (typeof (FakesDelegates.Func<bool>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "IgnoreBlanks", true, typeof (bool));
-                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), value);
+                    var callback = (FakesDelegates.Func<bool>) StubRuntime.BindProperty (typeof (FakesDelegates.Func<bool>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "IgnoreBlanks", true, typeof (bool));
+                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), callback);
                 }
                 handler = IgnoreBlanksGet;
                 return (handler != null) ? handler () : InstanceBehavior.Result<StubIXLSortElement, bool> (this, "ClosedXML.Excel.IXLSortElement.get_IgnoreBlanks");
@@ -82,8 +82,8 @@ namespace ClosedXML.Excel.Fakes {
                 var observer = InstanceObserver;
                 FakesDelegates.Action<bool> handler;
                 if (observer != null) {
-                    var value2 = (FakesDelegates.Action<bool>) StubRuntime.BindProperty (typeof (FakesDelegates.Action<bool>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "IgnoreBlanks", false, typeof (bool));
-                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), value2, value);
+                    var callback = (FakesDelegates.Action<bool>) StubRuntime.BindProperty (typeof (FakesDelegates.Action<bool>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "IgnoreBlanks", false, typeof (bool));
+                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), callback, value);
                 }
                 handler = IgnoreBlanksSetBoolean;
                 if (handler != null) {
@@ -113,8 +113,8 @@ namespace ClosedXML.Excel.Fakes {
                 var observer = InstanceObserver;
                 FakesDelegates.Func<bool> handler;
                 if (observer != null) {
-                    var value = (FakesDelegates.Func<bool>) StubRuntime.BindProperty (typeof (FakesDelegates.Func<bool>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "MatchCase", true, typeof (bool));
-                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), value);
+                    var callback = (FakesDelegates.Func<bool>) StubRuntime.BindProperty (typeof (FakesDelegates.Func<bool>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "MatchCase", true, typeof (bool));
+                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), callback);
                 }
                 handler = MatchCaseGet;
                 return (handler != null) ? handler () : InstanceBehavior.Result<StubIXLSortElement, bool> (this, "ClosedXML.Excel.IXLSortElement.get_MatchCase");
@@ -124,8 +124,8 @@ namespace ClosedXML.Excel.Fakes {
                 var observer = InstanceObserver;
                 FakesDelegates.Action<bool> handler;
                 if (observer != null) {
-                    var value2 = (FakesDelegates.Action<bool>) StubRuntime.BindProperty (typeof (FakesDelegates.Action<bool>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "MatchCase", false, typeof (bool));
-                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), value2, value);
+                    var callback = (FakesDelegates.Action<bool>) StubRuntime.BindProperty (typeof (FakesDelegates.Action<bool>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "MatchCase", false, typeof (bool));
+                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), callback, value);
                 }
                 handler = MatchCaseSetBoolean;
                 if (handler != null) {
@@ -155,8 +155,8 @@ namespace ClosedXML.Excel.Fakes {
                 var observer = InstanceObserver;
                 FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder> handler;
                 if (observer != null) {
-                    var value = (FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder>) StubRuntime.BindProperty (typeof (FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "SortOrder", true, typeof (global::ClosedXML.Excel.XLSortOrder));
-                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), value);
+                    var callback = (FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder>) StubRuntime.BindProperty (typeof (FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "SortOrder", true, typeof (global::ClosedXML.Excel.XLSortOrder));
+                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), callback);
                 }
                 handler = SortOrderGet;
                 return (handler != null) ? handler () : InstanceBehavior.Result<StubIXLSortElement, global::ClosedXML.Excel.XLSortOrder> (this, "ClosedXML.Excel.IXLSortElement.get_SortOrder");
@@ -166,8 +166,8 @@ namespace ClosedXML.Excel.Fakes {
                 var observer = InstanceObserver;
                 FakesDelegates.Action<global::ClosedXML.Excel.XLSortOrder> handler;
                 if (observer != null) {
-                    var value2 = (FakesDelegates.Action<global::ClosedXML.Excel.XLSortOrder>) StubRuntime.BindProperty (typeof (FakesDelegates.Action<global::ClosedXML.Excel.XLSortOrder>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "SortOrder", false, typeof (global::ClosedXML.Excel.XLSortOrder));
-                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), value2, value);
+                    var callback = (FakesDelegates.Action<global::ClosedXML.Excel.XLSortOrder>) StubRuntime.BindProperty (typeof (FakesDelegates.Action<global::ClosedXML.Excel.XLSortOrder>), this, typeof (global::ClosedXML.Excel.IXLSortElement), "SortOrder", false, typeof (global::ClosedXML.Excel.XLSortOrder));
+                    observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElement), callback, value);
                 }
                 handler = SortOrderSetXLSortOrder;
                 if (handler != null) {

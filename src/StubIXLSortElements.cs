@@ -37,8 +37,8 @@ namespace ClosedXML.Excel.Fakes {
             IStubObserver observer = InstanceObserver;
             FakesDelegates.Action<int> handler;
             if (observer != null) {
-                FakesDelegates.Action<int> value = new FakesDelegates.Action<int>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
-                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), value, elementNumber);
+                FakesDelegates.Action<int> callback = new FakesDelegates.Action<int>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
+                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), callback, elementNumber);
             }
             handler = AddInt32;
             if (handler != null) {
@@ -51,8 +51,8 @@ namespace ClosedXML.Excel.Fakes {
             IStubObserver observer = InstanceObserver;
             FakesDelegates.Action<string> handler;
             if (observer != null) {
-                FakesDelegates.Action<string> value = new FakesDelegates.Action<string>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
-                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), value, elementNumber);
+                FakesDelegates.Action<string> callback = new FakesDelegates.Action<string>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
+                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), callback, elementNumber);
             }
             handler = AddString;
             if (handler != null) {
@@ -65,8 +65,8 @@ namespace ClosedXML.Excel.Fakes {
             IStubObserver observer = InstanceObserver;
             FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder> handler;
             if (observer != null) {
-                FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder> value = new FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
-                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), value, elementNumber, sortOrder);
+                FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder> callback = new FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
+                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), callback, elementNumber, sortOrder);
             }
             handler = AddInt32XLSortOrder;
             if (handler != null) {
@@ -79,8 +79,8 @@ namespace ClosedXML.Excel.Fakes {
             IStubObserver observer = InstanceObserver;
             FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder> handler;
             if (observer != null) {
-                FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder> value = new FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
-                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), value, elementNumber, sortOrder);
+                FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder> callback = new FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
+                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), callback, elementNumber, sortOrder);
             }
             handler = AddStringXLSortOrder;
             if (handler != null) {
@@ -93,8 +93,8 @@ namespace ClosedXML.Excel.Fakes {
             IStubObserver observer = InstanceObserver;
             FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder, bool> handler;
             if (observer != null) {
-                FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder, bool> value = new FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder, bool>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
-                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), value, elementNumber, sortOrder, ignoreBlanks);
+                FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder, bool> callback = new FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder, bool>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
+                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), callback, elementNumber, sortOrder, ignoreBlanks);
             }
             handler = AddStringXLSortOrderBoolean;
             if (handler != null) {
@@ -107,8 +107,8 @@ namespace ClosedXML.Excel.Fakes {
             IStubObserver observer = InstanceObserver;
             FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder, bool> handler;
             if (observer != null) {
-                FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder, bool> value = new FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder, bool>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
-                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), value, elementNumber, sortOrder, ignoreBlanks);
+                FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder, bool> callback = new FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder, bool>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
+                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), callback, elementNumber, sortOrder, ignoreBlanks);
             }
             handler = AddInt32XLSortOrderBoolean;
             if (handler != null) {
@@ -121,8 +121,8 @@ namespace ClosedXML.Excel.Fakes {
             IStubObserver observer = InstanceObserver;
             FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder, bool, bool> handler;
             if (observer != null) {
-                FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder, bool, bool> value = new FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder, bool, bool>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
-                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), value, elementNumber, sortOrder, ignoreBlanks, matchCase);
+                FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder, bool, bool> callback = new FakesDelegates.Action<string, global::ClosedXML.Excel.XLSortOrder, bool, bool>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
+                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), callback, elementNumber, sortOrder, ignoreBlanks, matchCase);
             }
             handler = AddStringXLSortOrderBooleanBoolean;
             if (handler != null) {
@@ -135,8 +135,8 @@ namespace ClosedXML.Excel.Fakes {
             IStubObserver observer = InstanceObserver;
             FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder, bool, bool> handler;
             if (observer != null) {
-                FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder, bool, bool> value = new FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder, bool, bool>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
-                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), value, elementNumber, sortOrder, ignoreBlanks, matchCase);
+                FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder, bool, bool> callback = new FakesDelegates.Action<int, global::ClosedXML.Excel.XLSortOrder, bool, bool>(((global::ClosedXML.Excel.IXLSortElements) this).Add);
+                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), callback, elementNumber, sortOrder, ignoreBlanks, matchCase);
             }
             handler = AddInt32XLSortOrderBooleanBoolean;
             if (handler != null) {
@@ -149,8 +149,8 @@ namespace ClosedXML.Excel.Fakes {
             IStubObserver observer = InstanceObserver;
             FakesDelegates.Action handler;
             if (observer != null) {
-                FakesDelegates.Action value = new FakesDelegates.Action(((global::ClosedXML.Excel.IXLSortElements) this).Clear);
-                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), value);
+                FakesDelegates.Action callback = new FakesDelegates.Action(((global::ClosedXML.Excel.IXLSortElements) this).Clear);
+                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), callback);
             }
             handler = Clear;
             if (handler != null) {
@@ -163,8 +163,8 @@ namespace ClosedXML.Excel.Fakes {
             IStubObserver observer = InstanceObserver;
             FakesDelegates.Action<int> handler;
             if (observer != null) {
-                FakesDelegates.Action<int> value = new FakesDelegates.Action<int>(((global::ClosedXML.Excel.IXLSortElements) this).Remove);
-                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), value, elementNumber);
+                FakesDelegates.Action<int> callback = new FakesDelegates.Action<int>(((global::ClosedXML.Excel.IXLSortElements) this).Remove);
+                observer.Enter (typeof (global::ClosedXML.Excel.IXLSortElements), callback, elementNumber);
             }
             handler = RemoveInt32;
             if (handler != null) {
@@ -179,8 +179,8 @@ namespace ClosedXML.Excel.Fakes {
             IStubObserver observer = InstanceObserver;
             FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLSortElement>> handler;
             if (observer != null) {
-                FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLSortElement>> value = new FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLSortElement>>(((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLSortElement>) this).GetEnumerator);
-                observer.Enter (typeof (global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLSortElement>), value);
+                FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLSortElement>> callback = new FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLSortElement>>(((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLSortElement>) this).GetEnumerator);
+                observer.Enter (typeof (global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLSortElement>), callback);
             }
             handler = GetEnumerator;
             return (handler != null) ? handler () : InstanceBehavior.Result<StubIXLSortElements, global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLSortElement>> (this, "System.Collections.Generic.IEnumerable`1<ClosedXML.Excel.IXLSortElement>.GetEnumerator");
@@ -191,8 +191,8 @@ namespace ClosedXML.Excel.Fakes {
             IStubObserver observer = InstanceObserver;
             FakesDelegates.Func<global::System.Collections.IEnumerator> handler;
             if (observer != null) {
-                FakesDelegates.Func<global::System.Collections.IEnumerator> value = new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable) this).GetEnumerator);
-                observer.Enter (typeof (global::System.Collections.IEnumerable), value);
+                FakesDelegates.Func<global::System.Collections.IEnumerator> callback = new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable) this).GetEnumerator);
+                observer.Enter (typeof (global::System.Collections.IEnumerable), callback);
             }
             handler = GetEnumerator01;
             return (handler != null) ? handler () : InstanceBehavior.Result<StubIXLSortElements, global::System.Collections.IEnumerator> (this, "System.Collections.IEnumerable.GetEnumerator");
