@@ -59,12 +59,12 @@ namespace ClosedXML.Excel.Fakes {
         IXLWorksheet IXLWorksheets.Add(DataTable dataTable) {
             // The observer is read once into a local so the check and the Enter call see the same
             // instance; with no observer the call is not recorded at all.
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 // Binding the explicit interface method to a delegate picks the overload by
                 // delegate type, so the observer records exactly this Add overload.
-                FakesDelegates.Func<DataTable, IXLWorksheet> d = ((IXLWorksheets)this).Add;
-                inst.Enter(typeof(IXLWorksheets), d, dataTable);
+                FakesDelegates.Func<DataTable, IXLWorksheet> callback = ((IXLWorksheets)this).Add;
+                observer.Enter(typeof(IXLWorksheets), callback, dataTable);
             }
             // The delegate field is copied to a local so a test that clears it on another thread
             // cannot cause a null call between the check and the invoke.
@@ -77,12 +77,12 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the stub of IXLWorksheets.Add(String sheetName)</summary>
         IXLWorksheet IXLWorksheets.Add(string sheetName) {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
-                FakesDelegates.Func<string, IXLWorksheet> d = ((IXLWorksheets)this).Add;
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<string, IXLWorksheet> callback = ((IXLWorksheets)this).Add;
                 // The observer is told of the call before the delegate runs, so the call is
                 // recorded even when the delegate throws.
-                inst.Enter(typeof(IXLWorksheets), d, sheetName);
+                observer.Enter(typeof(IXLWorksheets), callback, sheetName);
             }
             var del = AddString;
             if (del != null)
@@ -93,10 +93,10 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the stub of IXLWorksheets.Add(DataTable dataTable, String sheetName)</summary>
         IXLWorksheet IXLWorksheets.Add(DataTable dataTable, string sheetName) {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
-                FakesDelegates.Func<DataTable, string, IXLWorksheet> d = ((IXLWorksheets)this).Add;
-                inst.Enter(typeof(IXLWorksheets), d, dataTable, sheetName);
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<DataTable, string, IXLWorksheet> callback = ((IXLWorksheets)this).Add;
+                observer.Enter(typeof(IXLWorksheets), callback, dataTable, sheetName);
             }
             var del = AddDataTableString;
             if (del != null)
@@ -107,12 +107,12 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the stub of IXLWorksheets.Add(String sheetName, Int32 position)</summary>
         IXLWorksheet IXLWorksheets.Add(string sheetName, int position) {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
-                FakesDelegates.Func<string, int, IXLWorksheet> d = ((IXLWorksheets)this).Add;
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<string, int, IXLWorksheet> callback = ((IXLWorksheets)this).Add;
                 // Arguments are passed to the observer in declaration order, name first and
                 // position second.
-                inst.Enter(typeof(IXLWorksheets), d, sheetName, position);
+                observer.Enter(typeof(IXLWorksheets), callback, sheetName, position);
             }
             var del = AddStringInt32;
             if (del != null)
@@ -123,10 +123,10 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the stub of IXLWorksheets.Add(DataSet dataSet)</summary>
         void IXLWorksheets.Add(DataSet dataSet) {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
-                FakesDelegates.Action<DataSet> d = ((IXLWorksheets)this).Add;
-                inst.Enter(typeof(IXLWorksheets), d, dataSet);
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<DataSet> callback = ((IXLWorksheets)this).Add;
+                observer.Enter(typeof(IXLWorksheets), callback, dataSet);
             }
             var del = AddDataSet;
             if (del != null)
@@ -137,10 +137,10 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the stub of IXLWorksheets.Delete(Int32 position)</summary>
         void IXLWorksheets.Delete(int position) {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
-                FakesDelegates.Action<int> d = ((IXLWorksheets)this).Delete;
-                inst.Enter(typeof(IXLWorksheets), d, position);
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<int> callback = ((IXLWorksheets)this).Delete;
+                observer.Enter(typeof(IXLWorksheets), callback, position);
             }
             var del = DeleteInt32;
             if (del != null)
@@ -151,10 +151,10 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the stub of IXLWorksheets.Delete(String sheetName)</summary>
         void IXLWorksheets.Delete(string sheetName) {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
-                FakesDelegates.Action<string> d = ((IXLWorksheets)this).Delete;
-                inst.Enter(typeof(IXLWorksheets), d, sheetName);
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<string> callback = ((IXLWorksheets)this).Delete;
+                observer.Enter(typeof(IXLWorksheets), callback, sheetName);
             }
             var del = DeleteString;
             if (del != null)
@@ -165,12 +165,12 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the out stub of IXLWorksheets.TryGetWorksheet(String sheetName, out IXLWorksheet worksheet)</summary>
         bool IXLWorksheets.TryGetWorksheet(string sheetName, out IXLWorksheet worksheet) {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
-                FakesDelegates.OutFunc<string, IXLWorksheet, bool> d = ((IXLWorksheets)this).TryGetWorksheet;
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.OutFunc<string, IXLWorksheet, bool> callback = ((IXLWorksheets)this).TryGetWorksheet;
                 // The out argument is not yet assigned when the observer is entered, so its
                 // default value is recorded in its place.
-                inst.Enter(typeof(IXLWorksheets), d, sheetName, default(IXLWorksheet));
+                observer.Enter(typeof(IXLWorksheets), callback, sheetName, default(IXLWorksheet));
             }
             var del = TryGetWorksheetStringIXLWorksheetOut;
             if (del != null)
@@ -190,10 +190,10 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the stub of IXLWorksheets.Worksheet(Int32 position)</summary>
         IXLWorksheet IXLWorksheets.Worksheet(int position) {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
-                FakesDelegates.Func<int, IXLWorksheet> d = ((IXLWorksheets)this).Worksheet;
-                inst.Enter(typeof(IXLWorksheets), d, position);
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int, IXLWorksheet> callback = ((IXLWorksheets)this).Worksheet;
+                observer.Enter(typeof(IXLWorksheets), callback, position);
             }
             var del = WorksheetInt32;
             if (del != null)
@@ -204,10 +204,10 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the stub of IXLWorksheets.Worksheet(String sheetName)</summary>
         IXLWorksheet IXLWorksheets.Worksheet(string sheetName) {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
-                FakesDelegates.Func<string, IXLWorksheet> d = ((IXLWorksheets)this).Worksheet;
-                inst.Enter(typeof(IXLWorksheets), d, sheetName);
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<string, IXLWorksheet> callback = ((IXLWorksheets)this).Worksheet;
+                observer.Enter(typeof(IXLWorksheets), callback, sheetName);
             }
             var del = WorksheetString;
             if (del != null)
@@ -219,12 +219,12 @@ namespace ClosedXML.Excel.Fakes {
         /// Sets the stub of IXLWorksheets.get_Count()</summary>
         int IXLWorksheets.Count {
             get {
-                var inst = ((IStubObservable)this).InstanceObserver;
-                if (inst != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     // A property getter cannot be bound to a delegate by method group, so the
                     // runtime binds the Count getter by name and type.
-                    FakesDelegates.Func<int> d = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLWorksheets), "Count", true, typeof(int));
-                    inst.Enter(typeof(IXLWorksheets), d);
+                    FakesDelegates.Func<int> callback = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLWorksheets), "Count", true, typeof(int));
+                    observer.Enter(typeof(IXLWorksheets), callback);
                 }
                 var del = CountGet;
                 if (del != null)
@@ -236,10 +236,10 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the stub of IEnumerable`1.GetEnumerator()</summary>
         IEnumerator<IXLWorksheet> IEnumerable<IXLWorksheet>.GetEnumerator() {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
-                FakesDelegates.Func<IEnumerator<IXLWorksheet>> d = ((IEnumerable<IXLWorksheet>)this).GetEnumerator;
-                inst.Enter(typeof(IEnumerable<IXLWorksheet>), d);
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<IEnumerator<IXLWorksheet>> callback = ((IEnumerable<IXLWorksheet>)this).GetEnumerator;
+                observer.Enter(typeof(IEnumerable<IXLWorksheet>), callback);
             }
             // The generic and non-generic enumerators have separate delegates; setting one leaves
             // the other on the default behavior, so foreach and non-generic callers can see
@@ -253,10 +253,10 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the stub of IEnumerable.GetEnumerator()</summary>
         IEnumerator IEnumerable.GetEnumerator() {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
-                FakesDelegates.Func<IEnumerator> d = ((IEnumerable)this).GetEnumerator;
-                inst.Enter(typeof(IEnumerable), d);
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<IEnumerator> callback = ((IEnumerable)this).GetEnumerator;
+                observer.Enter(typeof(IEnumerable), callback);
             }
             // This delegate serves only the non-generic IEnumerable path.
             var del = GetEnumerator01;

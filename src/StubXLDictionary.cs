@@ -39,12 +39,12 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the stub of Dictionary.GetObjectData(SerializationInfo info, StreamingContext context)</summary>
         public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 // The delegate is bound through a Dictionary cast so the observer records the call
                 // against the Dictionary type that declares the member.
-                FakesDelegates.Action<System.Runtime.Serialization.SerializationInfo, System.Runtime.Serialization.StreamingContext> d = ((System.Collections.Generic.Dictionary<int, T>)this).GetObjectData;
-                inst.Enter(typeof(System.Collections.Generic.Dictionary<int, T>), d, info, context);
+                FakesDelegates.Action<System.Runtime.Serialization.SerializationInfo, System.Runtime.Serialization.StreamingContext> callback = ((System.Collections.Generic.Dictionary<int, T>)this).GetObjectData;
+                observer.Enter(typeof(System.Collections.Generic.Dictionary<int, T>), callback, info, context);
             }
             // Order of fallback is delegate first, then the base implementation if CallBase is
             // set, then the behavior.
@@ -73,11 +73,11 @@ namespace ClosedXML.Excel.Fakes {
         /// <summary>
         /// Sets the stub of Dictionary.OnDeserialization(Object sender)</summary>
         public override void OnDeserialization(object sender) {
-            var inst = ((IStubObservable)this).InstanceObserver;
-            if (inst != null) {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 // Recorded against the Dictionary type for the same reason as GetObjectData.
-                FakesDelegates.Action<object> d = ((System.Collections.Generic.Dictionary<int, T>)this).OnDeserialization;
-                inst.Enter(typeof(System.Collections.Generic.Dictionary<int, T>), d, sender);
+                FakesDelegates.Action<object> callback = ((System.Collections.Generic.Dictionary<int, T>)this).OnDeserialization;
+                observer.Enter(typeof(System.Collections.Generic.Dictionary<int, T>), callback, sender);
             }
             // With CallBase false and no delegate, deserialization completion is handed to the
             // behavior instead of the Dictionary implementation.
