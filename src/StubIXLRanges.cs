@@ -70,8 +70,8 @@ namespace ClosedXML.Excel.Fakes
                 // The delegate passed to the observer points back at this interface method. This
                 // lets the observer identify which overload was called, since several overloads
                 // share the name Add.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLCell> call_AddIXLCell = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLRanges)this).Add);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_AddIXLCell, range);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLCell> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLRanges)this).Add);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, range);
             }
             
             var call = this.AddIXLCell;
@@ -94,8 +94,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLRangeBase> call_AddIXLRangeBase = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLRangeBase>(((ClosedXML.Excel.IXLRanges)this).Add);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_AddIXLRangeBase, range);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLRangeBase> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLRangeBase>(((ClosedXML.Excel.IXLRanges)this).Add);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, range);
             }
             
             var call = this.AddIXLRangeBase;
@@ -118,8 +118,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLRanges> call_AddToNamedString = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).AddToNamed);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_AddToNamedString, rangeName);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLRanges> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).AddToNamed);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, rangeName);
             }
             
             var call = this.AddToNamedString;
@@ -145,8 +145,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.XLScope, ClosedXML.Excel.IXLRanges> call_AddToNamedStringXLScope = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.XLScope, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).AddToNamed);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_AddToNamedStringXLScope, rangeName, scope);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.XLScope, ClosedXML.Excel.IXLRanges> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.XLScope, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).AddToNamed);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, rangeName, scope);
             }
             
             var call = this.AddToNamedStringXLScope;
@@ -164,8 +164,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.XLScope, string, ClosedXML.Excel.IXLRanges> call_AddToNamedStringXLScopeString = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.XLScope, string, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).AddToNamed);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_AddToNamedStringXLScopeString, rangeName, scope, comment);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.XLScope, string, ClosedXML.Excel.IXLRanges> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.XLScope, string, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).AddToNamed);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, rangeName, scope, comment);
             }
             
             var call = this.AddToNamedStringXLScopeString;
@@ -187,8 +187,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLCells> call_Cells = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLRanges)this).Cells);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_Cells);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLCells> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLRanges)this).Cells);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback);
             }
             
             var call = this.Cells;
@@ -210,8 +210,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLCells> call_CellsUsed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLRanges)this).CellsUsed);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_CellsUsed);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLCells> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLRanges)this).CellsUsed);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback);
             }
             
             var call = this.CellsUsed;
@@ -229,8 +229,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLCells> call_CellsUsedBoolean = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLRanges)this).CellsUsed);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_CellsUsedBoolean, includeFormats);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLCells> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLRanges)this).CellsUsed);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, includeFormats);
             }
             
             var call = this.CellsUsedBoolean;
@@ -252,8 +252,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLClearOptions, ClosedXML.Excel.IXLRanges> call_ClearXLClearOptions = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLClearOptions, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).Clear);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_ClearXLClearOptions, clearOptions);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLClearOptions, ClosedXML.Excel.IXLRanges> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLClearOptions, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).Clear);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, clearOptions);
             }
             
             var call = this.ClearXLClearOptions;
@@ -275,8 +275,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLRange, bool> call_ContainsIXLRange = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLRange, bool>(((ClosedXML.Excel.IXLRanges)this).Contains);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_ContainsIXLRange, range);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLRange, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLRange, bool>(((ClosedXML.Excel.IXLRanges)this).Contains);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, range);
             }
             
             var call = this.ContainsIXLRange;
@@ -300,8 +300,8 @@ namespace ClosedXML.Excel.Fakes
                     // Properties have no method group to build a delegate from. The getter is
                     // bound by name through the runtime so the observer still receives a delegate
                     // for it.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> get_CountGet = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(ClosedXML.Excel.IXLRanges), "Count", true, typeof(int));
-                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)get_CountGet);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(ClosedXML.Excel.IXLRanges), "Count", true, typeof(int));
+                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback);
                 }
                 
             // No handler means the count comes from the instance behaviour. It is unrelated to Add
@@ -338,8 +338,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, ClosedXML.Excel.IXLRanges> call_SetValueOf1M0 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).SetValue<T>);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_SetValueOf1M0, value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, ClosedXML.Excel.IXLRanges> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).SetValue<T>);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, value);
             }
             
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, ClosedXML.Excel.IXLRanges> call;
@@ -366,8 +366,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // The getter is bound by name, in the same way as Count, so the observer can
                     // record a property read.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> get_StyleGet = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>), this, typeof(ClosedXML.Excel.IXLRanges), "Style", true, typeof(ClosedXML.Excel.IXLStyle));
-                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)get_StyleGet);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>), this, typeof(ClosedXML.Excel.IXLRanges), "Style", true, typeof(ClosedXML.Excel.IXLStyle));
+                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback);
                 }
                 
             var call = this.StyleGet;
@@ -387,8 +387,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // The final argument, false, selects the setter accessor. The getter binding
                     // above passes true.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLStyle> set_StyleSetIXLStyle = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLStyle>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLStyle>), this, typeof(ClosedXML.Excel.IXLRanges), "Style", false, typeof(ClosedXML.Excel.IXLStyle));
-                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)set_StyleSetIXLStyle, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLStyle> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLStyle>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLStyle>), this, typeof(ClosedXML.Excel.IXLRanges), "Style", false, typeof(ClosedXML.Excel.IXLStyle));
+                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, value);
                 }
                 
             // If the test set only StyleGet, the attach step above does nothing. The setter then
@@ -418,8 +418,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerator<ClosedXML.Excel.IXLRange>> call_System_Collections_Generic_IEnumerable_1_ClosedXML_Excel_IXLRange_GetEnumerator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerator<ClosedXML.Excel.IXLRange>>(((System.Collections.Generic.IEnumerable<ClosedXML.Excel.IXLRange>)this).GetEnumerator);
-                observer.Enter(typeof(System.Collections.Generic.IEnumerable<ClosedXML.Excel.IXLRange>), (Delegate)call_System_Collections_Generic_IEnumerable_1_ClosedXML_Excel_IXLRange_GetEnumerator);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerator<ClosedXML.Excel.IXLRange>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerator<ClosedXML.Excel.IXLRange>>(((System.Collections.Generic.IEnumerable<ClosedXML.Excel.IXLRange>)this).GetEnumerator);
+                observer.Enter(typeof(System.Collections.Generic.IEnumerable<ClosedXML.Excel.IXLRange>), (Delegate)callback);
             }
             
             // The public field GetEnumerator does not conflict with this explicit interface
@@ -443,8 +443,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> call_System_Collections_IEnumerable_GetEnumerator = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator>(((System.Collections.IEnumerable)this).GetEnumerator);
-                observer.Enter(typeof(System.Collections.IEnumerable), (Delegate)call_System_Collections_IEnumerable_GetEnumerator);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator>(((System.Collections.IEnumerable)this).GetEnumerator);
+                observer.Enter(typeof(System.Collections.IEnumerable), (Delegate)callback);
             }
             
             // There is no forwarding to the generic handler. Each enumeration path must be stubbed
@@ -468,8 +468,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action call_System_IDisposable_Dispose = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((IDisposable)this).Dispose);
-                observer.Enter(typeof(IDisposable), (Delegate)call_System_IDisposable_Dispose);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((IDisposable)this).Dispose);
+                observer.Enter(typeof(IDisposable), (Delegate)callback);
             }
             
             // The Dispose field holds a parameterless action and has no effect on how many times
@@ -493,8 +493,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLRange> call_RemoveIXLRange = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLRanges)this).Remove);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_RemoveIXLRange, range);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLRange> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLRanges)this).Remove);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, range);
             }
             
             var call = this.RemoveIXLRange;
@@ -516,8 +516,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action call_Select = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((ClosedXML.Excel.IXLRanges)this).Select);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_Select);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((ClosedXML.Excel.IXLRanges)this).Select);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback);
             }
             
             var call = this.Select;
@@ -540,8 +540,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLCellValues, ClosedXML.Excel.IXLRanges> call_SetDataTypeXLCellValues = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLCellValues, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).SetDataType);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_SetDataTypeXLCellValues, dataType);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLCellValues, ClosedXML.Excel.IXLRanges> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLCellValues, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).SetDataType);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, dataType);
             }
             
             var call = this.SetDataTypeXLCellValues;
@@ -563,8 +563,8 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLDataValidation> call_SetDataValidation = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLDataValidation>(((ClosedXML.Excel.IXLRanges)this).SetDataValidation);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)call_SetDataValidation);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLDataValidation> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLDataValidation>(((ClosedXML.Excel.IXLRanges)this).SetDataValidation);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback);
             }
             
             var call = this.SetDataValidation;
@@ -588,8 +588,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // The property setter is bound by name, and false selects the set accessor, so
                     // the observer can record the assigned value.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> set_ValueSetObject = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(ClosedXML.Excel.IXLRanges), "Value", false, typeof(object));
-                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)set_ValueSetObject, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(ClosedXML.Excel.IXLRanges), "Value", false, typeof(object));
+                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, value);
                 }
                 
             // The value arrives as object. Boxed value types reach the handler boxed, and null is
