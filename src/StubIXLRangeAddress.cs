@@ -148,14 +148,14 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
             if (observer != null)
             {
-                Delegate func = new FakesDelegates.Func<string>(((IXLRangeAddress)this).ToStringFixed);
-                observer.Enter(typeof(IXLRangeAddress), func);
+                Delegate callback = new FakesDelegates.Func<string>(((IXLRangeAddress)this).ToStringFixed);
+                observer.Enter(typeof(IXLRangeAddress), callback);
             }
             // The field is read once into a local, so the null check and the invocation see the
             // same delegate even if a test reassigns the field in between.
-            var func_1 = ToStringFixed;
-            if (func_1 != null)
-                return func_1();
+            var func = ToStringFixed;
+            if (func != null)
+                return func();
             var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
             // This is reached only when no delegate is set. What happens here (a default value, an
             // exception or a stored value) depends on the configured behaviour.
@@ -170,12 +170,12 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
             if (observer != null)
             {
-                Delegate func = new FakesDelegates.Func<XLReferenceStyle, string>(((IXLRangeAddress)this).ToStringFixed);
-                observer.Enter(typeof(IXLRangeAddress), func, referenceStyle);
+                Delegate callback = new FakesDelegates.Func<XLReferenceStyle, string>(((IXLRangeAddress)this).ToStringFixed);
+                observer.Enter(typeof(IXLRangeAddress), callback, referenceStyle);
             }
-            var func_1 = ToStringFixedXLReferenceStyle;
-            if (func_1 != null)
-                return func_1(referenceStyle);
+            var func = ToStringFixedXLReferenceStyle;
+            if (func != null)
+                return func(referenceStyle);
             var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
             // All three ToStringFixed overloads pass the same name to the behaviour. A behaviour
             // keyed by this name therefore cannot tell the overloads apart.
@@ -190,12 +190,12 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
             if (observer != null)
             {
-                Delegate func = new FakesDelegates.Func<XLReferenceStyle, bool, string>(((IXLRangeAddress)this).ToStringFixed);
-                observer.Enter(typeof(IXLRangeAddress), func, referenceStyle, includeSheet);
+                Delegate callback = new FakesDelegates.Func<XLReferenceStyle, bool, string>(((IXLRangeAddress)this).ToStringFixed);
+                observer.Enter(typeof(IXLRangeAddress), callback, referenceStyle, includeSheet);
             }
-            var func_1 = ToStringFixedXLReferenceStyleBoolean;
-            if (func_1 != null)
-                return func_1(referenceStyle, includeSheet);
+            var func = ToStringFixedXLReferenceStyleBoolean;
+            if (func != null)
+                return func(referenceStyle, includeSheet);
             var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
             // Same name as the other ToStringFixed overloads. Only the delegate fields separate
             // them.
@@ -210,12 +210,12 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
             if (observer != null)
             {
-                Delegate func = new FakesDelegates.Func<string>(((IXLRangeAddress)this).ToStringRelative);
-                observer.Enter(typeof(IXLRangeAddress), func);
+                Delegate callback = new FakesDelegates.Func<string>(((IXLRangeAddress)this).ToStringRelative);
+                observer.Enter(typeof(IXLRangeAddress), callback);
             }
-            var func_1 = ToStringRelative;
-            if (func_1 != null)
-                return func_1();
+            var func = ToStringRelative;
+            if (func != null)
+                return func();
             var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
             return behavior.Result<StubIXLRangeAddress, string>(this, "ClosedXML.Excel.IXLRangeAddress.ToStringRelative");
         }
@@ -228,12 +228,12 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
             if (observer != null)
             {
-                Delegate func = new FakesDelegates.Func<bool, string>(((IXLRangeAddress)this).ToStringRelative);
-                observer.Enter(typeof(IXLRangeAddress), func, includeSheet);
+                Delegate callback = new FakesDelegates.Func<bool, string>(((IXLRangeAddress)this).ToStringRelative);
+                observer.Enter(typeof(IXLRangeAddress), callback, includeSheet);
             }
-            var func_1 = ToStringRelativeBoolean;
-            if (func_1 != null)
-                return func_1(includeSheet);
+            var func = ToStringRelativeBoolean;
+            if (func != null)
+                return func(includeSheet);
             var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
             // Both ToStringRelative overloads share this name when falling back to the behaviour.
             return behavior.Result<StubIXLRangeAddress, string>(this, "ClosedXML.Excel.IXLRangeAddress.ToStringRelative");
