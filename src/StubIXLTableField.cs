@@ -66,9 +66,9 @@ namespace ClosedXML.Excel.Fakes
         [GeneratedCode("Microsoft.QualityTools.Testing.Fakes.Stubs.Generator", "14.0.0.0")]
         public void AttachBackingFieldToName()
         {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string backingField;
-            if (((object)this.NameSetString == null && (object)this.NameGet == null && (stub.TryGetValue<string>((object)this, out backingField))))
+            if (((object)this.NameSetString == null && (object)this.NameGet == null && (behavior.TryGetValue<string>((object)this, out backingField))))
             {
                 StubValueHolder<string> valueHolder = new StubValueHolder<string>(backingField);
                 this.NameGet = valueHolder.GetGetter();
@@ -80,9 +80,9 @@ namespace ClosedXML.Excel.Fakes
         [GeneratedCode("Microsoft.QualityTools.Testing.Fakes.Stubs.Generator", "14.0.0.0")]
         public void AttachBackingFieldToTotalsRowFormulaA1()
         {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string backingField;
-            if (((object)this.TotalsRowFormulaA1SetString == null && (object)this.TotalsRowFormulaA1Get == null && (stub.TryGetValue<string>((object)this, out backingField))))
+            if (((object)this.TotalsRowFormulaA1SetString == null && (object)this.TotalsRowFormulaA1Get == null && (behavior.TryGetValue<string>((object)this, out backingField))))
             {
                 StubValueHolder<string> valueHolder = new StubValueHolder<string>(backingField);
                 this.TotalsRowFormulaA1Get = valueHolder.GetGetter();
@@ -94,9 +94,9 @@ namespace ClosedXML.Excel.Fakes
         [GeneratedCode("Microsoft.QualityTools.Testing.Fakes.Stubs.Generator", "14.0.0.0")]
         public void AttachBackingFieldToTotalsRowFormulaR1C1()
         {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string backingField;
-            if (((object)this.TotalsRowFormulaR1C1SetString == null && (object)this.TotalsRowFormulaR1C1Get == null && (stub.TryGetValue<string>((object)this, out backingField))))
+            if (((object)this.TotalsRowFormulaR1C1SetString == null && (object)this.TotalsRowFormulaR1C1Get == null && (behavior.TryGetValue<string>((object)this, out backingField))))
             {
                 StubValueHolder<string> valueHolder = new StubValueHolder<string>(backingField);
                 this.TotalsRowFormulaR1C1Get = valueHolder.GetGetter();
@@ -108,9 +108,9 @@ namespace ClosedXML.Excel.Fakes
         [GeneratedCode("Microsoft.QualityTools.Testing.Fakes.Stubs.Generator", "14.0.0.0")]
         public void AttachBackingFieldToTotalsRowFunction()
         {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::ClosedXML.Excel.XLTotalsRowFunction backingField;
-            if (((object)this.TotalsRowFunctionSetXLTotalsRowFunction == null && (object)this.TotalsRowFunctionGet == null && (stub.TryGetValue<global::ClosedXML.Excel.XLTotalsRowFunction>((object)this, out backingField))))
+            if (((object)this.TotalsRowFunctionSetXLTotalsRowFunction == null && (object)this.TotalsRowFunctionGet == null && (behavior.TryGetValue<global::ClosedXML.Excel.XLTotalsRowFunction>((object)this, out backingField))))
             {
                 StubValueHolder<global::ClosedXML.Excel.XLTotalsRowFunction> valueHolder = new StubValueHolder<global::ClosedXML.Excel.XLTotalsRowFunction>(backingField);
                 this.TotalsRowFunctionGet = valueHolder.GetGetter();
@@ -122,9 +122,9 @@ namespace ClosedXML.Excel.Fakes
         [GeneratedCode("Microsoft.QualityTools.Testing.Fakes.Stubs.Generator", "14.0.0.0")]
         public void AttachBackingFieldToTotalsRowLabel()
         {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string backingField;
-            if (((object)this.TotalsRowLabelSetString == null && (object)this.TotalsRowLabelGet == null && (stub.TryGetValue<string>((object)this, out backingField))))
+            if (((object)this.TotalsRowLabelSetString == null && (object)this.TotalsRowLabelGet == null && (behavior.TryGetValue<string>((object)this, out backingField))))
             {
                 StubValueHolder<string> valueHolder = new StubValueHolder<string>(backingField);
                 this.TotalsRowLabelGet = valueHolder.GetGetter();
@@ -141,13 +141,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<int> @delegate = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLTableField), "Index", true, typeof(int));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)@delegate);
+                    FakesDelegates.Func<int> callback = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLTableField), "Index", true, typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback);
                 }
-                FakesDelegates.Func<int> delegate2 = this.IndexGet;
-                if ((object)delegate2 != null)
+                FakesDelegates.Func<int> stub = this.IndexGet;
+                if ((object)stub != null)
                 {
-                    return delegate2();
+                    return stub();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLTableField, int>(this, "ClosedXML.Excel.IXLTableField.get_Index");
             }
@@ -163,13 +163,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<string> @delegate = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "Name", true, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)@delegate);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "Name", true, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback);
                 }
-                FakesDelegates.Func<string> delegate2 = this.NameGet;
-                if ((object)delegate2 != null)
+                FakesDelegates.Func<string> stub = this.NameGet;
+                if ((object)stub != null)
                 {
-                    return delegate2();
+                    return stub();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLTableField, string>(this, "ClosedXML.Excel.IXLTableField.get_Name");
             }
@@ -181,13 +181,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<string> @delegate = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "Name", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)@delegate, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "Name", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback, value);
                 }
-                FakesDelegates.Action<string> delegate2 = this.NameSetString;
-                if ((object)delegate2 != null)
+                FakesDelegates.Action<string> stub = this.NameSetString;
+                if ((object)stub != null)
                 {
-                    delegate2(value);
+                    stub(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLTableField>(this, "ClosedXML.Excel.IXLTableField.set_Name");
@@ -204,13 +204,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<string> @delegate = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaA1", true, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)@delegate);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaA1", true, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback);
                 }
-                FakesDelegates.Func<string> delegate2 = this.TotalsRowFormulaA1Get;
-                if ((object)delegate2 != null)
+                FakesDelegates.Func<string> stub = this.TotalsRowFormulaA1Get;
+                if ((object)stub != null)
                 {
-                    return delegate2();
+                    return stub();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLTableField, string>(this, "ClosedXML.Excel.IXLTableField.get_TotalsRowFormulaA1");
             }
@@ -222,13 +222,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<string> @delegate = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaA1", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)@delegate, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaA1", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback, value);
                 }
-                FakesDelegates.Action<string> delegate2 = this.TotalsRowFormulaA1SetString;
-                if ((object)delegate2 != null)
+                FakesDelegates.Action<string> stub = this.TotalsRowFormulaA1SetString;
+                if ((object)stub != null)
                 {
-                    delegate2(value);
+                    stub(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLTableField>(this, "ClosedXML.Excel.IXLTableField.set_TotalsRowFormulaA1");
@@ -245,13 +245,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<string> @delegate = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaR1C1", true, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)@delegate);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaR1C1", true, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback);
                 }
-                FakesDelegates.Func<string> delegate2 = this.TotalsRowFormulaR1C1Get;
-                if ((object)delegate2 != null)
+                FakesDelegates.Func<string> stub = this.TotalsRowFormulaR1C1Get;
+                if ((object)stub != null)
                 {
-                    return delegate2();
+                    return stub();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLTableField, string>(this, "ClosedXML.Excel.IXLTableField.get_TotalsRowFormulaR1C1");
             }
@@ -263,13 +263,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<string> @delegate = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaR1C1", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)@delegate, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaR1C1", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback, value);
                 }
-                FakesDelegates.Action<string> delegate2 = this.TotalsRowFormulaR1C1SetString;
-                if ((object)delegate2 != null)
+                FakesDelegates.Action<string> stub = this.TotalsRowFormulaR1C1SetString;
+                if ((object)stub != null)
                 {
-                    delegate2(value);
+                    stub(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLTableField>(this, "ClosedXML.Excel.IXLTableField.set_TotalsRowFormulaR1C1");
@@ -286,13 +286,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction> @delegate = (FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFunction", true, typeof(global::ClosedXML.Excel.XLTotalsRowFunction));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)@delegate);
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction> callback = (FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFunction", true, typeof(global::ClosedXML.Excel.XLTotalsRowFunction));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback);
                 }
-                FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction> delegate2 = this.TotalsRowFunctionGet;
-                if ((object)delegate2 != null)
+                FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction> stub = this.TotalsRowFunctionGet;
+                if ((object)stub != null)
                 {
-                    return delegate2();
+                    return stub();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLTableField, global::ClosedXML.Excel.XLTotalsRowFunction>(this, "ClosedXML.Excel.IXLTableField.get_TotalsRowFunction");
             }
@@ -304,13 +304,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction> @delegate = (FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFunction", false, typeof(global::ClosedXML.Excel.XLTotalsRowFunction));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)@delegate, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction> callback = (FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFunction", false, typeof(global::ClosedXML.Excel.XLTotalsRowFunction));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback, value);
                 }
-                FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction> delegate2 = this.TotalsRowFunctionSetXLTotalsRowFunction;
-                if ((object)delegate2 != null)
+                FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction> stub = this.TotalsRowFunctionSetXLTotalsRowFunction;
+                if ((object)stub != null)
                 {
-                    delegate2(value);
+                    stub(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLTableField>(this, "ClosedXML.Excel.IXLTableField.set_TotalsRowFunction");
@@ -327,13 +327,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<string> @delegate = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowLabel", true, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)@delegate);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowLabel", true, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback);
                 }
-                FakesDelegates.Func<string> delegate2 = this.TotalsRowLabelGet;
-                if ((object)delegate2 != null)
+                FakesDelegates.Func<string> stub = this.TotalsRowLabelGet;
+                if ((object)stub != null)
                 {
-                    return delegate2();
+                    return stub();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLTableField, string>(this, "ClosedXML.Excel.IXLTableField.get_TotalsRowLabel");
             }
@@ -345,13 +345,13 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<string> @delegate = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowLabel", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)@delegate, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowLabel", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback, value);
                 }
-                FakesDelegates.Action<string> delegate2 = this.TotalsRowLabelSetString;
-                if ((object)delegate2 != null)
+                FakesDelegates.Action<string> stub = this.TotalsRowLabelSetString;
+                if ((object)stub != null)
                 {
-                    delegate2(value);
+                    stub(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLTableField>(this, "ClosedXML.Excel.IXLTableField.set_TotalsRowLabel");
