@@ -187,17 +187,17 @@ namespace ClosedXML.Excel.Fakes
             // Gives Style real get/set storage when the test has not stubbed either accessor. The
             // instance behaviour supplies the first value.
             IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
-            IXLStyle Style = null;
+            IXLStyle value = null;
             // Attaching happens only when both StyleGet and StyleSetIXLStyle are null, so a
             // delegate the test set itself is never overwritten. After a successful attach both
             // fields are non-null, so later calls skip this block and keep the same holder. If the
             // behaviour yields no value, nothing is attached, and the accessors fall back to the
             // behaviour on every call.
-            if (StyleSetIXLStyle == null && StyleGet == null && instanceBehavior.TryGetValue<IXLStyle>(this, out Style))
+            if (StyleSetIXLStyle == null && StyleGet == null && instanceBehavior.TryGetValue<IXLStyle>(this, out value))
             {
                 // The getter and the setter come from one holder, so they share one stored value.
                 // A Style assigned through the setter is what the next get returns.
-                StubValueHolder<IXLStyle> valueHolder = new StubValueHolder<IXLStyle>(Style);
+                StubValueHolder<IXLStyle> valueHolder = new StubValueHolder<IXLStyle>(value);
                 StyleGet = valueHolder.GetGetter();
                 StyleSetIXLStyle = valueHolder.GetSetter();
             }
@@ -921,12 +921,12 @@ namespace ClosedXML.Excel.Fakes
                 FakesDelegates.Func<T, IXLRangeBase> action = new FakesDelegates.Func<T, IXLRangeBase>(((IXLRangeBase)this).SetValue<T>);
                 observer.Enter(typeof(IXLRangeBase), action, value);
             }
-            FakesDelegates.Func<T, IXLRangeBase> a;
+            FakesDelegates.Func<T, IXLRangeBase> func;
             // The lookup is by the delegate type closed over this call's T. A stub registered for
             // one T does not answer a call made with another T; that call falls through to the
             // instance behaviour below.
-            if (___setValueOf1M0s.TryGetValue<FakesDelegates.Func<T, IXLRangeBase>>(out a))
-                return a(value);
+            if (___setValueOf1M0s.TryGetValue<FakesDelegates.Func<T, IXLRangeBase>>(out func))
+                return func(value);
             // This line is reached when no stub for this T was registered. That includes the case
             // where SetValueOf1M0 was never called and the map is still null.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRangeBase, IXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.SetValue");

@@ -285,11 +285,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToStyle()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::ClosedXML.Excel.IXLStyle value;
             // Both delegates must be null. Replacing just one would pair a backing-field getter or
             // setter with a test's own delegate, and reads would no longer match writes.
-            if (this.StyleSetIXLStyle == null && this.StyleGet == null && backing.TryGetValue<global::ClosedXML.Excel.IXLStyle>(this, out value))
+            if (this.StyleSetIXLStyle == null && this.StyleGet == null && behavior.TryGetValue<global::ClosedXML.Excel.IXLStyle>(this, out value))
             {
                 // The getter and setter come from one holder, so a value set through the setter is
                 // what the next getter call returns. The holder starts with the value the

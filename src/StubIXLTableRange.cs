@@ -2283,9 +2283,9 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The getter and setter both come from the same value holder, so a style written
                 // through the setter is the one the getter returns next.
-                var __valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<IXLStyle>(backingField);
-                StyleGet = __valueHolder.GetGetter();
-                StyleSetIXLStyle = __valueHolder.GetSetter();
+                var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<IXLStyle>(backingField);
+                StyleGet = valueHolder.GetGetter();
+                StyleSetIXLStyle = valueHolder.GetSetter();
             }
         }
         

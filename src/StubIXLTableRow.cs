@@ -214,12 +214,12 @@ namespace ClosedXML.Excel.Fakes {
 		public void AttachBackingFieldToStyle() {
 			// Style behaves as a stored field only when the test has set neither StyleGet nor
 			// StyleSetIXLStyle and the instance behaviour can supply a starting value.
-			var instance = this.InstanceBehavior;
+			var behavior = this.InstanceBehavior;
 			IXLStyle backingValue;
 			// If either delegate is already set, the test's own delegates stay in charge. Once
 			// this method has attached a holder, both delegates are non-null, so every later call
 			// does nothing and the stored value is not reset.
-			if (this.StyleSetIXLStyle == null && this.StyleGet == null && instance.TryGetValue(this, out backingValue))
+			if (this.StyleSetIXLStyle == null && this.StyleGet == null && behavior.TryGetValue(this, out backingValue))
 			{
 				// The getter and the setter come from the same holder, so a value written through
 				// Style.set is what the next Style.get returns.
