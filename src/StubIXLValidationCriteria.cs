@@ -101,21 +101,21 @@ namespace ClosedXML.Excel.Fakes
                 // The method group is cast to the interface so the delegate binds to this explicit
                 // implementation. The delegate type picks the cell and cell overload rather than
                 // the range or text one, which lets an observer tell overloads apart.
-                FakesDelegates.Action<ClosedXML.Excel.IXLCell, ClosedXML.Excel.IXLCell> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLCell,ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).Between);
+                FakesDelegates.Action<ClosedXML.Excel.IXLCell, ClosedXML.Excel.IXLCell> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLCell,ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).Between);
                 // The observer is told about the call before any behaviour runs. A call is still
                 // recorded even when the delegate then throws or the default behaviour rejects the
                 // call.
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, minValue, maxValue);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, minValue, maxValue);
             }
             // The field is read into a local once, so a test that clears or swaps the delegate
             // from another thread between the null check and the call cannot cause a null
             // invocation here; the value checked is the value invoked.
-            FakesDelegates.Action<ClosedXML.Excel.IXLCell, ClosedXML.Excel.IXLCell> behaviorValue = this.BetweenIXLCellIXLCell;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLCell, ClosedXML.Excel.IXLCell> stub = this.BetweenIXLCellIXLCell;
+            if (((global::System.Delegate)stub != null))
             {
                 // Arguments reach the delegate exactly as received, including null cells. The stub
                 // itself never checks the order of the bounds or whether they are null.
-                behaviorValue(minValue, maxValue);
+                stub(minValue, maxValue);
                 // The early return keeps the configured default behaviour from also running once a
                 // test delegate has handled the call.
                 return;
@@ -132,15 +132,15 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLRange, ClosedXML.Excel.IXLRange> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLRange,ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).Between);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, minValue, maxValue);
+                FakesDelegates.Action<ClosedXML.Excel.IXLRange, ClosedXML.Excel.IXLRange> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLRange,ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).Between);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, minValue, maxValue);
             }
             // The range delegate is checked alone. When it is null the call goes to the default
             // behaviour even if the cell or text delegate is set.
-            FakesDelegates.Action<ClosedXML.Excel.IXLRange, ClosedXML.Excel.IXLRange> behaviorValue = this.BetweenIXLRangeIXLRange;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLRange, ClosedXML.Excel.IXLRange> stub = this.BetweenIXLRangeIXLRange;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(minValue, maxValue);
+                stub(minValue, maxValue);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.Between");
@@ -157,13 +157,13 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The String, String delegate type is what ties this record to the text overload
                 // when an observer inspects it.
-                FakesDelegates.Action<String, String> attr = new FakesDelegates.Action<String,String>(((ClosedXML.Excel.IXLValidationCriteria)this).Between);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, minValue, maxValue);
+                FakesDelegates.Action<String, String> callback = new FakesDelegates.Action<String,String>(((ClosedXML.Excel.IXLValidationCriteria)this).Between);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, minValue, maxValue);
             }
-            FakesDelegates.Action<String, String> behaviorValue = this.BetweenStringString;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<String, String> stub = this.BetweenStringString;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(minValue, maxValue);
+                stub(minValue, maxValue);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.Between");
@@ -178,13 +178,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLCell> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualOrGreaterThan);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, cell);
+                FakesDelegates.Action<ClosedXML.Excel.IXLCell> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualOrGreaterThan);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, cell);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLCell> behaviorValue = this.EqualOrGreaterThanIXLCell;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLCell> stub = this.EqualOrGreaterThanIXLCell;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(cell);
+                stub(cell);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.EqualOrGreaterThan");
@@ -198,13 +198,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLRange> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualOrGreaterThan);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, range);
+                FakesDelegates.Action<ClosedXML.Excel.IXLRange> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualOrGreaterThan);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, range);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLRange> behaviorValue = this.EqualOrGreaterThanIXLRange;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLRange> stub = this.EqualOrGreaterThanIXLRange;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(range);
+                stub(range);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.EqualOrGreaterThan");
@@ -218,13 +218,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<String> attr = new FakesDelegates.Action<String>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualOrGreaterThan);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, value);
+                FakesDelegates.Action<String> callback = new FakesDelegates.Action<String>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualOrGreaterThan);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, value);
             }
-            FakesDelegates.Action<String> behaviorValue = this.EqualOrGreaterThanString;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<String> stub = this.EqualOrGreaterThanString;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(value);
+                stub(value);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.EqualOrGreaterThan");
@@ -239,13 +239,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLCell> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualOrLessThan);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, cell);
+                FakesDelegates.Action<ClosedXML.Excel.IXLCell> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualOrLessThan);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, cell);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLCell> behaviorValue = this.EqualOrLessThanIXLCell;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLCell> stub = this.EqualOrLessThanIXLCell;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(cell);
+                stub(cell);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.EqualOrLessThan");
@@ -256,13 +256,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLRange> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualOrLessThan);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, range);
+                FakesDelegates.Action<ClosedXML.Excel.IXLRange> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualOrLessThan);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, range);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLRange> behaviorValue = this.EqualOrLessThanIXLRange;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLRange> stub = this.EqualOrLessThanIXLRange;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(range);
+                stub(range);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.EqualOrLessThan");
@@ -273,13 +273,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<String> attr = new FakesDelegates.Action<String>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualOrLessThan);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, value);
+                FakesDelegates.Action<String> callback = new FakesDelegates.Action<String>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualOrLessThan);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, value);
             }
-            FakesDelegates.Action<String> behaviorValue = this.EqualOrLessThanString;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<String> stub = this.EqualOrLessThanString;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(value);
+                stub(value);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.EqualOrLessThan");
@@ -294,13 +294,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLCell> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualTo);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, cell);
+                FakesDelegates.Action<ClosedXML.Excel.IXLCell> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualTo);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, cell);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLCell> behaviorValue = this.EqualToIXLCell;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLCell> stub = this.EqualToIXLCell;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(cell);
+                stub(cell);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.EqualTo");
@@ -311,13 +311,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLRange> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualTo);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, range);
+                FakesDelegates.Action<ClosedXML.Excel.IXLRange> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualTo);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, range);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLRange> behaviorValue = this.EqualToIXLRange;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLRange> stub = this.EqualToIXLRange;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(range);
+                stub(range);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.EqualTo");
@@ -328,13 +328,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<String> attr = new FakesDelegates.Action<String>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualTo);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, value);
+                FakesDelegates.Action<String> callback = new FakesDelegates.Action<String>(((ClosedXML.Excel.IXLValidationCriteria)this).EqualTo);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, value);
             }
-            FakesDelegates.Action<String> behaviorValue = this.EqualToString;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<String> stub = this.EqualToString;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(value);
+                stub(value);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.EqualTo");
@@ -349,13 +349,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLCell> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).GreaterThan);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, cell);
+                FakesDelegates.Action<ClosedXML.Excel.IXLCell> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).GreaterThan);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, cell);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLCell> behaviorValue = this.GreaterThanIXLCell;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLCell> stub = this.GreaterThanIXLCell;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(cell);
+                stub(cell);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.GreaterThan");
@@ -366,13 +366,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLRange> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).GreaterThan);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, range);
+                FakesDelegates.Action<ClosedXML.Excel.IXLRange> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).GreaterThan);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, range);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLRange> behaviorValue = this.GreaterThanIXLRange;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLRange> stub = this.GreaterThanIXLRange;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(range);
+                stub(range);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.GreaterThan");
@@ -383,13 +383,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<String> attr = new FakesDelegates.Action<String>(((ClosedXML.Excel.IXLValidationCriteria)this).GreaterThan);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, value);
+                FakesDelegates.Action<String> callback = new FakesDelegates.Action<String>(((ClosedXML.Excel.IXLValidationCriteria)this).GreaterThan);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, value);
             }
-            FakesDelegates.Action<String> behaviorValue = this.GreaterThanString;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<String> stub = this.GreaterThanString;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(value);
+                stub(value);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.GreaterThan");
@@ -403,13 +403,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLCell> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).LessThan);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, cell);
+                FakesDelegates.Action<ClosedXML.Excel.IXLCell> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).LessThan);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, cell);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLCell> behaviorValue = this.LessThanIXLCell;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLCell> stub = this.LessThanIXLCell;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(cell);
+                stub(cell);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.LessThan");
@@ -420,13 +420,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLRange> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).LessThan);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, range);
+                FakesDelegates.Action<ClosedXML.Excel.IXLRange> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).LessThan);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, range);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLRange> behaviorValue = this.LessThanIXLRange;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLRange> stub = this.LessThanIXLRange;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(range);
+                stub(range);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.LessThan");
@@ -437,13 +437,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<String> attr = new FakesDelegates.Action<String>(((ClosedXML.Excel.IXLValidationCriteria)this).LessThan);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, value);
+                FakesDelegates.Action<String> callback = new FakesDelegates.Action<String>(((ClosedXML.Excel.IXLValidationCriteria)this).LessThan);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, value);
             }
-            FakesDelegates.Action<String> behaviorValue = this.LessThanString;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<String> stub = this.LessThanString;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(value);
+                stub(value);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.LessThan");
@@ -457,13 +457,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLCell, ClosedXML.Excel.IXLCell> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLCell,ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).NotBetween);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, minValue, maxValue);
+                FakesDelegates.Action<ClosedXML.Excel.IXLCell, ClosedXML.Excel.IXLCell> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLCell,ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).NotBetween);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, minValue, maxValue);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLCell, ClosedXML.Excel.IXLCell> behaviorValue = this.NotBetweenIXLCellIXLCell;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLCell, ClosedXML.Excel.IXLCell> stub = this.NotBetweenIXLCellIXLCell;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(minValue, maxValue);
+                stub(minValue, maxValue);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.NotBetween");
@@ -474,13 +474,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLRange, ClosedXML.Excel.IXLRange> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLRange,ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).NotBetween);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, minValue, maxValue);
+                FakesDelegates.Action<ClosedXML.Excel.IXLRange, ClosedXML.Excel.IXLRange> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLRange,ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).NotBetween);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, minValue, maxValue);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLRange, ClosedXML.Excel.IXLRange> behaviorValue = this.NotBetweenIXLRangeIXLRange;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLRange, ClosedXML.Excel.IXLRange> stub = this.NotBetweenIXLRangeIXLRange;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(minValue, maxValue);
+                stub(minValue, maxValue);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.NotBetween");
@@ -495,15 +495,15 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<String, String> attr = new FakesDelegates.Action<String,String>(((ClosedXML.Excel.IXLValidationCriteria)this).NotBetween);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, minValue, maxValue);
+                FakesDelegates.Action<String, String> callback = new FakesDelegates.Action<String,String>(((ClosedXML.Excel.IXLValidationCriteria)this).NotBetween);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, minValue, maxValue);
             }
             // Checked alone, like the text delegate for Between. Other NotBetween delegates do not
             // act as a fallback.
-            FakesDelegates.Action<String, String> behaviorValue = this.NotBetweenStringString;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<String, String> stub = this.NotBetweenStringString;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(minValue, maxValue);
+                stub(minValue, maxValue);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.NotBetween");
@@ -517,13 +517,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLCell> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).NotEqualTo);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, cell);
+                FakesDelegates.Action<ClosedXML.Excel.IXLCell> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLValidationCriteria)this).NotEqualTo);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, cell);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLCell> behaviorValue = this.NotEqualToIXLCell;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLCell> stub = this.NotEqualToIXLCell;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(cell);
+                stub(cell);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.NotEqualTo");
@@ -534,13 +534,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<ClosedXML.Excel.IXLRange> attr = new FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).NotEqualTo);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, range);
+                FakesDelegates.Action<ClosedXML.Excel.IXLRange> callback = new FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLValidationCriteria)this).NotEqualTo);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, range);
             }
-            FakesDelegates.Action<ClosedXML.Excel.IXLRange> behaviorValue = this.NotEqualToIXLRange;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<ClosedXML.Excel.IXLRange> stub = this.NotEqualToIXLRange;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(range);
+                stub(range);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.NotEqualTo");
@@ -555,13 +555,13 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<String> attr = new FakesDelegates.Action<String>(((ClosedXML.Excel.IXLValidationCriteria)this).NotEqualTo);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), attr, value);
+                FakesDelegates.Action<String> callback = new FakesDelegates.Action<String>(((ClosedXML.Excel.IXLValidationCriteria)this).NotEqualTo);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLValidationCriteria), callback, value);
             }
-            FakesDelegates.Action<String> behaviorValue = this.NotEqualToString;
-            if (((global::System.Delegate)behaviorValue != null))
+            FakesDelegates.Action<String> stub = this.NotEqualToString;
+            if (((global::System.Delegate)stub != null))
             {
-                behaviorValue(value);
+                stub(value);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLValidationCriteria>(this, "ClosedXML.Excel.IXLValidationCriteria.NotEqualTo");
