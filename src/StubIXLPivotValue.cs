@@ -30,14 +30,14 @@ namespace ClosedXML.Excel.Fakes
                         // The observer receives a delegate bound to the property getter through
                         // the runtime, not the user's delegate. Recording therefore happens
                         // whether or not BaseFieldGet is set, and before it runs.
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(IXLPivotValue), "BaseField", true, typeof(string));
-                        observer.Enter(typeof(IXLPivotValue), __d);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(IXLPivotValue), "BaseField", true, typeof(string));
+                        observer.Enter(typeof(IXLPivotValue), callback);
                     }
                     // Copying the field into a local keeps the null check and the call on the same
                     // delegate.
-                    var d = this.BaseFieldGet;
-                    if (d != null)
-                        return d();
+                    var stub = this.BaseFieldGet;
+                    if (stub != null)
+                        return stub();
                     // Reached only when no getter is plugged in and attaching found no value, so
                     // the result depends entirely on the instance behaviour, for example a default
                     // value or an exception.
@@ -54,12 +54,12 @@ namespace ClosedXML.Excel.Fakes
                     {
                         // The false argument selects the setter accessor. The value is passed to
                         // the observer before the plugged-in setter runs.
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IXLPivotValue), "BaseField", false, typeof(string));
-                        observer.Enter(typeof(IXLPivotValue), __d, value);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IXLPivotValue), "BaseField", false, typeof(string));
+                        observer.Enter(typeof(IXLPivotValue), callback, value);
                     }
-                    var d = this.BaseFieldSetString;
-                    if (d != null)
-                        d(value);
+                    var stub = this.BaseFieldSetString;
+                    if (stub != null)
+                        stub(value);
                     else
                         InstanceBehavior.VoidResult<StubIXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.set_BaseField");
                 }
@@ -100,12 +100,12 @@ namespace ClosedXML.Excel.Fakes
                     var observer = InstanceObserver;
                     if (observer != null)
                     {
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(IXLPivotValue), "BaseItem", true, typeof(string));
-                        observer.Enter(typeof(IXLPivotValue), __d);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(IXLPivotValue), "BaseItem", true, typeof(string));
+                        observer.Enter(typeof(IXLPivotValue), callback);
                     }
-                    var d = this.BaseItemGet;
-                    if (d != null)
-                        return d();
+                    var stub = this.BaseItemGet;
+                    if (stub != null)
+                        return stub();
                     return InstanceBehavior.Result<StubIXLPivotValue, string>(this, "ClosedXML.Excel.IXLPivotValue.get_BaseItem");
                 }
                 set
@@ -114,12 +114,12 @@ namespace ClosedXML.Excel.Fakes
                     var observer = InstanceObserver;
                     if (observer != null)
                     {
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IXLPivotValue), "BaseItem", false, typeof(string));
-                        observer.Enter(typeof(IXLPivotValue), __d, value);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IXLPivotValue), "BaseItem", false, typeof(string));
+                        observer.Enter(typeof(IXLPivotValue), callback, value);
                     }
-                    var d = this.BaseItemSetString;
-                    if (d != null)
-                        d(value);
+                    var stub = this.BaseItemSetString;
+                    if (stub != null)
+                        stub(value);
                     else
                         InstanceBehavior.VoidResult<StubIXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.set_BaseItem");
                 }
@@ -156,12 +156,12 @@ namespace ClosedXML.Excel.Fakes
                     var observer = InstanceObserver;
                     if (observer != null)
                     {
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotCalculation>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotCalculation>), this, typeof(IXLPivotValue), "Calculation", true, typeof(XLPivotCalculation));
-                        observer.Enter(typeof(IXLPivotValue), __d);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotCalculation>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotCalculation>), this, typeof(IXLPivotValue), "Calculation", true, typeof(XLPivotCalculation));
+                        observer.Enter(typeof(IXLPivotValue), callback);
                     }
-                    var d = this.CalculationGet;
-                    if (d != null)
-                        return d();
+                    var stub = this.CalculationGet;
+                    if (stub != null)
+                        return stub();
                     return InstanceBehavior.Result<StubIXLPivotValue, XLPivotCalculation>(this, "ClosedXML.Excel.IXLPivotValue.get_Calculation");
                 }
                 set
@@ -172,14 +172,14 @@ namespace ClosedXML.Excel.Fakes
                     var observer = InstanceObserver;
                     if (observer != null)
                     {
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLPivotCalculation>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLPivotCalculation>), this, typeof(IXLPivotValue), "Calculation", false, typeof(XLPivotCalculation));
-                        observer.Enter(typeof(IXLPivotValue), __d, value);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLPivotCalculation>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLPivotCalculation>), this, typeof(IXLPivotValue), "Calculation", false, typeof(XLPivotCalculation));
+                        observer.Enter(typeof(IXLPivotValue), callback, value);
                     }
-                    var d = this.CalculationSetXLPivotCalculation;
+                    var stub = this.CalculationSetXLPivotCalculation;
                     // Assigning a default enum value is stored like any other value. No range
                     // check is applied.
-                    if (d != null)
-                        d(value);
+                    if (stub != null)
+                        stub(value);
                     else
                         InstanceBehavior.VoidResult<StubIXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.set_Calculation");
                 }
@@ -214,12 +214,12 @@ namespace ClosedXML.Excel.Fakes
                     var observer = InstanceObserver;
                     if (observer != null)
                     {
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotCalculationItem>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotCalculationItem>), this, typeof(IXLPivotValue), "CalculationItem", true, typeof(XLPivotCalculationItem));
-                        observer.Enter(typeof(IXLPivotValue), __d);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotCalculationItem>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotCalculationItem>), this, typeof(IXLPivotValue), "CalculationItem", true, typeof(XLPivotCalculationItem));
+                        observer.Enter(typeof(IXLPivotValue), callback);
                     }
-                    var d = this.CalculationItemGet;
-                    if (d != null)
-                        return d();
+                    var stub = this.CalculationItemGet;
+                    if (stub != null)
+                        return stub();
                     return InstanceBehavior.Result<StubIXLPivotValue, XLPivotCalculationItem>(this, "ClosedXML.Excel.IXLPivotValue.get_CalculationItem");
                 }
                 set
@@ -228,14 +228,14 @@ namespace ClosedXML.Excel.Fakes
                     var observer = InstanceObserver;
                     if (observer != null)
                     {
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLPivotCalculationItem>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLPivotCalculationItem>), this, typeof(IXLPivotValue), "CalculationItem", false, typeof(XLPivotCalculationItem));
-                        observer.Enter(typeof(IXLPivotValue), __d, value);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLPivotCalculationItem>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLPivotCalculationItem>), this, typeof(IXLPivotValue), "CalculationItem", false, typeof(XLPivotCalculationItem));
+                        observer.Enter(typeof(IXLPivotValue), callback, value);
                     }
-                    var d = this.CalculationItemSetXLPivotCalculationItem;
+                    var stub = this.CalculationItemSetXLPivotCalculationItem;
                     // A null item, if the type permits one, is passed through unchanged to the
                     // setter delegate.
-                    if (d != null)
-                        d(value);
+                    if (stub != null)
+                        stub(value);
                     else
                         InstanceBehavior.VoidResult<StubIXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.set_CalculationItem");
                 }
@@ -267,15 +267,15 @@ namespace ClosedXML.Excel.Fakes
                     // The cast through the interface turns the explicit implementation into a
                     // method-group delegate, so the observer records the interface method itself
                     // rather than the public field of the same purpose.
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).SetBaseField;
-                    observer.Enter(typeof(IXLPivotValue), __d, value);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).SetBaseField;
+                    observer.Enter(typeof(IXLPivotValue), callback, value);
                 }
                 // SetBaseField does not attach or touch the BaseField holder. Calling it changes
                 // what the BaseField property returns only if the plugged-in delegate does so
                 // itself.
-                var d = this.SetBaseFieldString;
-                if (d != null)
-                    return d(value);
+                var stub = this.SetBaseFieldString;
+                if (stub != null)
+                    return stub(value);
                 // The member name string must match the interface method exactly, because the
                 // instance behaviour receives it to decide the result or to report a call that was
                 // not stubbed.
@@ -289,12 +289,12 @@ namespace ClosedXML.Excel.Fakes
                 var observer = InstanceObserver;
                 if (observer != null)
                 {
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).SetBaseItem;
-                    observer.Enter(typeof(IXLPivotValue), __d, value);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).SetBaseItem;
+                    observer.Enter(typeof(IXLPivotValue), callback, value);
                 }
-                var d = this.SetBaseItemString;
-                if (d != null)
-                    return d(value);
+                var stub = this.SetBaseItemString;
+                if (stub != null)
+                    return stub(value);
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.SetBaseItem");
             }
             /// <summary>Sets the stub of IXLPivotValue.SetCalculation(XLPivotCalculation value)</summary>
@@ -305,14 +305,14 @@ namespace ClosedXML.Excel.Fakes
                 var observer = InstanceObserver;
                 if (observer != null)
                 {
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotCalculation, IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).SetCalculation;
-                    observer.Enter(typeof(IXLPivotValue), __d, value);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotCalculation, IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).SetCalculation;
+                    observer.Enter(typeof(IXLPivotValue), callback, value);
                 }
                 // SetCalculation does not write the Calculation holder, just as SetBaseField does
                 // not write the BaseField holder.
-                var d = this.SetCalculationXLPivotCalculation;
-                if (d != null)
-                    return d(value);
+                var stub = this.SetCalculationXLPivotCalculation;
+                if (stub != null)
+                    return stub(value);
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.SetCalculation");
             }
             /// <summary>Sets the stub of IXLPivotValue.SetCalculationItem(XLPivotCalculationItem value)</summary>
@@ -323,12 +323,12 @@ namespace ClosedXML.Excel.Fakes
                 var observer = InstanceObserver;
                 if (observer != null)
                 {
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotCalculationItem, IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).SetCalculationItem;
-                    observer.Enter(typeof(IXLPivotValue), __d, value);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotCalculationItem, IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).SetCalculationItem;
+                    observer.Enter(typeof(IXLPivotValue), callback, value);
                 }
-                var d = this.SetCalculationItemXLPivotCalculationItem;
-                if (d != null)
-                    return d(value);
+                var stub = this.SetCalculationItemXLPivotCalculationItem;
+                if (stub != null)
+                    return stub(value);
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.SetCalculationItem");
             }
             /// <summary>Sets the stub of IXLPivotValue.SetSummaryFormula(XLPivotSummary value)</summary>
@@ -341,12 +341,12 @@ namespace ClosedXML.Excel.Fakes
                 var observer = InstanceObserver;
                 if (observer != null)
                 {
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotSummary, IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).SetSummaryFormula;
-                    observer.Enter(typeof(IXLPivotValue), __d, value);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotSummary, IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).SetSummaryFormula;
+                    observer.Enter(typeof(IXLPivotValue), callback, value);
                 }
-                var d = this.SetSummaryFormulaXLPivotSummary;
-                if (d != null)
-                    return d(value);
+                var stub = this.SetSummaryFormulaXLPivotSummary;
+                if (stub != null)
+                    return stub(value);
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.SetSummaryFormula");
             }
             /// <summary>Sets the stub of IXLPivotValue.ShowAsDifferenceFrom(String fieldSourceName)</summary>
@@ -359,14 +359,14 @@ namespace ClosedXML.Excel.Fakes
                 var observer = InstanceObserver;
                 if (observer != null)
                 {
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLPivotValueCombination>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsDifferenceFrom;
-                    observer.Enter(typeof(IXLPivotValue), __d, fieldSourceName);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLPivotValueCombination>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsDifferenceFrom;
+                    observer.Enter(typeof(IXLPivotValue), callback, fieldSourceName);
                 }
                 // The fieldSourceName argument is passed to the delegate as given. This stub
                 // applies no null or empty check.
-                var d = this.ShowAsDifferenceFromString;
-                if (d != null)
-                    return d(fieldSourceName);
+                var stub = this.ShowAsDifferenceFromString;
+                if (stub != null)
+                    return stub(fieldSourceName);
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValueCombination>(this, "ClosedXML.Excel.IXLPivotValue.ShowAsDifferenceFrom");
             }
             /// <summary>Sets the stub of IXLPivotValue.ShowAsIndex()</summary>
@@ -380,15 +380,15 @@ namespace ClosedXML.Excel.Fakes
                     // The cast through the interface is needed here. Without it, ShowAsIndex would
                     // name the public field, which may be null, instead of the explicitly
                     // implemented method.
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsIndex;
-                    observer.Enter(typeof(IXLPivotValue), __d);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsIndex;
+                    observer.Enter(typeof(IXLPivotValue), callback);
                 }
                 // The field ShowAsIndex shares its name with the interface method. Because the
                 // method is implemented explicitly, this.ShowAsIndex can only mean the field, and
                 // the two never clash.
-                var d = this.ShowAsIndex;
-                if (d != null)
-                    return d();
+                var stub = this.ShowAsIndex;
+                if (stub != null)
+                    return stub();
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.ShowAsIndex");
             }
             /// <summary>Sets the stub of IXLPivotValue.ShowAsNormal()</summary>
@@ -399,14 +399,14 @@ namespace ClosedXML.Excel.Fakes
                 var observer = InstanceObserver;
                 if (observer != null)
                 {
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsNormal;
-                    observer.Enter(typeof(IXLPivotValue), __d);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsNormal;
+                    observer.Enter(typeof(IXLPivotValue), callback);
                 }
                 // The field ShowAsNormal shares its name with the method. The local copy keeps the
                 // null check and the call on the same delegate.
-                var d = this.ShowAsNormal;
-                if (d != null)
-                    return d();
+                var stub = this.ShowAsNormal;
+                if (stub != null)
+                    return stub();
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.ShowAsNormal");
             }
             /// <summary>Sets the stub of IXLPivotValue.ShowAsPercentageDifferenceFrom(String fieldSourceName)</summary>
@@ -417,12 +417,12 @@ namespace ClosedXML.Excel.Fakes
                 var observer = InstanceObserver;
                 if (observer != null)
                 {
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLPivotValueCombination>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsPercentageDifferenceFrom;
-                    observer.Enter(typeof(IXLPivotValue), __d, fieldSourceName);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLPivotValueCombination>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsPercentageDifferenceFrom;
+                    observer.Enter(typeof(IXLPivotValue), callback, fieldSourceName);
                 }
-                var d = this.ShowAsPercentageDifferenceFromString;
-                if (d != null)
-                    return d(fieldSourceName);
+                var stub = this.ShowAsPercentageDifferenceFromString;
+                if (stub != null)
+                    return stub(fieldSourceName);
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValueCombination>(this, "ClosedXML.Excel.IXLPivotValue.ShowAsPercentageDifferenceFrom");
             }
             /// <summary>Sets the stub of IXLPivotValue.ShowAsPercentageFrom(String fieldSourceName)</summary>
@@ -433,12 +433,12 @@ namespace ClosedXML.Excel.Fakes
                 var observer = InstanceObserver;
                 if (observer != null)
                 {
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLPivotValueCombination>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsPercentageFrom;
-                    observer.Enter(typeof(IXLPivotValue), __d, fieldSourceName);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLPivotValueCombination>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsPercentageFrom;
+                    observer.Enter(typeof(IXLPivotValue), callback, fieldSourceName);
                 }
-                var d = this.ShowAsPercentageFromString;
-                if (d != null)
-                    return d(fieldSourceName);
+                var stub = this.ShowAsPercentageFromString;
+                if (stub != null)
+                    return stub(fieldSourceName);
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValueCombination>(this, "ClosedXML.Excel.IXLPivotValue.ShowAsPercentageFrom");
             }
             /// <summary>Sets the stub of IXLPivotValue.ShowAsPercentageOfColumn()</summary>
@@ -449,12 +449,12 @@ namespace ClosedXML.Excel.Fakes
                 var observer = InstanceObserver;
                 if (observer != null)
                 {
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsPercentageOfColumn;
-                    observer.Enter(typeof(IXLPivotValue), __d);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsPercentageOfColumn;
+                    observer.Enter(typeof(IXLPivotValue), callback);
                 }
-                var d = this.ShowAsPercentageOfColumn;
-                if (d != null)
-                    return d();
+                var stub = this.ShowAsPercentageOfColumn;
+                if (stub != null)
+                    return stub();
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.ShowAsPercentageOfColumn");
             }
             /// <summary>Sets the stub of IXLPivotValue.ShowAsPercentageOfRow()</summary>
@@ -465,12 +465,12 @@ namespace ClosedXML.Excel.Fakes
                 var observer = InstanceObserver;
                 if (observer != null)
                 {
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsPercentageOfRow;
-                    observer.Enter(typeof(IXLPivotValue), __d);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsPercentageOfRow;
+                    observer.Enter(typeof(IXLPivotValue), callback);
                 }
-                var d = this.ShowAsPercentageOfRow;
-                if (d != null)
-                    return d();
+                var stub = this.ShowAsPercentageOfRow;
+                if (stub != null)
+                    return stub();
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.ShowAsPercentageOfRow");
             }
             /// <summary>Sets the stub of IXLPivotValue.ShowAsPercentageOfTotal()</summary>
@@ -481,12 +481,12 @@ namespace ClosedXML.Excel.Fakes
                 var observer = InstanceObserver;
                 if (observer != null)
                 {
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsPercentageOfTotal;
-                    observer.Enter(typeof(IXLPivotValue), __d);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsPercentageOfTotal;
+                    observer.Enter(typeof(IXLPivotValue), callback);
                 }
-                var d = this.ShowAsPercentageOfTotal;
-                if (d != null)
-                    return d();
+                var stub = this.ShowAsPercentageOfTotal;
+                if (stub != null)
+                    return stub();
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.ShowAsPercentageOfTotal");
             }
             /// <summary>Sets the stub of IXLPivotValue.ShowAsRunningTotalIn(String fieldSourceName)</summary>
@@ -499,12 +499,12 @@ namespace ClosedXML.Excel.Fakes
                 var observer = InstanceObserver;
                 if (observer != null)
                 {
-                    var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsRunningTotalIn;
-                    observer.Enter(typeof(IXLPivotValue), __d, fieldSourceName);
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLPivotValue>)((ClosedXML.Excel.IXLPivotValue)this).ShowAsRunningTotalIn;
+                    observer.Enter(typeof(IXLPivotValue), callback, fieldSourceName);
                 }
-                var d = this.ShowAsRunningTotalInString;
-                if (d != null)
-                    return d(fieldSourceName);
+                var stub = this.ShowAsRunningTotalInString;
+                if (stub != null)
+                    return stub(fieldSourceName);
                 return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.ShowAsRunningTotalIn");
             }
             /// <summary>Sets the stub of IXLPivotValue.get_CustomName()</summary>
@@ -520,12 +520,12 @@ namespace ClosedXML.Excel.Fakes
                     var observer = InstanceObserver;
                     if (observer != null)
                     {
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(IXLPivotValue), "CustomName", true, typeof(string));
-                        observer.Enter(typeof(IXLPivotValue), __d);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(IXLPivotValue), "CustomName", true, typeof(string));
+                        observer.Enter(typeof(IXLPivotValue), callback);
                     }
-                    var d = this.CustomNameGet;
-                    if (d != null)
-                        return d();
+                    var stub = this.CustomNameGet;
+                    if (stub != null)
+                        return stub();
                     return InstanceBehavior.Result<StubIXLPivotValue, string>(this, "ClosedXML.Excel.IXLPivotValue.get_CustomName");
                 }
                 set
@@ -534,12 +534,12 @@ namespace ClosedXML.Excel.Fakes
                     var observer = InstanceObserver;
                     if (observer != null)
                     {
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IXLPivotValue), "CustomName", false, typeof(string));
-                        observer.Enter(typeof(IXLPivotValue), __d, value);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IXLPivotValue), "CustomName", false, typeof(string));
+                        observer.Enter(typeof(IXLPivotValue), callback, value);
                     }
-                    var d = this.CustomNameSetString;
-                    if (d != null)
-                        d(value);
+                    var stub = this.CustomNameSetString;
+                    if (stub != null)
+                        stub(value);
                     else
                         InstanceBehavior.VoidResult<StubIXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.set_CustomName");
                 }
@@ -572,12 +572,12 @@ namespace ClosedXML.Excel.Fakes
                     var observer = InstanceObserver;
                     if (observer != null)
                     {
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValueFormat>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValueFormat>), this, typeof(IXLPivotValue), "NumberFormat", true, typeof(IXLPivotValueFormat));
-                        observer.Enter(typeof(IXLPivotValue), __d);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValueFormat>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLPivotValueFormat>), this, typeof(IXLPivotValue), "NumberFormat", true, typeof(IXLPivotValueFormat));
+                        observer.Enter(typeof(IXLPivotValue), callback);
                     }
-                    var d = this.NumberFormatGet;
-                    if (d != null)
-                        return d();
+                    var stub = this.NumberFormatGet;
+                    if (stub != null)
+                        return stub();
                     return InstanceBehavior.Result<StubIXLPivotValue, IXLPivotValueFormat>(this, "ClosedXML.Excel.IXLPivotValue.get_NumberFormat");
                 }
             }
@@ -593,12 +593,12 @@ namespace ClosedXML.Excel.Fakes
                     var observer = InstanceObserver;
                     if (observer != null)
                     {
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(IXLPivotValue), "SourceName", true, typeof(string));
-                        observer.Enter(typeof(IXLPivotValue), __d);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(IXLPivotValue), "SourceName", true, typeof(string));
+                        observer.Enter(typeof(IXLPivotValue), callback);
                     }
-                    var d = this.SourceNameGet;
-                    if (d != null)
-                        return d();
+                    var stub = this.SourceNameGet;
+                    if (stub != null)
+                        return stub();
                     return InstanceBehavior.Result<StubIXLPivotValue, string>(this, "ClosedXML.Excel.IXLPivotValue.get_SourceName");
                 }
             }
@@ -619,12 +619,12 @@ namespace ClosedXML.Excel.Fakes
                     {
                         // The property name string given to BindProperty must match the interface
                         // property, or binding the observed accessor fails.
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotSummary>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotSummary>), this, typeof(IXLPivotValue), "SummaryFormula", true, typeof(XLPivotSummary));
-                        observer.Enter(typeof(IXLPivotValue), __d);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotSummary>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLPivotSummary>), this, typeof(IXLPivotValue), "SummaryFormula", true, typeof(XLPivotSummary));
+                        observer.Enter(typeof(IXLPivotValue), callback);
                     }
-                    var d = this.SummaryFormulaGet;
-                    if (d != null)
-                        return d();
+                    var stub = this.SummaryFormulaGet;
+                    if (stub != null)
+                        return stub();
                     return InstanceBehavior.Result<StubIXLPivotValue, XLPivotSummary>(this, "ClosedXML.Excel.IXLPivotValue.get_SummaryFormula");
                 }
                 // A value assigned here reaches the holder only after
@@ -635,12 +635,12 @@ namespace ClosedXML.Excel.Fakes
                     var observer = InstanceObserver;
                     if (observer != null)
                     {
-                        var __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLPivotSummary>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLPivotSummary>), this, typeof(IXLPivotValue), "SummaryFormula", false, typeof(XLPivotSummary));
-                        observer.Enter(typeof(IXLPivotValue), __d, value);
+                        var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLPivotSummary>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLPivotSummary>), this, typeof(IXLPivotValue), "SummaryFormula", false, typeof(XLPivotSummary));
+                        observer.Enter(typeof(IXLPivotValue), callback, value);
                     }
-                    var d = this.SummaryFormulaSetXLPivotSummary;
-                    if (d != null)
-                        d(value);
+                    var stub = this.SummaryFormulaSetXLPivotSummary;
+                    if (stub != null)
+                        stub(value);
                     else
                         InstanceBehavior.VoidResult<StubIXLPivotValue>(this, "ClosedXML.Excel.IXLPivotValue.set_SummaryFormula");
                 }
