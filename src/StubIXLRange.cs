@@ -22,14 +22,14 @@ namespace ClosedXML.Excel.Fakes
 			{
 				// The observer receives a delegate bound to this same explicit interface member.
 				// This lets it identify which overload ran; the member is not called here.
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLConditionalFormat>(((IXLRangeBase)this).AddConditionalFormat);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLConditionalFormat>(((IXLRangeBase)this).AddConditionalFormat);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
 			// The field is copied to a local first, so the null check and the call use the same
 			// delegate even if a test reassigns the field in between.
-			var ___fallback_delegate = this.AddConditionalFormat;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.AddConditionalFormat;
+			if (stub != null)
+				return stub();
 			// This is reached only when no delegate was set for this overload. The result comes
 			// from the stub's instance behaviour, keyed by this stub type and the interface member
 			// name.
@@ -47,12 +47,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLRange>(((IXLRangeBase)this).AddToNamed);
-				___observer.Enter(typeof(IXLRangeBase), ___d, rangeName);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLRange>(((IXLRangeBase)this).AddToNamed);
+				___observer.Enter(typeof(IXLRangeBase), callback, rangeName);
 			}
-			var ___fallback_delegate = this.AddToNamedString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(rangeName);
+			var stub = this.AddToNamedString;
+			if (stub != null)
+				return stub(rangeName);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AddToNamed");
 		}
 
@@ -63,12 +63,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, XLScope, IXLRange>(((IXLRangeBase)this).AddToNamed);
-				___observer.Enter(typeof(IXLRangeBase), ___d, rangeName, scope);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, XLScope, IXLRange>(((IXLRangeBase)this).AddToNamed);
+				___observer.Enter(typeof(IXLRangeBase), callback, rangeName, scope);
 			}
-			var ___fallback_delegate = this.AddToNamedStringXLScope;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(rangeName, scope);
+			var stub = this.AddToNamedStringXLScope;
+			if (stub != null)
+				return stub(rangeName, scope);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AddToNamed");
 		}
 
@@ -79,12 +79,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, XLScope, string, IXLRange>(((IXLRangeBase)this).AddToNamed);
-				___observer.Enter(typeof(IXLRangeBase), ___d, rangeName, scope, comment);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, XLScope, string, IXLRange>(((IXLRangeBase)this).AddToNamed);
+				___observer.Enter(typeof(IXLRangeBase), callback, rangeName, scope, comment);
 			}
-			var ___fallback_delegate = this.AddToNamedStringXLScopeString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(rangeName, scope, comment);
+			var stub = this.AddToNamedStringXLScopeString;
+			if (stub != null)
+				return stub(rangeName, scope, comment);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AddToNamed");
 		}
 
@@ -95,12 +95,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRange>(((IXLRangeBase)this).AsRange);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRange>(((IXLRangeBase)this).AsRange);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.AsRange;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.AsRange;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AsRange");
 		}
 
@@ -111,12 +111,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLTable>(((IXLRange)this).AsTable);
-				___observer.Enter(typeof(IXLRange), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLTable>(((IXLRange)this).AsTable);
+				___observer.Enter(typeof(IXLRange), callback);
 			}
-			var ___fallback_delegate = this.AsTable;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.AsTable;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLTable>(this, "ClosedXML.Excel.IXLRange.AsTable");
 		}
 
@@ -127,12 +127,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLTable>(((IXLRange)this).AsTable);
-				___observer.Enter(typeof(IXLRange), ___d, name);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLTable>(((IXLRange)this).AsTable);
+				___observer.Enter(typeof(IXLRange), callback, name);
 			}
-			var ___fallback_delegate = this.AsTableString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(name);
+			var stub = this.AsTableString;
+			if (stub != null)
+				return stub(name);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLTable>(this, "ClosedXML.Excel.IXLRange.AsTable");
 		}
 
@@ -147,12 +147,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLAddress, IXLCell>(((IXLRange)this).Cell);
-				___observer.Enter(typeof(IXLRange), ___d, cellAddressInRange);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLAddress, IXLCell>(((IXLRange)this).Cell);
+				___observer.Enter(typeof(IXLRange), callback, cellAddressInRange);
 			}
-			var ___fallback_delegate = this.CellIXLAddress;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(cellAddressInRange);
+			var stub = this.CellIXLAddress;
+			if (stub != null)
+				return stub(cellAddressInRange);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRange.Cell");
 		}
 
@@ -163,12 +163,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLCell>(((IXLRange)this).Cell);
-				___observer.Enter(typeof(IXLRange), ___d, cellAddressInRange);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLCell>(((IXLRange)this).Cell);
+				___observer.Enter(typeof(IXLRange), callback, cellAddressInRange);
 			}
-			var ___fallback_delegate = this.CellString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(cellAddressInRange);
+			var stub = this.CellString;
+			if (stub != null)
+				return stub(cellAddressInRange);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRange.Cell");
 		}
 
@@ -179,12 +179,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, string, IXLCell>(((IXLRange)this).Cell);
-				___observer.Enter(typeof(IXLRange), ___d, row, column);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, string, IXLCell>(((IXLRange)this).Cell);
+				___observer.Enter(typeof(IXLRange), callback, row, column);
 			}
-			var ___fallback_delegate = this.CellInt32String;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(row, column);
+			var stub = this.CellInt32String;
+			if (stub != null)
+				return stub(row, column);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRange.Cell");
 		}
 
@@ -195,12 +195,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IXLCell>(((IXLRange)this).Cell);
-				___observer.Enter(typeof(IXLRange), ___d, row, column);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IXLCell>(((IXLRange)this).Cell);
+				___observer.Enter(typeof(IXLRange), callback, row, column);
 			}
-			var ___fallback_delegate = this.CellInt32Int32;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(row, column);
+			var stub = this.CellInt32Int32;
+			if (stub != null)
+				return stub(row, column);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRange.Cell");
 		}
 
@@ -211,12 +211,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCells>(((IXLRangeBase)this).Cells);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCells>(((IXLRangeBase)this).Cells);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.Cells;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.Cells;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
 		}
 
@@ -227,12 +227,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLCell, bool>, IXLCells>(((IXLRangeBase)this).Cells);
-				___observer.Enter(typeof(IXLRangeBase), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLCell, bool>, IXLCells>(((IXLRangeBase)this).Cells);
+				___observer.Enter(typeof(IXLRangeBase), callback, predicate);
 			}
-			var ___fallback_delegate = this.CellsFuncOfIXLCellBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.CellsFuncOfIXLCellBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
 		}
 
@@ -243,12 +243,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLCells>(((IXLRangeBase)this).Cells);
-				___observer.Enter(typeof(IXLRangeBase), ___d, cells);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLCells>(((IXLRangeBase)this).Cells);
+				___observer.Enter(typeof(IXLRangeBase), callback, cells);
 			}
-			var ___fallback_delegate = this.CellsString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(cells);
+			var stub = this.CellsString;
+			if (stub != null)
+				return stub(cells);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
 		}
 
@@ -259,12 +259,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, IXLCells>(((IXLRangeBase)this).Cells);
-				___observer.Enter(typeof(IXLRangeBase), ___d, usedCellsOnly);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, IXLCells>(((IXLRangeBase)this).Cells);
+				___observer.Enter(typeof(IXLRangeBase), callback, usedCellsOnly);
 			}
-			var ___fallback_delegate = this.CellsBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(usedCellsOnly);
+			var stub = this.CellsBoolean;
+			if (stub != null)
+				return stub(usedCellsOnly);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
 		}
 
@@ -275,12 +275,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool, IXLCells>(((IXLRangeBase)this).Cells);
-				___observer.Enter(typeof(IXLRangeBase), ___d, usedCellsOnly, includeFormats);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool, IXLCells>(((IXLRangeBase)this).Cells);
+				___observer.Enter(typeof(IXLRangeBase), callback, usedCellsOnly, includeFormats);
 			}
-			var ___fallback_delegate = this.CellsBooleanBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(usedCellsOnly, includeFormats);
+			var stub = this.CellsBooleanBoolean;
+			if (stub != null)
+				return stub(usedCellsOnly, includeFormats);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
 		}
 
@@ -291,12 +291,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCells>(((IXLRangeBase)this).CellsUsed);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCells>(((IXLRangeBase)this).CellsUsed);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.CellsUsed;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.CellsUsed;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
 		}
 
@@ -307,12 +307,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLCell, bool>, IXLCells>(((IXLRangeBase)this).CellsUsed);
-				___observer.Enter(typeof(IXLRangeBase), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLCell, bool>, IXLCells>(((IXLRangeBase)this).CellsUsed);
+				___observer.Enter(typeof(IXLRangeBase), callback, predicate);
 			}
-			var ___fallback_delegate = this.CellsUsedFuncOfIXLCellBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.CellsUsedFuncOfIXLCellBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
 		}
 
@@ -323,12 +323,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, IXLCells>(((IXLRangeBase)this).CellsUsed);
-				___observer.Enter(typeof(IXLRangeBase), ___d, includeFormats);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, IXLCells>(((IXLRangeBase)this).CellsUsed);
+				___observer.Enter(typeof(IXLRangeBase), callback, includeFormats);
 			}
-			var ___fallback_delegate = this.CellsUsedBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats);
+			var stub = this.CellsUsedBoolean;
+			if (stub != null)
+				return stub(includeFormats);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
 		}
 
@@ -339,12 +339,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLCell, bool>, IXLCells>(((IXLRangeBase)this).CellsUsed);
-				___observer.Enter(typeof(IXLRangeBase), ___d, includeFormats, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLCell, bool>, IXLCells>(((IXLRangeBase)this).CellsUsed);
+				___observer.Enter(typeof(IXLRangeBase), callback, includeFormats, predicate);
 			}
-			var ___fallback_delegate = this.CellsUsedBooleanFuncOfIXLCellBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats, predicate);
+			var stub = this.CellsUsedBooleanFuncOfIXLCellBoolean;
+			if (stub != null)
+				return stub(includeFormats, predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
 		}
 
@@ -360,12 +360,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLClearOptions, IXLRangeBase>(((IXLRangeBase)this).Clear);
-				___observer.Enter(typeof(IXLRangeBase), ___d, clearOptions);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLClearOptions, IXLRangeBase>(((IXLRangeBase)this).Clear);
+				___observer.Enter(typeof(IXLRangeBase), callback, clearOptions);
 			}
-			var ___fallback_delegate = this.ClearXLClearOptions01;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(clearOptions);
+			var stub = this.ClearXLClearOptions01;
+			if (stub != null)
+				return stub(clearOptions);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.Clear");
 		}
 
@@ -380,12 +380,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLClearOptions, IXLRange>(((IXLRange)this).Clear);
-				___observer.Enter(typeof(IXLRange), ___d, clearOptions);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLClearOptions, IXLRange>(((IXLRange)this).Clear);
+				___observer.Enter(typeof(IXLRange), callback, clearOptions);
 			}
-			var ___fallback_delegate = this.ClearXLClearOptions;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(clearOptions);
+			var stub = this.ClearXLClearOptions;
+			if (stub != null)
+				return stub(clearOptions);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.Clear");
 		}
 
@@ -396,12 +396,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLRangeColumn>(((IXLRange)this).Column);
-				___observer.Enter(typeof(IXLRange), ___d, column);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLRangeColumn>(((IXLRange)this).Column);
+				___observer.Enter(typeof(IXLRange), callback, column);
 			}
-			var ___fallback_delegate = this.ColumnString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(column);
+			var stub = this.ColumnString;
+			if (stub != null)
+				return stub(column);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumn>(this, "ClosedXML.Excel.IXLRange.Column");
 		}
 
@@ -412,12 +412,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, IXLRangeColumn>(((IXLRange)this).Column);
-				___observer.Enter(typeof(IXLRange), ___d, column);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, IXLRangeColumn>(((IXLRange)this).Column);
+				___observer.Enter(typeof(IXLRange), callback, column);
 			}
-			var ___fallback_delegate = this.ColumnInt32;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(column);
+			var stub = this.ColumnInt32;
+			if (stub != null)
+				return stub(column);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumn>(this, "ClosedXML.Excel.IXLRange.Column");
 		}
 
@@ -428,12 +428,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(((IXLRange)this).ColumnCount);
-				___observer.Enter(typeof(IXLRange), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(((IXLRange)this).ColumnCount);
+				___observer.Enter(typeof(IXLRange), callback);
 			}
-			var ___fallback_delegate = this.ColumnCount;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.ColumnCount;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, int>(this, "ClosedXML.Excel.IXLRange.ColumnCount");
 		}
 
@@ -444,12 +444,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLRangeColumns>(((IXLRange)this).Columns);
-				___observer.Enter(typeof(IXLRange), ___d, columns);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLRangeColumns>(((IXLRange)this).Columns);
+				___observer.Enter(typeof(IXLRange), callback, columns);
 			}
-			var ___fallback_delegate = this.ColumnsString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(columns);
+			var stub = this.ColumnsString;
+			if (stub != null)
+				return stub(columns);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumns>(this, "ClosedXML.Excel.IXLRange.Columns");
 		}
 
@@ -460,12 +460,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumns>(((IXLRange)this).Columns);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumns>(((IXLRange)this).Columns);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.ColumnsFuncOfIXLRangeColumnBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.ColumnsFuncOfIXLRangeColumnBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumns>(this, "ClosedXML.Excel.IXLRange.Columns");
 		}
 
@@ -476,12 +476,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, IXLRangeColumns>(((IXLRange)this).Columns);
-				___observer.Enter(typeof(IXLRange), ___d, firstColumn, lastColumn);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, IXLRangeColumns>(((IXLRange)this).Columns);
+				___observer.Enter(typeof(IXLRange), callback, firstColumn, lastColumn);
 			}
-			var ___fallback_delegate = this.ColumnsStringString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(firstColumn, lastColumn);
+			var stub = this.ColumnsStringString;
+			if (stub != null)
+				return stub(firstColumn, lastColumn);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumns>(this, "ClosedXML.Excel.IXLRange.Columns");
 		}
 
@@ -492,12 +492,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IXLRangeColumns>(((IXLRange)this).Columns);
-				___observer.Enter(typeof(IXLRange), ___d, firstColumn, lastColumn);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IXLRangeColumns>(((IXLRange)this).Columns);
+				___observer.Enter(typeof(IXLRange), callback, firstColumn, lastColumn);
 			}
-			var ___fallback_delegate = this.ColumnsInt32Int32;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(firstColumn, lastColumn);
+			var stub = this.ColumnsInt32Int32;
+			if (stub != null)
+				return stub(firstColumn, lastColumn);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumns>(this, "ClosedXML.Excel.IXLRange.Columns");
 		}
 
@@ -508,12 +508,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumns>(((IXLRange)this).ColumnsUsed);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumns>(((IXLRange)this).ColumnsUsed);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.ColumnsUsedFuncOfIXLRangeColumnBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.ColumnsUsedFuncOfIXLRangeColumnBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumns>(this, "ClosedXML.Excel.IXLRange.ColumnsUsed");
 		}
 
@@ -524,12 +524,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLRangeColumn, bool>, IXLRangeColumns>(((IXLRange)this).ColumnsUsed);
-				___observer.Enter(typeof(IXLRange), ___d, includeFormats, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLRangeColumn, bool>, IXLRangeColumns>(((IXLRange)this).ColumnsUsed);
+				___observer.Enter(typeof(IXLRange), callback, includeFormats, predicate);
 			}
-			var ___fallback_delegate = this.ColumnsUsedBooleanFuncOfIXLRangeColumnBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats, predicate);
+			var stub = this.ColumnsUsedBooleanFuncOfIXLRangeColumnBoolean;
+			if (stub != null)
+				return stub(includeFormats, predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumns>(this, "ClosedXML.Excel.IXLRange.ColumnsUsed");
 		}
 
@@ -540,12 +540,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell, bool>(((IXLRangeBase)this).Contains);
-				___observer.Enter(typeof(IXLRangeBase), ___d, cell);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell, bool>(((IXLRangeBase)this).Contains);
+				___observer.Enter(typeof(IXLRangeBase), callback, cell);
 			}
-			var ___fallback_delegate = this.ContainsIXLCell;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(cell);
+			var stub = this.ContainsIXLCell;
+			if (stub != null)
+				return stub(cell);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains");
 		}
 
@@ -556,12 +556,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRangeBase, bool>(((IXLRangeBase)this).Contains);
-				___observer.Enter(typeof(IXLRangeBase), ___d, range);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRangeBase, bool>(((IXLRangeBase)this).Contains);
+				___observer.Enter(typeof(IXLRangeBase), callback, range);
 			}
-			var ___fallback_delegate = this.ContainsIXLRangeBase;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(range);
+			var stub = this.ContainsIXLRangeBase;
+			if (stub != null)
+				return stub(range);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains");
 		}
 
@@ -572,12 +572,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((IXLRangeBase)this).Contains);
-				___observer.Enter(typeof(IXLRangeBase), ___d, rangeAddress);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((IXLRangeBase)this).Contains);
+				___observer.Enter(typeof(IXLRangeBase), callback, rangeAddress);
 			}
-			var ___fallback_delegate = this.ContainsString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(rangeAddress);
+			var stub = this.ContainsString;
+			if (stub != null)
+				return stub(rangeAddress);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains");
 		}
 
@@ -588,12 +588,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell, IXLRange>(((IXLRange)this).CopyTo);
-				___observer.Enter(typeof(IXLRange), ___d, target);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell, IXLRange>(((IXLRange)this).CopyTo);
+				___observer.Enter(typeof(IXLRange), callback, target);
 			}
-			var ___fallback_delegate = this.CopyToIXLCell;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(target);
+			var stub = this.CopyToIXLCell;
+			if (stub != null)
+				return stub(target);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.CopyTo");
 		}
 
@@ -604,12 +604,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRangeBase, IXLRange>(((IXLRange)this).CopyTo);
-				___observer.Enter(typeof(IXLRange), ___d, target);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRangeBase, IXLRange>(((IXLRange)this).CopyTo);
+				___observer.Enter(typeof(IXLRange), callback, target);
 			}
-			var ___fallback_delegate = this.CopyToIXLRangeBase;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(target);
+			var stub = this.CopyToIXLRangeBase;
+			if (stub != null)
+				return stub(target);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.CopyTo");
 		}
 
@@ -620,12 +620,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell, IXLPivotTable>(((IXLRangeBase)this).CreatePivotTable);
-				___observer.Enter(typeof(IXLRangeBase), ___d, targetCell);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell, IXLPivotTable>(((IXLRangeBase)this).CreatePivotTable);
+				___observer.Enter(typeof(IXLRangeBase), callback, targetCell);
 			}
-			var ___fallback_delegate = this.CreatePivotTableIXLCell;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(targetCell);
+			var stub = this.CreatePivotTableIXLCell;
+			if (stub != null)
+				return stub(targetCell);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLPivotTable>(this, "ClosedXML.Excel.IXLRangeBase.CreatePivotTable");
 		}
 
@@ -636,12 +636,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell, string, IXLPivotTable>(((IXLRangeBase)this).CreatePivotTable);
-				___observer.Enter(typeof(IXLRangeBase), ___d, targetCell, name);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell, string, IXLPivotTable>(((IXLRangeBase)this).CreatePivotTable);
+				___observer.Enter(typeof(IXLRangeBase), callback, targetCell, name);
 			}
-			var ___fallback_delegate = this.CreatePivotTableIXLCellString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(targetCell, name);
+			var stub = this.CreatePivotTableIXLCellString;
+			if (stub != null)
+				return stub(targetCell, name);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLPivotTable>(this, "ClosedXML.Excel.IXLRangeBase.CreatePivotTable");
 		}
 
@@ -652,12 +652,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLTable>(((IXLRange)this).CreateTable);
-				___observer.Enter(typeof(IXLRange), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLTable>(((IXLRange)this).CreateTable);
+				___observer.Enter(typeof(IXLRange), callback);
 			}
-			var ___fallback_delegate = this.CreateTable;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.CreateTable;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLTable>(this, "ClosedXML.Excel.IXLRange.CreateTable");
 		}
 
@@ -668,12 +668,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLTable>(((IXLRange)this).CreateTable);
-				___observer.Enter(typeof(IXLRange), ___d, name);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLTable>(((IXLRange)this).CreateTable);
+				___observer.Enter(typeof(IXLRange), callback, name);
 			}
-			var ___fallback_delegate = this.CreateTableString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(name);
+			var stub = this.CreateTableString;
+			if (stub != null)
+				return stub(name);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLTable>(this, "ClosedXML.Excel.IXLRange.CreateTable");
 		}
 
@@ -693,15 +693,15 @@ namespace ClosedXML.Excel.Fakes
 					// Properties have no method group to convert, so the runtime binds a delegate
 					// to the accessor by name. The flag is false for a setter and true for a
 					// getter.
-					var ___d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLCellValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLCellValues>), this, typeof(IXLRangeBase), "DataType", false, typeof(XLCellValues));
-					___observer.Enter(typeof(IXLRangeBase), ___d, value);
+					var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLCellValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLCellValues>), this, typeof(IXLRangeBase), "DataType", false, typeof(XLCellValues));
+					___observer.Enter(typeof(IXLRangeBase), callback, value);
 				}
-				var ___fallback_delegate = this.DataTypeSetXLCellValues;
-				if (___fallback_delegate != null)
+				var stub = this.DataTypeSetXLCellValues;
+				if (stub != null)
 				{
 					// After the test's setter runs, the method returns at once so the instance
 					// behaviour is not also invoked.
-					___fallback_delegate(value);
+					stub(value);
 					return;
 				}
 				((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLRange>(this, "ClosedXML.Excel.IXLRangeBase.set_DataType");
@@ -719,13 +719,13 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLShiftDeletedCells>(((IXLRange)this).Delete);
-				___observer.Enter(typeof(IXLRange), ___d, shiftDeleteCells);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLShiftDeletedCells>(((IXLRange)this).Delete);
+				___observer.Enter(typeof(IXLRange), callback, shiftDeleteCells);
 			}
-			var ___fallback_delegate = this.DeleteXLShiftDeletedCells;
-			if (___fallback_delegate != null)
+			var stub = this.DeleteXLShiftDeletedCells;
+			if (stub != null)
 			{
-				___fallback_delegate(shiftDeleteCells);
+				stub(shiftDeleteCells);
 				return;
 			}
 			((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLRange>(this, "ClosedXML.Excel.IXLRange.Delete");
@@ -738,13 +738,13 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((IXLRangeBase)this).DeleteComments);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((IXLRangeBase)this).DeleteComments);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.DeleteComments;
-			if (___fallback_delegate != null)
+			var stub = this.DeleteComments;
+			if (stub != null)
 			{
-				___fallback_delegate();
+				stub();
 				return;
 			}
 			((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLRange>(this, "ClosedXML.Excel.IXLRangeBase.DeleteComments");
@@ -757,12 +757,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FindColumn);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FindColumn);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.FindColumnFuncOfIXLRangeColumnBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.FindColumnFuncOfIXLRangeColumnBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumn>(this, "ClosedXML.Excel.IXLRange.FindColumn");
 		}
 
@@ -773,12 +773,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).FindRow);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).FindRow);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.FindRowFuncOfIXLRangeRowBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.FindRowFuncOfIXLRangeRowBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRow>(this, "ClosedXML.Excel.IXLRange.FindRow");
 		}
 
@@ -789,12 +789,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).FirstCell);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).FirstCell);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.FirstCell;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.FirstCell;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCell");
 		}
 
@@ -805,12 +805,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FirstColumn);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FirstColumn);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.FirstColumnFuncOfIXLRangeColumnBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.FirstColumnFuncOfIXLRangeColumnBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumn>(this, "ClosedXML.Excel.IXLRange.FirstColumn");
 		}
 
@@ -821,12 +821,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FirstColumnUsed);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FirstColumnUsed);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.FirstColumnUsedFuncOfIXLRangeColumnBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.FirstColumnUsedFuncOfIXLRangeColumnBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumn>(this, "ClosedXML.Excel.IXLRange.FirstColumnUsed");
 		}
 
@@ -837,12 +837,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FirstColumnUsed);
-				___observer.Enter(typeof(IXLRange), ___d, includeFormats, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).FirstColumnUsed);
+				___observer.Enter(typeof(IXLRange), callback, includeFormats, predicate);
 			}
-			var ___fallback_delegate = this.FirstColumnUsedBooleanFuncOfIXLRangeColumnBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats, predicate);
+			var stub = this.FirstColumnUsedBooleanFuncOfIXLRangeColumnBoolean;
+			if (stub != null)
+				return stub(includeFormats, predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumn>(this, "ClosedXML.Excel.IXLRange.FirstColumnUsed");
 		}
 
@@ -853,12 +853,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).FirstRow);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).FirstRow);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.FirstRowFuncOfIXLRangeRowBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.FirstRowFuncOfIXLRangeRowBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRow>(this, "ClosedXML.Excel.IXLRange.FirstRow");
 		}
 
@@ -869,12 +869,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).FirstCellUsed);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).FirstCellUsed);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.FirstCellUsed;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.FirstCellUsed;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
 		}
 
@@ -885,12 +885,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).FirstCellUsed);
-				___observer.Enter(typeof(IXLRangeBase), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).FirstCellUsed);
+				___observer.Enter(typeof(IXLRangeBase), callback, predicate);
 			}
-			var ___fallback_delegate = this.FirstCellUsedFuncOfIXLCellBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.FirstCellUsedFuncOfIXLCellBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
 		}
 
@@ -901,12 +901,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, IXLCell>(((IXLRangeBase)this).FirstCellUsed);
-				___observer.Enter(typeof(IXLRangeBase), ___d, includeFormats);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, IXLCell>(((IXLRangeBase)this).FirstCellUsed);
+				___observer.Enter(typeof(IXLRangeBase), callback, includeFormats);
 			}
-			var ___fallback_delegate = this.FirstCellUsedBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats);
+			var stub = this.FirstCellUsedBoolean;
+			if (stub != null)
+				return stub(includeFormats);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
 		}
 
@@ -917,12 +917,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).FirstCellUsed);
-				___observer.Enter(typeof(IXLRangeBase), ___d, includeFormats, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).FirstCellUsed);
+				___observer.Enter(typeof(IXLRangeBase), callback, includeFormats, predicate);
 			}
-			var ___fallback_delegate = this.FirstCellUsedBooleanFuncOfIXLCellBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats, predicate);
+			var stub = this.FirstCellUsedBooleanFuncOfIXLCellBoolean;
+			if (stub != null)
+				return stub(includeFormats, predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
 		}
 
@@ -933,12 +933,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).FirstRowUsed);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).FirstRowUsed);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.FirstRowUsedFuncOfIXLRangeRowBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.FirstRowUsedFuncOfIXLRangeRowBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRow>(this, "ClosedXML.Excel.IXLRange.FirstRowUsed");
 		}
 
@@ -949,12 +949,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).FirstRowUsed);
-				___observer.Enter(typeof(IXLRange), ___d, includeFormats, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).FirstRowUsed);
+				___observer.Enter(typeof(IXLRange), callback, includeFormats, predicate);
 			}
-			var ___fallback_delegate = this.FirstRowUsedBooleanFuncOfIXLRangeRowBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats, predicate);
+			var stub = this.FirstRowUsedBooleanFuncOfIXLRangeRowBoolean;
+			if (stub != null)
+				return stub(includeFormats, predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRow>(this, "ClosedXML.Excel.IXLRange.FirstRowUsed");
 		}
 
@@ -967,13 +967,13 @@ namespace ClosedXML.Excel.Fakes
 				var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (___observer != null)
 				{
-					var ___d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IXLRangeBase), "FormulaA1", false, typeof(string));
-					___observer.Enter(typeof(IXLRangeBase), ___d, value);
+					var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IXLRangeBase), "FormulaA1", false, typeof(string));
+					___observer.Enter(typeof(IXLRangeBase), callback, value);
 				}
-				var ___fallback_delegate = this.FormulaA1SetString;
-				if (___fallback_delegate != null)
+				var stub = this.FormulaA1SetString;
+				if (stub != null)
 				{
-					___fallback_delegate(value);
+					stub(value);
 					return;
 				}
 				((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLRange>(this, "ClosedXML.Excel.IXLRangeBase.set_FormulaA1");
@@ -989,13 +989,13 @@ namespace ClosedXML.Excel.Fakes
 				var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (___observer != null)
 				{
-					var ___d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IXLRangeBase), "FormulaR1C1", false, typeof(string));
-					___observer.Enter(typeof(IXLRangeBase), ___d, value);
+					var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IXLRangeBase), "FormulaR1C1", false, typeof(string));
+					___observer.Enter(typeof(IXLRangeBase), callback, value);
 				}
-				var ___fallback_delegate = this.FormulaR1C1SetString;
-				if (___fallback_delegate != null)
+				var stub = this.FormulaR1C1SetString;
+				if (stub != null)
 				{
-					___fallback_delegate(value);
+					stub(value);
 					return;
 				}
 				((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLRange>(this, "ClosedXML.Excel.IXLRangeBase.set_FormulaR1C1");
@@ -1013,12 +1013,12 @@ namespace ClosedXML.Excel.Fakes
 				{
 					// Getter binding passes true and the property type, which must match the Func
 					// type given as the first argument.
-					var ___d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLHyperlinks>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLHyperlinks>), this, typeof(IXLRangeBase), "Hyperlinks", true, typeof(IXLHyperlinks));
-					___observer.Enter(typeof(IXLRangeBase), ___d);
+					var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLHyperlinks>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLHyperlinks>), this, typeof(IXLRangeBase), "Hyperlinks", true, typeof(IXLHyperlinks));
+					___observer.Enter(typeof(IXLRangeBase), callback);
 				}
-				var ___fallback_delegate = this.HyperlinksGet;
-				if (___fallback_delegate != null)
-					return ___fallback_delegate();
+				var stub = this.HyperlinksGet;
+				if (stub != null)
+					return stub();
 				return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLHyperlinks>(this, "ClosedXML.Excel.IXLRangeBase.get_Hyperlinks");
 			}
 		}
@@ -1030,12 +1030,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, IXLRangeColumns>(((IXLRange)this).InsertColumnsAfter);
-				___observer.Enter(typeof(IXLRange), ___d, numberOfColumns);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, IXLRangeColumns>(((IXLRange)this).InsertColumnsAfter);
+				___observer.Enter(typeof(IXLRange), callback, numberOfColumns);
 			}
-			var ___fallback_delegate = this.InsertColumnsAfterInt32;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(numberOfColumns);
+			var stub = this.InsertColumnsAfterInt32;
+			if (stub != null)
+				return stub(numberOfColumns);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumns>(this, "ClosedXML.Excel.IXLRange.InsertColumnsAfter");
 		}
 
@@ -1046,12 +1046,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, IXLRangeColumns>(((IXLRange)this).InsertColumnsAfter);
-				___observer.Enter(typeof(IXLRange), ___d, numberOfColumns, expandRange);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, IXLRangeColumns>(((IXLRange)this).InsertColumnsAfter);
+				___observer.Enter(typeof(IXLRange), callback, numberOfColumns, expandRange);
 			}
-			var ___fallback_delegate = this.InsertColumnsAfterInt32Boolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(numberOfColumns, expandRange);
+			var stub = this.InsertColumnsAfterInt32Boolean;
+			if (stub != null)
+				return stub(numberOfColumns, expandRange);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumns>(this, "ClosedXML.Excel.IXLRange.InsertColumnsAfter");
 		}
 
@@ -1062,12 +1062,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, IXLRangeColumns>(((IXLRange)this).InsertColumnsBefore);
-				___observer.Enter(typeof(IXLRange), ___d, numberOfColumns);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, IXLRangeColumns>(((IXLRange)this).InsertColumnsBefore);
+				___observer.Enter(typeof(IXLRange), callback, numberOfColumns);
 			}
-			var ___fallback_delegate = this.InsertColumnsBeforeInt32;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(numberOfColumns);
+			var stub = this.InsertColumnsBeforeInt32;
+			if (stub != null)
+				return stub(numberOfColumns);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumns>(this, "ClosedXML.Excel.IXLRange.InsertColumnsBefore");
 		}
 
@@ -1078,12 +1078,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, IXLRangeColumns>(((IXLRange)this).InsertColumnsBefore);
-				___observer.Enter(typeof(IXLRange), ___d, numberOfColumns, expandRange);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, IXLRangeColumns>(((IXLRange)this).InsertColumnsBefore);
+				___observer.Enter(typeof(IXLRange), callback, numberOfColumns, expandRange);
 			}
-			var ___fallback_delegate = this.InsertColumnsBeforeInt32Boolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(numberOfColumns, expandRange);
+			var stub = this.InsertColumnsBeforeInt32Boolean;
+			if (stub != null)
+				return stub(numberOfColumns, expandRange);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumns>(this, "ClosedXML.Excel.IXLRange.InsertColumnsBefore");
 		}
 
@@ -1094,12 +1094,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, IXLRangeRows>(((IXLRange)this).InsertRowsAbove);
-				___observer.Enter(typeof(IXLRange), ___d, numberOfRows);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, IXLRangeRows>(((IXLRange)this).InsertRowsAbove);
+				___observer.Enter(typeof(IXLRange), callback, numberOfRows);
 			}
-			var ___fallback_delegate = this.InsertRowsAboveInt32;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(numberOfRows);
+			var stub = this.InsertRowsAboveInt32;
+			if (stub != null)
+				return stub(numberOfRows);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRows>(this, "ClosedXML.Excel.IXLRange.InsertRowsAbove");
 		}
 
@@ -1110,12 +1110,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, IXLRangeRows>(((IXLRange)this).InsertRowsAbove);
-				___observer.Enter(typeof(IXLRange), ___d, numberOfRows, expandRange);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, IXLRangeRows>(((IXLRange)this).InsertRowsAbove);
+				___observer.Enter(typeof(IXLRange), callback, numberOfRows, expandRange);
 			}
-			var ___fallback_delegate = this.InsertRowsAboveInt32Boolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(numberOfRows, expandRange);
+			var stub = this.InsertRowsAboveInt32Boolean;
+			if (stub != null)
+				return stub(numberOfRows, expandRange);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRows>(this, "ClosedXML.Excel.IXLRange.InsertRowsAbove");
 		}
 
@@ -1126,12 +1126,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, IXLRangeRows>(((IXLRange)this).InsertRowsBelow);
-				___observer.Enter(typeof(IXLRange), ___d, numberOfRows);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, IXLRangeRows>(((IXLRange)this).InsertRowsBelow);
+				___observer.Enter(typeof(IXLRange), callback, numberOfRows);
 			}
-			var ___fallback_delegate = this.InsertRowsBelowInt32;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(numberOfRows);
+			var stub = this.InsertRowsBelowInt32;
+			if (stub != null)
+				return stub(numberOfRows);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRows>(this, "ClosedXML.Excel.IXLRange.InsertRowsBelow");
 		}
 
@@ -1142,12 +1142,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, IXLRangeRows>(((IXLRange)this).InsertRowsBelow);
-				___observer.Enter(typeof(IXLRange), ___d, numberOfRows, expandRange);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, IXLRangeRows>(((IXLRange)this).InsertRowsBelow);
+				___observer.Enter(typeof(IXLRange), callback, numberOfRows, expandRange);
 			}
-			var ___fallback_delegate = this.InsertRowsBelowInt32Boolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(numberOfRows, expandRange);
+			var stub = this.InsertRowsBelowInt32Boolean;
+			if (stub != null)
+				return stub(numberOfRows, expandRange);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRows>(this, "ClosedXML.Excel.IXLRange.InsertRowsBelow");
 		}
 
@@ -1158,12 +1158,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRangeBase, bool>(((IXLRangeBase)this).Intersects);
-				___observer.Enter(typeof(IXLRangeBase), ___d, range);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRangeBase, bool>(((IXLRangeBase)this).Intersects);
+				___observer.Enter(typeof(IXLRangeBase), callback, range);
 			}
-			var ___fallback_delegate = this.IntersectsIXLRangeBase;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(range);
+			var stub = this.IntersectsIXLRangeBase;
+			if (stub != null)
+				return stub(range);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, bool>(this, "ClosedXML.Excel.IXLRangeBase.Intersects");
 		}
 
@@ -1174,12 +1174,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((IXLRangeBase)this).Intersects);
-				___observer.Enter(typeof(IXLRangeBase), ___d, rangeAddress);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((IXLRangeBase)this).Intersects);
+				___observer.Enter(typeof(IXLRangeBase), callback, rangeAddress);
 			}
-			var ___fallback_delegate = this.IntersectsString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(rangeAddress);
+			var stub = this.IntersectsString;
+			if (stub != null)
+				return stub(rangeAddress);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, bool>(this, "ClosedXML.Excel.IXLRangeBase.Intersects");
 		}
 
@@ -1190,12 +1190,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((IXLRangeBase)this).IsEmpty);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((IXLRangeBase)this).IsEmpty);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.IsEmpty;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.IsEmpty;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsEmpty");
 		}
 
@@ -1206,12 +1206,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool>(((IXLRangeBase)this).IsEmpty);
-				___observer.Enter(typeof(IXLRangeBase), ___d, includeFormats);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool>(((IXLRangeBase)this).IsEmpty);
+				___observer.Enter(typeof(IXLRangeBase), callback, includeFormats);
 			}
-			var ___fallback_delegate = this.IsEmptyBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats);
+			var stub = this.IsEmptyBoolean;
+			if (stub != null)
+				return stub(includeFormats);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsEmpty");
 		}
 
@@ -1222,12 +1222,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((IXLRangeBase)this).IsMerged);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((IXLRangeBase)this).IsMerged);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.IsMerged;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.IsMerged;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsMerged");
 		}
 
@@ -1238,12 +1238,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).LastCell);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).LastCell);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.LastCell;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.LastCell;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCell");
 		}
 
@@ -1254,12 +1254,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).LastColumn);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).LastColumn);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.LastColumnFuncOfIXLRangeColumnBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.LastColumnFuncOfIXLRangeColumnBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumn>(this, "ClosedXML.Excel.IXLRange.LastColumn");
 		}
 
@@ -1270,12 +1270,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).LastColumnUsed);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).LastColumnUsed);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.LastColumnUsedFuncOfIXLRangeColumnBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.LastColumnUsedFuncOfIXLRangeColumnBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumn>(this, "ClosedXML.Excel.IXLRange.LastColumnUsed");
 		}
 
@@ -1286,12 +1286,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).LastColumnUsed);
-				___observer.Enter(typeof(IXLRange), ___d, includeFormats, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLRangeColumn, bool>, IXLRangeColumn>(((IXLRange)this).LastColumnUsed);
+				___observer.Enter(typeof(IXLRange), callback, includeFormats, predicate);
 			}
-			var ___fallback_delegate = this.LastColumnUsedBooleanFuncOfIXLRangeColumnBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats, predicate);
+			var stub = this.LastColumnUsedBooleanFuncOfIXLRangeColumnBoolean;
+			if (stub != null)
+				return stub(includeFormats, predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeColumn>(this, "ClosedXML.Excel.IXLRange.LastColumnUsed");
 		}
 
@@ -1302,12 +1302,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).LastRow);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).LastRow);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.LastRowFuncOfIXLRangeRowBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.LastRowFuncOfIXLRangeRowBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRow>(this, "ClosedXML.Excel.IXLRange.LastRow");
 		}
 
@@ -1318,12 +1318,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).LastCellUsed);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).LastCellUsed);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.LastCellUsed;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.LastCellUsed;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
 		}
 
@@ -1334,12 +1334,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, IXLCell>(((IXLRangeBase)this).LastCellUsed);
-				___observer.Enter(typeof(IXLRangeBase), ___d, includeFormats);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, IXLCell>(((IXLRangeBase)this).LastCellUsed);
+				___observer.Enter(typeof(IXLRangeBase), callback, includeFormats);
 			}
-			var ___fallback_delegate = this.LastCellUsedBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats);
+			var stub = this.LastCellUsedBoolean;
+			if (stub != null)
+				return stub(includeFormats);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
 		}
 
@@ -1350,12 +1350,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).LastCellUsed);
-				___observer.Enter(typeof(IXLRangeBase), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).LastCellUsed);
+				___observer.Enter(typeof(IXLRangeBase), callback, predicate);
 			}
-			var ___fallback_delegate = this.LastCellUsedFuncOfIXLCellBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.LastCellUsedFuncOfIXLCellBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
 		}
 
@@ -1366,12 +1366,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).LastCellUsed);
-				___observer.Enter(typeof(IXLRangeBase), ___d, includeFormats, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).LastCellUsed);
+				___observer.Enter(typeof(IXLRangeBase), callback, includeFormats, predicate);
 			}
-			var ___fallback_delegate = this.LastCellUsedBooleanFuncOfIXLCellBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats, predicate);
+			var stub = this.LastCellUsedBooleanFuncOfIXLCellBoolean;
+			if (stub != null)
+				return stub(includeFormats, predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
 		}
 
@@ -1382,12 +1382,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).LastRowUsed);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).LastRowUsed);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.LastRowUsedFuncOfIXLRangeRowBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.LastRowUsedFuncOfIXLRangeRowBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRow>(this, "ClosedXML.Excel.IXLRange.LastRowUsed");
 		}
 
@@ -1398,12 +1398,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).LastRowUsed);
-				___observer.Enter(typeof(IXLRange), ___d, includeFormats, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLRangeRow, bool>, IXLRangeRow>(((IXLRange)this).LastRowUsed);
+				___observer.Enter(typeof(IXLRange), callback, includeFormats, predicate);
 			}
-			var ___fallback_delegate = this.LastRowUsedBooleanFuncOfIXLRangeRowBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats, predicate);
+			var stub = this.LastRowUsedBooleanFuncOfIXLRangeRowBoolean;
+			if (stub != null)
+				return stub(includeFormats, predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRow>(this, "ClosedXML.Excel.IXLRange.LastRowUsed");
 		}
 
@@ -1414,12 +1414,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRange>(((IXLRangeBase)this).Merge);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRange>(((IXLRangeBase)this).Merge);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.Merge;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.Merge;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Merge");
 		}
 
@@ -1430,12 +1430,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, IXLRange>(((IXLRangeBase)this).Merge);
-				___observer.Enter(typeof(IXLRangeBase), ___d, checkIntersect);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, IXLRange>(((IXLRangeBase)this).Merge);
+				___observer.Enter(typeof(IXLRangeBase), callback, checkIntersect);
 			}
-			var ___fallback_delegate = this.MergeBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(checkIntersect);
+			var stub = this.MergeBoolean;
+			if (stub != null)
+				return stub(checkIntersect);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Merge");
 		}
 
@@ -1452,12 +1452,12 @@ namespace ClosedXML.Excel.Fakes
 				var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (___observer != null)
 				{
-					var ___d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLRangeAddress>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRangeAddress>), this, typeof(IXLRangeBase), "RangeAddress", true, typeof(IXLRangeAddress));
-					___observer.Enter(typeof(IXLRangeBase), ___d);
+					var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLRangeAddress>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRangeAddress>), this, typeof(IXLRangeBase), "RangeAddress", true, typeof(IXLRangeAddress));
+					___observer.Enter(typeof(IXLRangeBase), callback);
 				}
-				var ___fallback_delegate = this.RangeAddressGet;
-				if (___fallback_delegate != null)
-					return ___fallback_delegate();
+				var stub = this.RangeAddressGet;
+				if (stub != null)
+					return stub();
 				return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeAddress>(this, "ClosedXML.Excel.IXLRangeBase.get_RangeAddress");
 			}
 		}
@@ -1469,12 +1469,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRangeAddress, IXLRange>(((IXLRange)this).Range);
-				___observer.Enter(typeof(IXLRange), ___d, rangeAddress);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRangeAddress, IXLRange>(((IXLRange)this).Range);
+				___observer.Enter(typeof(IXLRange), callback, rangeAddress);
 			}
-			var ___fallback_delegate = this.RangeIXLRangeAddress;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(rangeAddress);
+			var stub = this.RangeIXLRangeAddress;
+			if (stub != null)
+				return stub(rangeAddress);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.Range");
 		}
 
@@ -1485,12 +1485,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLRange>(((IXLRange)this).Range);
-				___observer.Enter(typeof(IXLRange), ___d, rangeAddress);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLRange>(((IXLRange)this).Range);
+				___observer.Enter(typeof(IXLRange), callback, rangeAddress);
 			}
-			var ___fallback_delegate = this.RangeString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(rangeAddress);
+			var stub = this.RangeString;
+			if (stub != null)
+				return stub(rangeAddress);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.Range");
 		}
 
@@ -1501,12 +1501,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLAddress, IXLAddress, IXLRange>(((IXLRange)this).Range);
-				___observer.Enter(typeof(IXLRange), ___d, firstCellAddress, lastCellAddress);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLAddress, IXLAddress, IXLRange>(((IXLRange)this).Range);
+				___observer.Enter(typeof(IXLRange), callback, firstCellAddress, lastCellAddress);
 			}
-			var ___fallback_delegate = this.RangeIXLAddressIXLAddress;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(firstCellAddress, lastCellAddress);
+			var stub = this.RangeIXLAddressIXLAddress;
+			if (stub != null)
+				return stub(firstCellAddress, lastCellAddress);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.Range");
 		}
 
@@ -1517,12 +1517,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell, IXLCell, IXLRange>(((IXLRange)this).Range);
-				___observer.Enter(typeof(IXLRange), ___d, firstCell, lastCell);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLCell, IXLCell, IXLRange>(((IXLRange)this).Range);
+				___observer.Enter(typeof(IXLRange), callback, firstCell, lastCell);
 			}
-			var ___fallback_delegate = this.RangeIXLCellIXLCell;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(firstCell, lastCell);
+			var stub = this.RangeIXLCellIXLCell;
+			if (stub != null)
+				return stub(firstCell, lastCell);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.Range");
 		}
 
@@ -1533,12 +1533,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, IXLRange>(((IXLRange)this).Range);
-				___observer.Enter(typeof(IXLRange), ___d, firstCellAddress, lastCellAddress);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, IXLRange>(((IXLRange)this).Range);
+				___observer.Enter(typeof(IXLRange), callback, firstCellAddress, lastCellAddress);
 			}
-			var ___fallback_delegate = this.RangeStringString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(firstCellAddress, lastCellAddress);
+			var stub = this.RangeStringString;
+			if (stub != null)
+				return stub(firstCellAddress, lastCellAddress);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.Range");
 		}
 
@@ -1553,12 +1553,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, int, IXLRange>(((IXLRange)this).Range);
-				___observer.Enter(typeof(IXLRange), ___d, firstCellRow, firstCellColumn, lastCellRow, lastCellColumn);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, int, IXLRange>(((IXLRange)this).Range);
+				___observer.Enter(typeof(IXLRange), callback, firstCellRow, firstCellColumn, lastCellRow, lastCellColumn);
 			}
-			var ___fallback_delegate = this.RangeInt32Int32Int32Int32;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(firstCellRow, firstCellColumn, lastCellRow, lastCellColumn);
+			var stub = this.RangeInt32Int32Int32Int32;
+			if (stub != null)
+				return stub(firstCellRow, firstCellColumn, lastCellRow, lastCellColumn);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.Range");
 		}
 
@@ -1569,12 +1569,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRange>(((IXLRange)this).RangeUsed);
-				___observer.Enter(typeof(IXLRange), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRange>(((IXLRange)this).RangeUsed);
+				___observer.Enter(typeof(IXLRange), callback);
 			}
-			var ___fallback_delegate = this.RangeUsed;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.RangeUsed;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.RangeUsed");
 		}
 
@@ -1585,12 +1585,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLRanges>(((IXLRange)this).Ranges);
-				___observer.Enter(typeof(IXLRange), ___d, ranges);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLRanges>(((IXLRange)this).Ranges);
+				___observer.Enter(typeof(IXLRange), callback, ranges);
 			}
-			var ___fallback_delegate = this.RangesString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(ranges);
+			var stub = this.RangesString;
+			if (stub != null)
+				return stub(ranges);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRanges>(this, "ClosedXML.Excel.IXLRange.Ranges");
 		}
 
@@ -1601,12 +1601,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, IXLRangeRow>(((IXLRange)this).Row);
-				___observer.Enter(typeof(IXLRange), ___d, row);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, IXLRangeRow>(((IXLRange)this).Row);
+				___observer.Enter(typeof(IXLRange), callback, row);
 			}
-			var ___fallback_delegate = this.RowInt32;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(row);
+			var stub = this.RowInt32;
+			if (stub != null)
+				return stub(row);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRow>(this, "ClosedXML.Excel.IXLRange.Row");
 		}
 
@@ -1617,12 +1617,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(((IXLRange)this).RowCount);
-				___observer.Enter(typeof(IXLRange), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(((IXLRange)this).RowCount);
+				___observer.Enter(typeof(IXLRange), callback);
 			}
-			var ___fallback_delegate = this.RowCount;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.RowCount;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, int>(this, "ClosedXML.Excel.IXLRange.RowCount");
 		}
 
@@ -1633,12 +1633,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLRangeRows>(((IXLRange)this).Rows);
-				___observer.Enter(typeof(IXLRange), ___d, rows);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IXLRangeRows>(((IXLRange)this).Rows);
+				___observer.Enter(typeof(IXLRange), callback, rows);
 			}
-			var ___fallback_delegate = this.RowsString;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(rows);
+			var stub = this.RowsString;
+			if (stub != null)
+				return stub(rows);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRows>(this, "ClosedXML.Excel.IXLRange.Rows");
 		}
 
@@ -1649,12 +1649,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRows>(((IXLRange)this).Rows);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRows>(((IXLRange)this).Rows);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.RowsFuncOfIXLRangeRowBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.RowsFuncOfIXLRangeRowBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRows>(this, "ClosedXML.Excel.IXLRange.Rows");
 		}
 
@@ -1665,12 +1665,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IXLRangeRows>(((IXLRange)this).Rows);
-				___observer.Enter(typeof(IXLRange), ___d, firstRow, lastRow);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IXLRangeRows>(((IXLRange)this).Rows);
+				___observer.Enter(typeof(IXLRange), callback, firstRow, lastRow);
 			}
-			var ___fallback_delegate = this.RowsInt32Int32;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(firstRow, lastRow);
+			var stub = this.RowsInt32Int32;
+			if (stub != null)
+				return stub(firstRow, lastRow);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRows>(this, "ClosedXML.Excel.IXLRange.Rows");
 		}
 
@@ -1681,12 +1681,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRows>(((IXLRange)this).RowsUsed);
-				___observer.Enter(typeof(IXLRange), ___d, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<IXLRangeRow, bool>, IXLRangeRows>(((IXLRange)this).RowsUsed);
+				___observer.Enter(typeof(IXLRange), callback, predicate);
 			}
-			var ___fallback_delegate = this.RowsUsedFuncOfIXLRangeRowBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(predicate);
+			var stub = this.RowsUsedFuncOfIXLRangeRowBoolean;
+			if (stub != null)
+				return stub(predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRows>(this, "ClosedXML.Excel.IXLRange.RowsUsed");
 		}
 
@@ -1697,12 +1697,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLRangeRow, bool>, IXLRangeRows>(((IXLRange)this).RowsUsed);
-				___observer.Enter(typeof(IXLRange), ___d, includeFormats, predicate);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<IXLRangeRow, bool>, IXLRangeRows>(((IXLRange)this).RowsUsed);
+				___observer.Enter(typeof(IXLRange), callback, includeFormats, predicate);
 			}
-			var ___fallback_delegate = this.RowsUsedBooleanFuncOfIXLRangeRowBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(includeFormats, predicate);
+			var stub = this.RowsUsedBooleanFuncOfIXLRangeRowBoolean;
+			if (stub != null)
+				return stub(includeFormats, predicate);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeRows>(this, "ClosedXML.Excel.IXLRange.RowsUsed");
 		}
 
@@ -1713,13 +1713,13 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((IXLRangeBase)this).Select);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((IXLRangeBase)this).Select);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.Select;
-			if (___fallback_delegate != null)
+			var stub = this.Select;
+			if (stub != null)
 			{
-				___fallback_delegate();
+				stub();
 				return;
 			}
 			((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Select");
@@ -1732,12 +1732,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLCellValues, IXLRange>(((IXLRange)this).SetDataType);
-				___observer.Enter(typeof(IXLRange), ___d, dataType);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLCellValues, IXLRange>(((IXLRange)this).SetDataType);
+				___observer.Enter(typeof(IXLRange), callback, dataType);
 			}
-			var ___fallback_delegate = this.SetDataTypeXLCellValues;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(dataType);
+			var stub = this.SetDataTypeXLCellValues;
+			if (stub != null)
+				return stub(dataType);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.SetDataType");
 		}
 
@@ -1748,12 +1748,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLAutoFilter>(((IXLRangeBase)this).SetAutoFilter);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLAutoFilter>(((IXLRangeBase)this).SetAutoFilter);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.SetAutoFilter;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.SetAutoFilter;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLAutoFilter>(this, "ClosedXML.Excel.IXLRangeBase.SetAutoFilter");
 		}
 
@@ -1780,15 +1780,15 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, IXLRangeBase>(((IXLRangeBase)this).SetValue<T>);
-				___observer.Enter(typeof(IXLRangeBase), ___d, value);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, IXLRangeBase>(((IXLRangeBase)this).SetValue<T>);
+				___observer.Enter(typeof(IXLRangeBase), callback, value);
 			}
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, IXLRangeBase> ___fallback_delegate;
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, IXLRangeBase> stub;
 			// The lookup matches on the exact Func<T, IXLRangeBase> for this call's T. A delegate
 			// registered for another T is not used, and the call falls through to the instance
 			// behaviour.
-			if (___setValueOf1M0s.TryGetValue<global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, IXLRangeBase>>(out ___fallback_delegate))
-				return ___fallback_delegate(value);
+			if (___setValueOf1M0s.TryGetValue<global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, IXLRangeBase>>(out stub))
+				return stub(value);
 			// This is reached when no delegate matches T, and also when nothing was ever
 			// registered.
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.SetValue");
@@ -1801,12 +1801,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLDataValidation>(((IXLRangeBase)this).SetDataValidation);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLDataValidation>(((IXLRangeBase)this).SetDataValidation);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.SetDataValidation;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.SetDataValidation;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLDataValidation>(this, "ClosedXML.Excel.IXLRangeBase.SetDataValidation");
 		}
 
@@ -1819,13 +1819,13 @@ namespace ClosedXML.Excel.Fakes
 				var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (___observer != null)
 				{
-					var ___d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(IXLRangeBase), "ShareString", false, typeof(bool));
-					___observer.Enter(typeof(IXLRangeBase), ___d, value);
+					var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(IXLRangeBase), "ShareString", false, typeof(bool));
+					___observer.Enter(typeof(IXLRangeBase), callback, value);
 				}
-				var ___fallback_delegate = this.ShareStringSetBoolean;
-				if (___fallback_delegate != null)
+				var stub = this.ShareStringSetBoolean;
+				if (stub != null)
 				{
-					___fallback_delegate(value);
+					stub(value);
 					return;
 				}
 				((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLRange>(this, "ClosedXML.Excel.IXLRangeBase.set_ShareString");
@@ -1843,12 +1843,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRange>(((IXLRange)this).Sort);
-				___observer.Enter(typeof(IXLRange), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRange>(((IXLRange)this).Sort);
+				___observer.Enter(typeof(IXLRange), callback);
 			}
-			var ___fallback_delegate = this.Sort;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.Sort;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.Sort");
 		}
 
@@ -1863,12 +1863,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, XLSortOrder, bool, bool, IXLRange>(((IXLRange)this).Sort);
-				___observer.Enter(typeof(IXLRange), ___d, columnsToSortBy, sortOrder, matchCase, ignoreBlanks);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, XLSortOrder, bool, bool, IXLRange>(((IXLRange)this).Sort);
+				___observer.Enter(typeof(IXLRange), callback, columnsToSortBy, sortOrder, matchCase, ignoreBlanks);
 			}
-			var ___fallback_delegate = this.SortStringXLSortOrderBooleanBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(columnsToSortBy, sortOrder, matchCase, ignoreBlanks);
+			var stub = this.SortStringXLSortOrderBooleanBoolean;
+			if (stub != null)
+				return stub(columnsToSortBy, sortOrder, matchCase, ignoreBlanks);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.Sort");
 		}
 
@@ -1879,12 +1879,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, XLSortOrder, bool, bool, IXLRange>(((IXLRange)this).Sort);
-				___observer.Enter(typeof(IXLRange), ___d, columnToSortBy, sortOrder, matchCase, ignoreBlanks);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, XLSortOrder, bool, bool, IXLRange>(((IXLRange)this).Sort);
+				___observer.Enter(typeof(IXLRange), callback, columnToSortBy, sortOrder, matchCase, ignoreBlanks);
 			}
-			var ___fallback_delegate = this.SortInt32XLSortOrderBooleanBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(columnToSortBy, sortOrder, matchCase, ignoreBlanks);
+			var stub = this.SortInt32XLSortOrderBooleanBoolean;
+			if (stub != null)
+				return stub(columnToSortBy, sortOrder, matchCase, ignoreBlanks);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.Sort");
 		}
 
@@ -1900,12 +1900,12 @@ namespace ClosedXML.Excel.Fakes
 				var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (___observer != null)
 				{
-					var ___d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLSortElements>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLSortElements>), this, typeof(IXLRange), "SortColumns", true, typeof(IXLSortElements));
-					___observer.Enter(typeof(IXLRange), ___d);
+					var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLSortElements>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLSortElements>), this, typeof(IXLRange), "SortColumns", true, typeof(IXLSortElements));
+					___observer.Enter(typeof(IXLRange), callback);
 				}
-				var ___fallback_delegate = this.SortColumnsGet;
-				if (___fallback_delegate != null)
-					return ___fallback_delegate();
+				var stub = this.SortColumnsGet;
+				if (stub != null)
+					return stub();
 				return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLSortElements>(this, "ClosedXML.Excel.IXLRange.get_SortColumns");
 			}
 		}
@@ -1917,12 +1917,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLSortOrder, bool, bool, IXLRange>(((IXLRange)this).SortLeftToRight);
-				___observer.Enter(typeof(IXLRange), ___d, sortOrder, matchCase, ignoreBlanks);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLSortOrder, bool, bool, IXLRange>(((IXLRange)this).SortLeftToRight);
+				___observer.Enter(typeof(IXLRange), callback, sortOrder, matchCase, ignoreBlanks);
 			}
-			var ___fallback_delegate = this.SortLeftToRightXLSortOrderBooleanBoolean;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate(sortOrder, matchCase, ignoreBlanks);
+			var stub = this.SortLeftToRightXLSortOrderBooleanBoolean;
+			if (stub != null)
+				return stub(sortOrder, matchCase, ignoreBlanks);
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRange.SortLeftToRight");
 		}
 
@@ -1935,12 +1935,12 @@ namespace ClosedXML.Excel.Fakes
 				var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (___observer != null)
 				{
-					var ___d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLSortElements>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLSortElements>), this, typeof(IXLRange), "SortRows", true, typeof(IXLSortElements));
-					___observer.Enter(typeof(IXLRange), ___d);
+					var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLSortElements>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLSortElements>), this, typeof(IXLRange), "SortRows", true, typeof(IXLSortElements));
+					___observer.Enter(typeof(IXLRange), callback);
 				}
-				var ___fallback_delegate = this.SortRowsGet;
-				if (___fallback_delegate != null)
-					return ___fallback_delegate();
+				var stub = this.SortRowsGet;
+				if (stub != null)
+					return stub();
 				return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLSortElements>(this, "ClosedXML.Excel.IXLRange.get_SortRows");
 			}
 		}
@@ -1952,13 +1952,13 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLTransposeOptions>(((IXLRange)this).Transpose);
-				___observer.Enter(typeof(IXLRange), ___d, transposeOption);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLTransposeOptions>(((IXLRange)this).Transpose);
+				___observer.Enter(typeof(IXLRange), callback, transposeOption);
 			}
-			var ___fallback_delegate = this.TransposeXLTransposeOptions;
-			if (___fallback_delegate != null)
+			var stub = this.TransposeXLTransposeOptions;
+			if (stub != null)
 			{
-				___fallback_delegate(transposeOption);
+				stub(transposeOption);
 				return;
 			}
 			((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLRange>(this, "ClosedXML.Excel.IXLRange.Transpose");
@@ -1971,12 +1971,12 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRange>(((IXLRangeBase)this).Unmerge);
-				___observer.Enter(typeof(IXLRangeBase), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLRange>(((IXLRangeBase)this).Unmerge);
+				___observer.Enter(typeof(IXLRangeBase), callback);
 			}
-			var ___fallback_delegate = this.Unmerge;
-			if (___fallback_delegate != null)
-				return ___fallback_delegate();
+			var stub = this.Unmerge;
+			if (stub != null)
+				return stub();
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Unmerge");
 		}
 
@@ -1992,15 +1992,15 @@ namespace ClosedXML.Excel.Fakes
 			var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (___observer != null)
 			{
-				var ___d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((IDisposable)this).Dispose);
-				___observer.Enter(typeof(IDisposable), ___d);
+				var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((IDisposable)this).Dispose);
+				___observer.Enter(typeof(IDisposable), callback);
 			}
 			// Inside this class, this.Dispose refers to the delegate field, not the method,
 			// because the method is only reachable through IDisposable.
-			var ___fallback_delegate = this.Dispose;
-			if (___fallback_delegate != null)
+			var stub = this.Dispose;
+			if (stub != null)
 			{
-				___fallback_delegate();
+				stub();
 				return;
 			}
 			((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLRange>(this, "System.IDisposable.Dispose");
@@ -2019,13 +2019,13 @@ namespace ClosedXML.Excel.Fakes
 				var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (___observer != null)
 				{
-					var ___d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(IXLRangeBase), "Value", false, typeof(object));
-					___observer.Enter(typeof(IXLRangeBase), ___d, value);
+					var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(IXLRangeBase), "Value", false, typeof(object));
+					___observer.Enter(typeof(IXLRangeBase), callback, value);
 				}
-				var ___fallback_delegate = this.ValueSetObject;
-				if (___fallback_delegate != null)
+				var stub = this.ValueSetObject;
+				if (stub != null)
 				{
-					___fallback_delegate(value);
+					stub(value);
 					return;
 				}
 				((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLRange>(this, "ClosedXML.Excel.IXLRangeBase.set_Value");
@@ -2045,12 +2045,12 @@ namespace ClosedXML.Excel.Fakes
 				var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (___observer != null)
 				{
-					var ___d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLWorksheet>), this, typeof(IXLRangeBase), "Worksheet", true, typeof(IXLWorksheet));
-					___observer.Enter(typeof(IXLRangeBase), ___d);
+					var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLWorksheet>), this, typeof(IXLRangeBase), "Worksheet", true, typeof(IXLWorksheet));
+					___observer.Enter(typeof(IXLRangeBase), callback);
 				}
-				var ___fallback_delegate = this.WorksheetGet;
-				if (___fallback_delegate != null)
-					return ___fallback_delegate();
+				var stub = this.WorksheetGet;
+				if (stub != null)
+					return stub();
 				return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLWorksheet>(this, "ClosedXML.Excel.IXLRangeBase.get_Worksheet");
 			}
 		}
@@ -2096,14 +2096,14 @@ namespace ClosedXML.Excel.Fakes
 				var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (___observer != null)
 				{
-					var ___d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLStyle>), this, typeof(IXLRangeBase), "Style", true, typeof(IXLStyle));
-					___observer.Enter(typeof(IXLRangeBase), ___d);
+					var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IXLStyle>), this, typeof(IXLRangeBase), "Style", true, typeof(IXLStyle));
+					___observer.Enter(typeof(IXLRangeBase), callback);
 				}
 				// The getter is read after the attach step, so it may be the backing-field getter
 				// that was just installed rather than one set by a test.
-				var ___fallback_delegate = this.StyleGet;
-				if (___fallback_delegate != null)
-					return ___fallback_delegate();
+				var stub = this.StyleGet;
+				if (stub != null)
+					return stub();
 				return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLRange, IXLStyle>(this, "ClosedXML.Excel.IXLRangeBase.get_Style");
 			}
 			set {
@@ -2113,15 +2113,15 @@ namespace ClosedXML.Excel.Fakes
 				var ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (___observer != null)
 				{
-					var ___d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IXLStyle>), this, typeof(IXLRangeBase), "Style", false, typeof(IXLStyle));
-					___observer.Enter(typeof(IXLRangeBase), ___d, value);
+					var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IXLStyle>), this, typeof(IXLRangeBase), "Style", false, typeof(IXLStyle));
+					___observer.Enter(typeof(IXLRangeBase), callback, value);
 				}
 				// As with the getter, this may be the backing-field setter installed a few lines
 				// above.
-				var ___fallback_delegate = this.StyleSetIXLStyle;
-				if (___fallback_delegate != null)
+				var stub = this.StyleSetIXLStyle;
+				if (stub != null)
 				{
-					___fallback_delegate(value);
+					stub(value);
 					return;
 				}
 				((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLRange>(this, "ClosedXML.Excel.IXLRangeBase.set_Style");
