@@ -120,7 +120,7 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
                     // The true flag binds the getter of Alignment. Setters below pass false.
-                    FakesDelegates.Func<ClosedXML.Excel.XLPhoneticAlignment> callback = ((FakesDelegates.Func<ClosedXML.Excel.XLPhoneticAlignment>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ClosedXML.Excel.XLPhoneticAlignment>), this, typeof(IXLPhonetics), "Alignment", true, typeof(ClosedXML.Excel.XLPhoneticAlignment))))));
+                    FakesDelegates.Func<ClosedXML.Excel.XLPhoneticAlignment> callback = ((FakesDelegates.Func<ClosedXML.Excel.XLPhoneticAlignment>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ClosedXML.Excel.XLPhoneticAlignment>), this, typeof(IXLPhonetics), "Alignment", true, typeof(ClosedXML.Excel.XLPhoneticAlignment))));
                     observer.Enter(typeof(IXLPhonetics), callback);
                 }
                 // The field is copied to a local before the null check, so a test clearing it in
@@ -141,7 +141,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToAlignment();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Action<ClosedXML.Excel.XLPhoneticAlignment> callback = ((FakesDelegates.Action<ClosedXML.Excel.XLPhoneticAlignment>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ClosedXML.Excel.XLPhoneticAlignment>), this, typeof(IXLPhonetics), "Alignment", false, typeof(ClosedXML.Excel.XLPhoneticAlignment))))));
+                    FakesDelegates.Action<ClosedXML.Excel.XLPhoneticAlignment> callback = ((FakesDelegates.Action<ClosedXML.Excel.XLPhoneticAlignment>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ClosedXML.Excel.XLPhoneticAlignment>), this, typeof(IXLPhonetics), "Alignment", false, typeof(ClosedXML.Excel.XLPhoneticAlignment))));
                     observer.Enter(typeof(IXLPhonetics), callback, value);
                 }
                 FakesDelegates.Action<ClosedXML.Excel.XLPhoneticAlignment> call = this.AlignmentSetXLPhoneticAlignment;
@@ -352,7 +352,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToBold();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLFontBase), "Bold", true, typeof(bool))))));
+                    FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLFontBase), "Bold", true, typeof(bool))));
                     observer.Enter(typeof(IXLFontBase), callback);
                 }
                 FakesDelegates.Func<bool> call = this.BoldGet;
@@ -366,7 +366,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToBold();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLFontBase), "Bold", false, typeof(bool))))));
+                    FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLFontBase), "Bold", false, typeof(bool))));
                     observer.Enter(typeof(IXLFontBase), callback, value);
                 }
                 FakesDelegates.Action<bool> call = this.BoldSetBoolean;
@@ -692,7 +692,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Func<int> callback = ((FakesDelegates.Func<int>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLPhonetics), "Count", true, typeof(int))))));
+                    FakesDelegates.Func<int> callback = ((FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLPhonetics), "Count", true, typeof(int))));
                     observer.Enter(typeof(IXLPhonetics), callback);
                 }
                 FakesDelegates.Func<int> call = this.CountGet;
@@ -710,7 +710,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToFontColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Func<ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Func<ClosedXML.Excel.XLColor>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ClosedXML.Excel.XLColor>), this, typeof(IXLFontBase), "FontColor", true, typeof(ClosedXML.Excel.XLColor))))));
+                    FakesDelegates.Func<ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Func<ClosedXML.Excel.XLColor>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ClosedXML.Excel.XLColor>), this, typeof(IXLFontBase), "FontColor", true, typeof(ClosedXML.Excel.XLColor))));
                     observer.Enter(typeof(IXLFontBase), callback);
                 }
                 FakesDelegates.Func<ClosedXML.Excel.XLColor> call = this.FontColorGet;
@@ -724,7 +724,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToFontColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Action<ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Action<ClosedXML.Excel.XLColor>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ClosedXML.Excel.XLColor>), this, typeof(IXLFontBase), "FontColor", false, typeof(ClosedXML.Excel.XLColor))))));
+                    FakesDelegates.Action<ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Action<ClosedXML.Excel.XLColor>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ClosedXML.Excel.XLColor>), this, typeof(IXLFontBase), "FontColor", false, typeof(ClosedXML.Excel.XLColor))));
                     observer.Enter(typeof(IXLFontBase), callback, value);
                 }
                 FakesDelegates.Action<ClosedXML.Excel.XLColor> call = this.FontColorSetXLColor;
@@ -743,7 +743,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToFontFamilyNumbering();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues> callback = ((FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(IXLFontBase), "FontFamilyNumbering", true, typeof(ClosedXML.Excel.XLFontFamilyNumberingValues))))));
+                    FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues> callback = ((FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(IXLFontBase), "FontFamilyNumbering", true, typeof(ClosedXML.Excel.XLFontFamilyNumberingValues))));
                     observer.Enter(typeof(IXLFontBase), callback);
                 }
                 FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues> call = this.FontFamilyNumberingGet;
@@ -757,7 +757,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToFontFamilyNumbering();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Action<ClosedXML.Excel.XLFontFamilyNumberingValues> callback = ((FakesDelegates.Action<ClosedXML.Excel.XLFontFamilyNumberingValues>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(IXLFontBase), "FontFamilyNumbering", false, typeof(ClosedXML.Excel.XLFontFamilyNumberingValues))))));
+                    FakesDelegates.Action<ClosedXML.Excel.XLFontFamilyNumberingValues> callback = ((FakesDelegates.Action<ClosedXML.Excel.XLFontFamilyNumberingValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(IXLFontBase), "FontFamilyNumbering", false, typeof(ClosedXML.Excel.XLFontFamilyNumberingValues))));
                     observer.Enter(typeof(IXLFontBase), callback, value);
                 }
                 FakesDelegates.Action<ClosedXML.Excel.XLFontFamilyNumberingValues> call = this.FontFamilyNumberingSetXLFontFamilyNumberingValues;
@@ -776,7 +776,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToFontName();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Func<string> callback = ((FakesDelegates.Func<string>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLFontBase), "FontName", true, typeof(string))))));
+                    FakesDelegates.Func<string> callback = ((FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLFontBase), "FontName", true, typeof(string))));
                     observer.Enter(typeof(IXLFontBase), callback);
                 }
                 FakesDelegates.Func<string> call = this.FontNameGet;
@@ -790,7 +790,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToFontName();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Action<string> callback = ((FakesDelegates.Action<string>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLFontBase), "FontName", false, typeof(string))))));
+                    FakesDelegates.Action<string> callback = ((FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLFontBase), "FontName", false, typeof(string))));
                     observer.Enter(typeof(IXLFontBase), callback, value);
                 }
                 FakesDelegates.Action<string> call = this.FontNameSetString;
@@ -809,7 +809,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToFontSize();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Func<double> callback = ((FakesDelegates.Func<double>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(IXLFontBase), "FontSize", true, typeof(double))))));
+                    FakesDelegates.Func<double> callback = ((FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(IXLFontBase), "FontSize", true, typeof(double))));
                     observer.Enter(typeof(IXLFontBase), callback);
                 }
                 FakesDelegates.Func<double> call = this.FontSizeGet;
@@ -823,7 +823,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToFontSize();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Action<double> callback = ((FakesDelegates.Action<double>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(IXLFontBase), "FontSize", false, typeof(double))))));
+                    FakesDelegates.Action<double> callback = ((FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(IXLFontBase), "FontSize", false, typeof(double))));
                     observer.Enter(typeof(IXLFontBase), callback, value);
                 }
                 FakesDelegates.Action<double> call = this.FontSizeSetDouble;
@@ -842,7 +842,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToItalic();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLFontBase), "Italic", true, typeof(bool))))));
+                    FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLFontBase), "Italic", true, typeof(bool))));
                     observer.Enter(typeof(IXLFontBase), callback);
                 }
                 FakesDelegates.Func<bool> call = this.ItalicGet;
@@ -856,7 +856,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToItalic();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLFontBase), "Italic", false, typeof(bool))))));
+                    FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLFontBase), "Italic", false, typeof(bool))));
                     observer.Enter(typeof(IXLFontBase), callback, value);
                 }
                 FakesDelegates.Action<bool> call = this.ItalicSetBoolean;
@@ -875,7 +875,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToShadow();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLFontBase), "Shadow", true, typeof(bool))))));
+                    FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLFontBase), "Shadow", true, typeof(bool))));
                     observer.Enter(typeof(IXLFontBase), callback);
                 }
                 FakesDelegates.Func<bool> call = this.ShadowGet;
@@ -889,7 +889,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToShadow();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLFontBase), "Shadow", false, typeof(bool))))));
+                    FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLFontBase), "Shadow", false, typeof(bool))));
                     observer.Enter(typeof(IXLFontBase), callback, value);
                 }
                 FakesDelegates.Action<bool> call = this.ShadowSetBoolean;
@@ -908,7 +908,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToStrikethrough();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLFontBase), "Strikethrough", true, typeof(bool))))));
+                    FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLFontBase), "Strikethrough", true, typeof(bool))));
                     observer.Enter(typeof(IXLFontBase), callback);
                 }
                 FakesDelegates.Func<bool> call = this.StrikethroughGet;
@@ -922,7 +922,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToStrikethrough();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLFontBase), "Strikethrough", false, typeof(bool))))));
+                    FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLFontBase), "Strikethrough", false, typeof(bool))));
                     observer.Enter(typeof(IXLFontBase), callback, value);
                 }
                 FakesDelegates.Action<bool> call = this.StrikethroughSetBoolean;
@@ -1006,7 +1006,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToType();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Func<ClosedXML.Excel.XLPhoneticType> callback = ((FakesDelegates.Func<ClosedXML.Excel.XLPhoneticType>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ClosedXML.Excel.XLPhoneticType>), this, typeof(IXLPhonetics), "Type", true, typeof(ClosedXML.Excel.XLPhoneticType))))));
+                    FakesDelegates.Func<ClosedXML.Excel.XLPhoneticType> callback = ((FakesDelegates.Func<ClosedXML.Excel.XLPhoneticType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ClosedXML.Excel.XLPhoneticType>), this, typeof(IXLPhonetics), "Type", true, typeof(ClosedXML.Excel.XLPhoneticType))));
                     observer.Enter(typeof(IXLPhonetics), callback);
                 }
                 FakesDelegates.Func<ClosedXML.Excel.XLPhoneticType> call = this.TypeGet;
@@ -1020,7 +1020,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToType();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Action<ClosedXML.Excel.XLPhoneticType> callback = ((FakesDelegates.Action<ClosedXML.Excel.XLPhoneticType>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ClosedXML.Excel.XLPhoneticType>), this, typeof(IXLPhonetics), "Type", false, typeof(ClosedXML.Excel.XLPhoneticType))))));
+                    FakesDelegates.Action<ClosedXML.Excel.XLPhoneticType> callback = ((FakesDelegates.Action<ClosedXML.Excel.XLPhoneticType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ClosedXML.Excel.XLPhoneticType>), this, typeof(IXLPhonetics), "Type", false, typeof(ClosedXML.Excel.XLPhoneticType))));
                     observer.Enter(typeof(IXLPhonetics), callback, value);
                 }
                 FakesDelegates.Action<ClosedXML.Excel.XLPhoneticType> call = this.TypeSetXLPhoneticType;
@@ -1039,7 +1039,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToUnderline();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues> callback = ((FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(IXLFontBase), "Underline", true, typeof(ClosedXML.Excel.XLFontUnderlineValues))))));
+                    FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues> callback = ((FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(IXLFontBase), "Underline", true, typeof(ClosedXML.Excel.XLFontUnderlineValues))));
                     observer.Enter(typeof(IXLFontBase), callback);
                 }
                 FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues> call = this.UnderlineGet;
@@ -1053,7 +1053,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToUnderline();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Action<ClosedXML.Excel.XLFontUnderlineValues> callback = ((FakesDelegates.Action<ClosedXML.Excel.XLFontUnderlineValues>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(IXLFontBase), "Underline", false, typeof(ClosedXML.Excel.XLFontUnderlineValues))))));
+                    FakesDelegates.Action<ClosedXML.Excel.XLFontUnderlineValues> callback = ((FakesDelegates.Action<ClosedXML.Excel.XLFontUnderlineValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(IXLFontBase), "Underline", false, typeof(ClosedXML.Excel.XLFontUnderlineValues))));
                     observer.Enter(typeof(IXLFontBase), callback, value);
                 }
                 FakesDelegates.Action<ClosedXML.Excel.XLFontUnderlineValues> call = this.UnderlineSetXLFontUnderlineValues;
@@ -1072,7 +1072,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToVerticalAlignment();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback = ((FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(IXLFontBase), "VerticalAlignment", true, typeof(ClosedXML.Excel.XLFontVerticalTextAlignmentValues))))));
+                    FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback = ((FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(IXLFontBase), "VerticalAlignment", true, typeof(ClosedXML.Excel.XLFontVerticalTextAlignmentValues))));
                     observer.Enter(typeof(IXLFontBase), callback);
                 }
                 FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues> call = this.VerticalAlignmentGet;
@@ -1086,7 +1086,7 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToVerticalAlignment();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if (((observer != null))) {
-                    FakesDelegates.Action<ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback = ((FakesDelegates.Action<ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(IXLFontBase), "VerticalAlignment", false, typeof(ClosedXML.Excel.XLFontVerticalTextAlignmentValues))))));
+                    FakesDelegates.Action<ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback = ((FakesDelegates.Action<ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(IXLFontBase), "VerticalAlignment", false, typeof(ClosedXML.Excel.XLFontVerticalTextAlignmentValues))));
                     observer.Enter(typeof(IXLFontBase), callback, value);
                 }
                 FakesDelegates.Action<ClosedXML.Excel.XLFontVerticalTextAlignmentValues> call = this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues;

@@ -1018,7 +1018,7 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             // The value is boxed to object so that one observer signature can record the argument
             // whatever T is. A value-type T therefore reaches the observer as a boxed copy.
-            if (observer != null) observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase>(((global::ClosedXML.Excel.IXLRangeBase)this).SetValue<T>), (object)value);
+            if (observer != null) observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase>(((global::ClosedXML.Excel.IXLRangeBase)this).SetValue<T>), value);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase> func;
             // The lookup uses the delegate type for the caller's T. If no delegate was set for
             // that exact T, including when none was set at all, the call falls through to the

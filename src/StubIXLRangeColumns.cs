@@ -76,7 +76,7 @@ namespace ClosedXML.Excel.Fakes {
                 hook.Invoke(columRange);
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "ClosedXML.Excel.IXLRangeColumns.Add");
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns>(this, "ClosedXML.Excel.IXLRangeColumns.Add");
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace ClosedXML.Excel.Fakes {
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> hook = this.Cells;
             if (hook != null)
                 return hook.Invoke();
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::ClosedXML.Excel.IXLCells>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "ClosedXML.Excel.IXLRangeColumns.Cells");
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeColumns.Cells");
         }
 
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeColumns.CellsUsed()
@@ -102,7 +102,7 @@ namespace ClosedXML.Excel.Fakes {
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> hook = this.CellsUsed;
             if (hook != null)
                 return hook.Invoke();
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::ClosedXML.Excel.IXLCells>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "ClosedXML.Excel.IXLRangeColumns.CellsUsed");
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeColumns.CellsUsed");
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace ClosedXML.Excel.Fakes {
             // includeFormats is passed through unchanged.
             if (hook != null)
                 return hook.Invoke(includeFormats);
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::ClosedXML.Excel.IXLCells>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "ClosedXML.Excel.IXLRangeColumns.CellsUsed");
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeColumns.CellsUsed");
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace ClosedXML.Excel.Fakes {
                 return hook.Invoke(clearOptions);
             // Without a delegate, the behaviour decides what Clear returns, which may be a default
             // value rather than this stub.
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::ClosedXML.Excel.IXLRangeColumns>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "ClosedXML.Excel.IXLRangeColumns.Clear");
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::ClosedXML.Excel.IXLRangeColumns>(this, "ClosedXML.Excel.IXLRangeColumns.Clear");
         }
 
         void global::ClosedXML.Excel.IXLRangeColumns.Delete()
@@ -150,7 +150,7 @@ namespace ClosedXML.Excel.Fakes {
                 hook.Invoke();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "ClosedXML.Excel.IXLRangeColumns.Delete");
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns>(this, "ClosedXML.Excel.IXLRangeColumns.Delete");
         }
 
         void global::ClosedXML.Excel.IXLRangeColumns.Select()
@@ -164,7 +164,7 @@ namespace ClosedXML.Excel.Fakes {
                 hook.Invoke();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "ClosedXML.Excel.IXLRangeColumns.Select");
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns>(this, "ClosedXML.Excel.IXLRangeColumns.Select");
         }
 
         /// <summary>
@@ -178,7 +178,7 @@ namespace ClosedXML.Excel.Fakes {
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLRangeColumns> hook = this.SetDataTypeXLCellValues;
             if (hook != null)
                 return hook.Invoke(dataType);
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::ClosedXML.Excel.IXLRangeColumns>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "ClosedXML.Excel.IXLRangeColumns.SetDataType");
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::ClosedXML.Excel.IXLRangeColumns>(this, "ClosedXML.Excel.IXLRangeColumns.SetDataType");
         }
 
         /// <summary>
@@ -196,12 +196,12 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToStyle();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeColumns), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>), (object)this, typeof(global::ClosedXML.Excel.IXLRangeColumns), "Style", true, typeof(global::ClosedXML.Excel.IXLStyle)));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeColumns), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLRangeColumns), "Style", true, typeof(global::ClosedXML.Excel.IXLStyle)));
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> hook = this.StyleGet;
                 if (hook != null)
                     return hook.Invoke();
                 // Reached only when neither a test delegate nor an attached backing field exists.
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::ClosedXML.Excel.IXLStyle>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "ClosedXML.Excel.IXLRangeColumns.get_Style");
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLRangeColumns.get_Style");
             }
             set
             {
@@ -211,14 +211,14 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToStyle();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeColumns), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>), (object)this, typeof(global::ClosedXML.Excel.IXLRangeColumns), "Style", false, typeof(global::ClosedXML.Excel.IXLStyle)), value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeColumns), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLRangeColumns), "Style", false, typeof(global::ClosedXML.Excel.IXLStyle)), value);
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> hook = this.StyleSetIXLStyle;
                 if (hook != null)
                 {
                     hook.Invoke(value);
                     return;
                 }
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "ClosedXML.Excel.IXLRangeColumns.set_Style");
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns>(this, "ClosedXML.Excel.IXLRangeColumns.set_Style");
             }
         }
 
@@ -237,7 +237,7 @@ namespace ClosedXML.Excel.Fakes {
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLRangeColumn>> hook = this.GetEnumerator;
             if (hook != null)
                 return hook.Invoke();
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLRangeColumn>>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "System.Collections.Generic.IEnumerable`1<ClosedXML.Excel.IXLRangeColumn>.GetEnumerator");
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLRangeColumn>>(this, "System.Collections.Generic.IEnumerable`1<ClosedXML.Excel.IXLRangeColumn>.GetEnumerator");
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace ClosedXML.Excel.Fakes {
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> hook = this.GetEnumerator01;
             if (hook != null)
                 return hook.Invoke();
-            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::System.Collections.IEnumerator>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "System.Collections.IEnumerable.GetEnumerator");
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
 
         /// <summary>
@@ -271,7 +271,7 @@ namespace ClosedXML.Excel.Fakes {
                 hook.Invoke();
                 return;
             }
-            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns>((global::ClosedXML.Excel.Fakes.StubIXLRangeColumns)this, "System.IDisposable.Dispose");
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::ClosedXML.Excel.Fakes.StubIXLRangeColumns>(this, "System.IDisposable.Dispose");
         }
     }
 }

@@ -52,7 +52,7 @@ namespace ClosedXML.Excel.Fakes {
             // All three conditions are needed: a test that set StyleGet or StyleSetIXLStyle itself
             // keeps its own handlers, and when the behavior supplies no initial value the property
             // keeps falling through to the behavior on every call.
-            if (this.StyleSetIXLStyle == null && this.StyleGet == null && istubBehavior.TryGetValue<global::ClosedXML.Excel.IXLStyle>((object)this, out value)) {
+            if (this.StyleSetIXLStyle == null && this.StyleGet == null && istubBehavior.TryGetValue<global::ClosedXML.Excel.IXLStyle>(this, out value)) {
                 // One shared holder backs both delegates, so a value written through the setter is
                 // the one the getter returns next, like an auto-property.
                 StubValueHolder<global::ClosedXML.Excel.IXLStyle> stubValueHolder = new StubValueHolder<global::ClosedXML.Excel.IXLStyle>(value);

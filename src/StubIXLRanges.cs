@@ -71,7 +71,7 @@ namespace ClosedXML.Excel.Fakes
                 // lets the observer identify which overload was called, since several overloads
                 // share the name Add.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLCell> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLRanges)this).Add);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, range);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, range);
             }
             
             var call = this.AddIXLCell;
@@ -95,7 +95,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLRangeBase> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLRangeBase>(((ClosedXML.Excel.IXLRanges)this).Add);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, range);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, range);
             }
             
             var call = this.AddIXLRangeBase;
@@ -119,7 +119,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLRanges> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).AddToNamed);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, rangeName);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, rangeName);
             }
             
             var call = this.AddToNamedString;
@@ -146,7 +146,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.XLScope, ClosedXML.Excel.IXLRanges> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.XLScope, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).AddToNamed);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, rangeName, scope);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, rangeName, scope);
             }
             
             var call = this.AddToNamedStringXLScope;
@@ -165,7 +165,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.XLScope, string, ClosedXML.Excel.IXLRanges> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.XLScope, string, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).AddToNamed);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, rangeName, scope, comment);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, rangeName, scope, comment);
             }
             
             var call = this.AddToNamedStringXLScopeString;
@@ -188,7 +188,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLCells> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLRanges)this).Cells);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback);
             }
             
             var call = this.Cells;
@@ -211,7 +211,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLCells> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLRanges)this).CellsUsed);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback);
             }
             
             var call = this.CellsUsed;
@@ -230,7 +230,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLCells> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLRanges)this).CellsUsed);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, includeFormats);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, includeFormats);
             }
             
             var call = this.CellsUsedBoolean;
@@ -253,7 +253,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLClearOptions, ClosedXML.Excel.IXLRanges> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLClearOptions, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).Clear);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, clearOptions);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, clearOptions);
             }
             
             var call = this.ClearXLClearOptions;
@@ -276,7 +276,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLRange, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLRange, bool>(((ClosedXML.Excel.IXLRanges)this).Contains);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, range);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, range);
             }
             
             var call = this.ContainsIXLRange;
@@ -301,7 +301,7 @@ namespace ClosedXML.Excel.Fakes
                     // bound by name through the runtime so the observer still receives a delegate
                     // for it.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(ClosedXML.Excel.IXLRanges), "Count", true, typeof(int));
-                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback);
+                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback);
                 }
                 
             // No handler means the count comes from the instance behaviour. It is unrelated to Add
@@ -327,7 +327,7 @@ namespace ClosedXML.Excel.Fakes
         {
             // Concat adds to the existing map instead of replacing it. Handlers registered earlier
             // for other type arguments stay in place.
-            ___setValueOf1M0s = StubDelegateMap.Concat(___setValueOf1M0s, (Delegate)stub);
+            ___setValueOf1M0s = StubDelegateMap.Concat(___setValueOf1M0s, stub);
         }
         /// <summary>
         /// The type argument is fixed at the call site. Lookup matches the exact delegate type
@@ -339,7 +339,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, ClosedXML.Excel.IXLRanges> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).SetValue<T>);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, value);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, value);
             }
             
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, ClosedXML.Excel.IXLRanges> call;
@@ -367,7 +367,7 @@ namespace ClosedXML.Excel.Fakes
                     // The getter is bound by name, in the same way as Count, so the observer can
                     // record a property read.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>), this, typeof(ClosedXML.Excel.IXLRanges), "Style", true, typeof(ClosedXML.Excel.IXLStyle));
-                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback);
+                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback);
                 }
                 
             var call = this.StyleGet;
@@ -388,7 +388,7 @@ namespace ClosedXML.Excel.Fakes
                     // The final argument, false, selects the setter accessor. The getter binding
                     // above passes true.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLStyle> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLStyle>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLStyle>), this, typeof(ClosedXML.Excel.IXLRanges), "Style", false, typeof(ClosedXML.Excel.IXLStyle));
-                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, value);
+                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, value);
                 }
                 
             // If the test set only StyleGet, the attach step above does nothing. The setter then
@@ -419,7 +419,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerator<ClosedXML.Excel.IXLRange>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerator<ClosedXML.Excel.IXLRange>>(((System.Collections.Generic.IEnumerable<ClosedXML.Excel.IXLRange>)this).GetEnumerator);
-                observer.Enter(typeof(System.Collections.Generic.IEnumerable<ClosedXML.Excel.IXLRange>), (Delegate)callback);
+                observer.Enter(typeof(System.Collections.Generic.IEnumerable<ClosedXML.Excel.IXLRange>), callback);
             }
             
             // The public field GetEnumerator does not conflict with this explicit interface
@@ -444,7 +444,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator>(((System.Collections.IEnumerable)this).GetEnumerator);
-                observer.Enter(typeof(System.Collections.IEnumerable), (Delegate)callback);
+                observer.Enter(typeof(System.Collections.IEnumerable), callback);
             }
             
             // There is no forwarding to the generic handler. Each enumeration path must be stubbed
@@ -469,7 +469,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((IDisposable)this).Dispose);
-                observer.Enter(typeof(IDisposable), (Delegate)callback);
+                observer.Enter(typeof(IDisposable), callback);
             }
             
             // The Dispose field holds a parameterless action and has no effect on how many times
@@ -494,7 +494,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLRange> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLRanges)this).Remove);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, range);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, range);
             }
             
             var call = this.RemoveIXLRange;
@@ -517,7 +517,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((ClosedXML.Excel.IXLRanges)this).Select);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback);
             }
             
             var call = this.Select;
@@ -541,7 +541,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLCellValues, ClosedXML.Excel.IXLRanges> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLCellValues, ClosedXML.Excel.IXLRanges>(((ClosedXML.Excel.IXLRanges)this).SetDataType);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, dataType);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, dataType);
             }
             
             var call = this.SetDataTypeXLCellValues;
@@ -564,7 +564,7 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLDataValidation> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLDataValidation>(((ClosedXML.Excel.IXLRanges)this).SetDataValidation);
-                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback);
+                observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback);
             }
             
             var call = this.SetDataValidation;
@@ -589,7 +589,7 @@ namespace ClosedXML.Excel.Fakes
                     // The property setter is bound by name, and false selects the set accessor, so
                     // the observer can record the assigned value.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(ClosedXML.Excel.IXLRanges), "Value", false, typeof(object));
-                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), (Delegate)callback, value);
+                    observer.Enter(typeof(ClosedXML.Excel.IXLRanges), callback, value);
                 }
                 
             // The value arrives as object. Boxed value types reach the handler boxed, and null is

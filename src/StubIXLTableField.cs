@@ -68,7 +68,7 @@ namespace ClosedXML.Excel.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string backingField;
-            if (((object)this.NameSetString == null && (object)this.NameGet == null && (behavior.TryGetValue<string>((object)this, out backingField))))
+            if (((object)this.NameSetString == null && (object)this.NameGet == null && (behavior.TryGetValue<string>(this, out backingField))))
             {
                 StubValueHolder<string> valueHolder = new StubValueHolder<string>(backingField);
                 this.NameGet = valueHolder.GetGetter();
@@ -82,7 +82,7 @@ namespace ClosedXML.Excel.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string backingField;
-            if (((object)this.TotalsRowFormulaA1SetString == null && (object)this.TotalsRowFormulaA1Get == null && (behavior.TryGetValue<string>((object)this, out backingField))))
+            if (((object)this.TotalsRowFormulaA1SetString == null && (object)this.TotalsRowFormulaA1Get == null && (behavior.TryGetValue<string>(this, out backingField))))
             {
                 StubValueHolder<string> valueHolder = new StubValueHolder<string>(backingField);
                 this.TotalsRowFormulaA1Get = valueHolder.GetGetter();
@@ -96,7 +96,7 @@ namespace ClosedXML.Excel.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string backingField;
-            if (((object)this.TotalsRowFormulaR1C1SetString == null && (object)this.TotalsRowFormulaR1C1Get == null && (behavior.TryGetValue<string>((object)this, out backingField))))
+            if (((object)this.TotalsRowFormulaR1C1SetString == null && (object)this.TotalsRowFormulaR1C1Get == null && (behavior.TryGetValue<string>(this, out backingField))))
             {
                 StubValueHolder<string> valueHolder = new StubValueHolder<string>(backingField);
                 this.TotalsRowFormulaR1C1Get = valueHolder.GetGetter();
@@ -110,7 +110,7 @@ namespace ClosedXML.Excel.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::ClosedXML.Excel.XLTotalsRowFunction backingField;
-            if (((object)this.TotalsRowFunctionSetXLTotalsRowFunction == null && (object)this.TotalsRowFunctionGet == null && (behavior.TryGetValue<global::ClosedXML.Excel.XLTotalsRowFunction>((object)this, out backingField))))
+            if (((object)this.TotalsRowFunctionSetXLTotalsRowFunction == null && (object)this.TotalsRowFunctionGet == null && (behavior.TryGetValue<global::ClosedXML.Excel.XLTotalsRowFunction>(this, out backingField))))
             {
                 StubValueHolder<global::ClosedXML.Excel.XLTotalsRowFunction> valueHolder = new StubValueHolder<global::ClosedXML.Excel.XLTotalsRowFunction>(backingField);
                 this.TotalsRowFunctionGet = valueHolder.GetGetter();
@@ -124,7 +124,7 @@ namespace ClosedXML.Excel.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string backingField;
-            if (((object)this.TotalsRowLabelSetString == null && (object)this.TotalsRowLabelGet == null && (behavior.TryGetValue<string>((object)this, out backingField))))
+            if (((object)this.TotalsRowLabelSetString == null && (object)this.TotalsRowLabelGet == null && (behavior.TryGetValue<string>(this, out backingField))))
             {
                 StubValueHolder<string> valueHolder = new StubValueHolder<string>(backingField);
                 this.TotalsRowLabelGet = valueHolder.GetGetter();
@@ -141,8 +141,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<int> callback = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLTableField), "Index", true, typeof(int));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback);
+                    FakesDelegates.Func<int> callback = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLTableField), "Index", true, typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), callback);
                 }
                 FakesDelegates.Func<int> stub = this.IndexGet;
                 if ((object)stub != null)
@@ -163,8 +163,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "Name", true, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "Name", true, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), callback);
                 }
                 FakesDelegates.Func<string> stub = this.NameGet;
                 if ((object)stub != null)
@@ -181,8 +181,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "Name", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "Name", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), callback, value);
                 }
                 FakesDelegates.Action<string> stub = this.NameSetString;
                 if ((object)stub != null)
@@ -204,8 +204,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaA1", true, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaA1", true, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), callback);
                 }
                 FakesDelegates.Func<string> stub = this.TotalsRowFormulaA1Get;
                 if ((object)stub != null)
@@ -222,8 +222,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaA1", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaA1", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), callback, value);
                 }
                 FakesDelegates.Action<string> stub = this.TotalsRowFormulaA1SetString;
                 if ((object)stub != null)
@@ -245,8 +245,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaR1C1", true, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaR1C1", true, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), callback);
                 }
                 FakesDelegates.Func<string> stub = this.TotalsRowFormulaR1C1Get;
                 if ((object)stub != null)
@@ -263,8 +263,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaR1C1", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFormulaR1C1", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), callback, value);
                 }
                 FakesDelegates.Action<string> stub = this.TotalsRowFormulaR1C1SetString;
                 if ((object)stub != null)
@@ -286,8 +286,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction> callback = (FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFunction", true, typeof(global::ClosedXML.Excel.XLTotalsRowFunction));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback);
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction> callback = (FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFunction", true, typeof(global::ClosedXML.Excel.XLTotalsRowFunction));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), callback);
                 }
                 FakesDelegates.Func<global::ClosedXML.Excel.XLTotalsRowFunction> stub = this.TotalsRowFunctionGet;
                 if ((object)stub != null)
@@ -304,8 +304,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction> callback = (FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFunction", false, typeof(global::ClosedXML.Excel.XLTotalsRowFunction));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction> callback = (FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowFunction", false, typeof(global::ClosedXML.Excel.XLTotalsRowFunction));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLTotalsRowFunction> stub = this.TotalsRowFunctionSetXLTotalsRowFunction;
                 if ((object)stub != null)
@@ -327,8 +327,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowLabel", true, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowLabel", true, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), callback);
                 }
                 FakesDelegates.Func<string> stub = this.TotalsRowLabelGet;
                 if ((object)stub != null)
@@ -345,8 +345,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowLabel", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), (Delegate)callback, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLTableField), "TotalsRowLabel", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableField), callback, value);
                 }
                 FakesDelegates.Action<string> stub = this.TotalsRowLabelSetString;
                 if ((object)stub != null)

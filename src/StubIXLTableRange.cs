@@ -1276,7 +1276,7 @@ namespace ClosedXML.Excel.Fakes
                 var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRange), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLSortElements>), this, typeof(global::ClosedXML.Excel.IXLRange), "SortColumns", true, typeof(global::ClosedXML.Excel.IXLSortElements)));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRange), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLSortElements>), this, typeof(global::ClosedXML.Excel.IXLRange), "SortColumns", true, typeof(global::ClosedXML.Excel.IXLSortElements)));
                 var del = this.SortColumnsGet;
                 if (del != null)
                     return del();
@@ -1293,7 +1293,7 @@ namespace ClosedXML.Excel.Fakes
                 var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRange), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLSortElements>), this, typeof(global::ClosedXML.Excel.IXLRange), "SortRows", true, typeof(global::ClosedXML.Excel.IXLSortElements)));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRange), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLSortElements>), this, typeof(global::ClosedXML.Excel.IXLRange), "SortRows", true, typeof(global::ClosedXML.Excel.IXLSortElements)));
                 var del = this.SortRowsGet;
                 if (del != null)
                     return del();
@@ -1340,7 +1340,7 @@ namespace ClosedXML.Excel.Fakes
                 // The Table getter reports under IXLTableRange, not IXLRange, because it is
                 // declared on the table-range interface.
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableRange), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLTable>), this, typeof(global::ClosedXML.Excel.IXLTableRange), "Table", true, typeof(global::ClosedXML.Excel.IXLTable)));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLTableRange), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLTable>), this, typeof(global::ClosedXML.Excel.IXLTableRange), "Table", true, typeof(global::ClosedXML.Excel.IXLTable)));
                 var del = this.TableGet;
                 if (del != null)
                     return del();
@@ -1822,7 +1822,7 @@ namespace ClosedXML.Excel.Fakes
                 // BindProperty builds a delegate for the setter here, since false selects the
                 // setter. The assigned value goes to the observer as the call's argument.
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "DataType", false, typeof(global::ClosedXML.Excel.XLCellValues)), (object)value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "DataType", false, typeof(global::ClosedXML.Excel.XLCellValues)), (object)value);
                 // Without a delegate, setting DataType goes to VoidResult and no value is stored.
                 // A later read cannot see it, because this stub declares no DataType getter.
                 var del = this.DataTypeSetXLCellValues;
@@ -1920,7 +1920,7 @@ namespace ClosedXML.Excel.Fakes
                 var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "FormulaA1", false, typeof(string)), (object)value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "FormulaA1", false, typeof(string)), (object)value);
                 // Setting FormulaA1 stores nothing unless a delegate is assigned. It is only
                 // forwarded or passed to the default behaviour.
                 var del = this.FormulaA1SetString;
@@ -1939,7 +1939,7 @@ namespace ClosedXML.Excel.Fakes
                 var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "FormulaR1C1", false, typeof(string)), (object)value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "FormulaR1C1", false, typeof(string)), (object)value);
                 // FormulaR1C1 has the same rule as FormulaA1: without a delegate the value goes
                 // only to the default behaviour.
                 var del = this.FormulaR1C1SetString;
@@ -1958,7 +1958,7 @@ namespace ClosedXML.Excel.Fakes
                 var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Hyperlinks", true, typeof(global::ClosedXML.Excel.IXLHyperlinks)));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Hyperlinks", true, typeof(global::ClosedXML.Excel.IXLHyperlinks)));
                 // Hyperlinks has no backing field, so its value comes from HyperlinksGet or the
                 // default behaviour.
                 var del = this.HyperlinksGet;
@@ -2136,7 +2136,7 @@ namespace ClosedXML.Excel.Fakes
                 var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "RangeAddress", true, typeof(global::ClosedXML.Excel.IXLRangeAddress)));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "RangeAddress", true, typeof(global::ClosedXML.Excel.IXLRangeAddress)));
                 // RangeAddress has no backing field either, so an unset stub gets whatever the
                 // instance behaviour returns.
                 var del = this.RangeAddressGet;
@@ -2222,7 +2222,7 @@ namespace ClosedXML.Excel.Fakes
                 var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "ShareString", false, typeof(bool)), (object)value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "ShareString", false, typeof(bool)), (object)value);
                 // ShareString is set only. Without a delegate, the value is not kept anywhere in
                 // this stub.
                 var del = this.ShareStringSetBoolean;
@@ -2245,7 +2245,7 @@ namespace ClosedXML.Excel.Fakes
                 var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Style", true, typeof(global::ClosedXML.Excel.IXLStyle)));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Style", true, typeof(global::ClosedXML.Excel.IXLStyle)));
                 // A delegate assigned by the test, or one attached from the backing field above,
                 // is used first. The behaviour result applies only when neither exists.
                 var del = this.StyleGet;
@@ -2261,7 +2261,7 @@ namespace ClosedXML.Excel.Fakes
                 var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Style", false, typeof(global::ClosedXML.Excel.IXLStyle)), (object)value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Style", false, typeof(global::ClosedXML.Excel.IXLStyle)), (object)value);
                 var del = this.StyleSetIXLStyle;
                 if (del != null)
                     del(value);
@@ -2312,7 +2312,7 @@ namespace ClosedXML.Excel.Fakes
                 // The value is passed on as is, with no cast, because the property is already
                 // typed as object.
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Value", false, typeof(object)), value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Value", false, typeof(object)), value);
                 // Value is set only here. A test that needs to see the assigned value must set
                 // ValueSetObject.
                 var del = this.ValueSetObject;
@@ -2331,7 +2331,7 @@ namespace ClosedXML.Excel.Fakes
                 var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), (System.Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Worksheet", true, typeof(global::ClosedXML.Excel.IXLWorksheet)));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Worksheet", true, typeof(global::ClosedXML.Excel.IXLWorksheet)));
                 // Worksheet has no backing field. Without WorksheetGet, the default behaviour
                 // supplies the result.
                 var del = this.WorksheetGet;

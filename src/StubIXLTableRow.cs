@@ -1191,7 +1191,7 @@ namespace ClosedXML.Excel.Fakes {
 				// Properties have no method group to pass, so a delegate for the accessor is bound
 				// by name. The false argument selects the setter.
 				if (observer != null)
-					observer.Enter(typeof(IXLRangeBase), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<XLCellValues>), this, typeof(IXLRangeBase), "DataType", false, typeof(XLCellValues)), value);
+					observer.Enter(typeof(IXLRangeBase), StubRuntime.BindProperty(typeof(FakesDelegates.Action<XLCellValues>), this, typeof(IXLRangeBase), "DataType", false, typeof(XLCellValues)), value);
 				var stub = this.DataTypeSetXLCellValues;
 				if (stub != null) {
 					stub(value);
@@ -1206,7 +1206,7 @@ namespace ClosedXML.Excel.Fakes {
 			set {
 				var observer = this.InstanceObserver;
 				if (observer != null)
-					observer.Enter(typeof(IXLRangeBase), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLRangeBase), "FormulaA1", false, typeof(string)), value);
+					observer.Enter(typeof(IXLRangeBase), StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLRangeBase), "FormulaA1", false, typeof(string)), value);
 				var stub = this.FormulaA1SetString;
 				if (stub != null) {
 					stub(value);
@@ -1220,7 +1220,7 @@ namespace ClosedXML.Excel.Fakes {
 			set {
 				var observer = this.InstanceObserver;
 				if (observer != null)
-					observer.Enter(typeof(IXLRangeBase), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLRangeBase), "FormulaR1C1", false, typeof(string)), value);
+					observer.Enter(typeof(IXLRangeBase), StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLRangeBase), "FormulaR1C1", false, typeof(string)), value);
 				var stub = this.FormulaR1C1SetString;
 				if (stub != null) {
 					stub(value);
@@ -1234,7 +1234,7 @@ namespace ClosedXML.Excel.Fakes {
 			get {
 				var observer = this.InstanceObserver;
 				if (observer != null)
-					observer.Enter(typeof(IXLRangeBase), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLHyperlinks>), this, typeof(IXLRangeBase), "Hyperlinks", true, typeof(IXLHyperlinks)));
+					observer.Enter(typeof(IXLRangeBase), StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLHyperlinks>), this, typeof(IXLRangeBase), "Hyperlinks", true, typeof(IXLHyperlinks)));
 				var stub = this.HyperlinksGet;
 				if (stub != null)
 					return stub();
@@ -1251,7 +1251,7 @@ namespace ClosedXML.Excel.Fakes {
 			get {
 				var observer = this.InstanceObserver;
 				if (observer != null)
-					observer.Enter(typeof(IXLRangeBase), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLRangeAddress>), this, typeof(IXLRangeBase), "RangeAddress", true, typeof(IXLRangeAddress)));
+					observer.Enter(typeof(IXLRangeBase), StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLRangeAddress>), this, typeof(IXLRangeBase), "RangeAddress", true, typeof(IXLRangeAddress)));
 				var stub = this.RangeAddressGet;
 				if (stub != null)
 					return stub();
@@ -1275,7 +1275,7 @@ namespace ClosedXML.Excel.Fakes {
 			set {
 				var observer = this.InstanceObserver;
 				if (observer != null)
-					observer.Enter(typeof(IXLRangeBase), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLRangeBase), "ShareString", false, typeof(bool)), value);
+					observer.Enter(typeof(IXLRangeBase), StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLRangeBase), "ShareString", false, typeof(bool)), value);
 				var stub = this.ShareStringSetBoolean;
 				if (stub != null) {
 					stub(value);
@@ -1292,7 +1292,7 @@ namespace ClosedXML.Excel.Fakes {
 				this.AttachBackingFieldToStyle();
 				var observer = this.InstanceObserver;
 				if (observer != null)
-					observer.Enter(typeof(IXLRangeBase), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLStyle>), this, typeof(IXLRangeBase), "Style", true, typeof(IXLStyle)));
+					observer.Enter(typeof(IXLRangeBase), StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLStyle>), this, typeof(IXLRangeBase), "Style", true, typeof(IXLStyle)));
 				// After the stored field is attached, this holds the holder's getter, so a read
 				// returns the last written style.
 				var stub = this.StyleGet;
@@ -1306,7 +1306,7 @@ namespace ClosedXML.Excel.Fakes {
 				this.AttachBackingFieldToStyle();
 				var observer = this.InstanceObserver;
 				if (observer != null)
-					observer.Enter(typeof(IXLRangeBase), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IXLStyle>), this, typeof(IXLRangeBase), "Style", false, typeof(IXLStyle)), value);
+					observer.Enter(typeof(IXLRangeBase), StubRuntime.BindProperty(typeof(FakesDelegates.Action<IXLStyle>), this, typeof(IXLRangeBase), "Style", false, typeof(IXLStyle)), value);
 				// After the stored field is attached, this holds the holder's setter, and the
 				// value is kept instead of being passed to the instance behaviour.
 				var stub = this.StyleSetIXLStyle;
@@ -1344,7 +1344,7 @@ namespace ClosedXML.Excel.Fakes {
 			set {
 				var observer = this.InstanceObserver;
 				if (observer != null)
-					observer.Enter(typeof(IXLRangeBase), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IXLRangeBase), "Value", false, typeof(object)), value);
+					observer.Enter(typeof(IXLRangeBase), StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IXLRangeBase), "Value", false, typeof(object)), value);
 				var stub = this.ValueSetObject;
 				if (stub != null) {
 					stub(value);
@@ -1362,7 +1362,7 @@ namespace ClosedXML.Excel.Fakes {
 			get {
 				var observer = this.InstanceObserver;
 				if (observer != null)
-					observer.Enter(typeof(IXLRangeBase), (Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLWorksheet>), this, typeof(IXLRangeBase), "Worksheet", true, typeof(IXLWorksheet)));
+					observer.Enter(typeof(IXLRangeBase), StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLWorksheet>), this, typeof(IXLRangeBase), "Worksheet", true, typeof(IXLWorksheet)));
 				var stub = this.WorksheetGet;
 				if (stub != null)
 					return stub();
