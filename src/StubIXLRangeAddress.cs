@@ -145,7 +145,7 @@ namespace ClosedXML.Excel.Fakes
         {
             // The observer is told of the call before the delegate or fallback runs, so the call
             // is recorded even when either of them throws.
-            IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Delegate callback = new FakesDelegates.Func<string>(((IXLRangeAddress)this).ToStringFixed);
@@ -156,7 +156,7 @@ namespace ClosedXML.Excel.Fakes
             var func = ToStringFixed;
             if (func != null)
                 return func();
-            var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // This is reached only when no delegate is set. What happens here (a default value, an
             // exception or a stored value) depends on the configured behaviour.
             return behavior.Result<StubIXLRangeAddress, string>(this, "ClosedXML.Excel.IXLRangeAddress.ToStringFixed");
@@ -167,7 +167,7 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         string IXLRangeAddress.ToStringFixed(XLReferenceStyle referenceStyle)
         {
-            IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Delegate callback = new FakesDelegates.Func<XLReferenceStyle, string>(((IXLRangeAddress)this).ToStringFixed);
@@ -176,7 +176,7 @@ namespace ClosedXML.Excel.Fakes
             var func = ToStringFixedXLReferenceStyle;
             if (func != null)
                 return func(referenceStyle);
-            var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // All three ToStringFixed overloads pass the same name to the behaviour. A behaviour
             // keyed by this name therefore cannot tell the overloads apart.
             return behavior.Result<StubIXLRangeAddress, string>(this, "ClosedXML.Excel.IXLRangeAddress.ToStringFixed");
@@ -187,7 +187,7 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         string IXLRangeAddress.ToStringFixed(XLReferenceStyle referenceStyle, bool includeSheet)
         {
-            IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Delegate callback = new FakesDelegates.Func<XLReferenceStyle, bool, string>(((IXLRangeAddress)this).ToStringFixed);
@@ -196,7 +196,7 @@ namespace ClosedXML.Excel.Fakes
             var func = ToStringFixedXLReferenceStyleBoolean;
             if (func != null)
                 return func(referenceStyle, includeSheet);
-            var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // Same name as the other ToStringFixed overloads. Only the delegate fields separate
             // them.
             return behavior.Result<StubIXLRangeAddress, string>(this, "ClosedXML.Excel.IXLRangeAddress.ToStringFixed");
@@ -207,7 +207,7 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         string IXLRangeAddress.ToStringRelative()
         {
-            IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Delegate callback = new FakesDelegates.Func<string>(((IXLRangeAddress)this).ToStringRelative);
@@ -216,7 +216,7 @@ namespace ClosedXML.Excel.Fakes
             var func = ToStringRelative;
             if (func != null)
                 return func();
-            var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             return behavior.Result<StubIXLRangeAddress, string>(this, "ClosedXML.Excel.IXLRangeAddress.ToStringRelative");
         }
         
@@ -225,7 +225,7 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         string IXLRangeAddress.ToStringRelative(bool includeSheet)
         {
-            IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Delegate callback = new FakesDelegates.Func<bool, string>(((IXLRangeAddress)this).ToStringRelative);
@@ -234,7 +234,7 @@ namespace ClosedXML.Excel.Fakes
             var func = ToStringRelativeBoolean;
             if (func != null)
                 return func(includeSheet);
-            var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // Both ToStringRelative overloads share this name when falling back to the behaviour.
             return behavior.Result<StubIXLRangeAddress, string>(this, "ClosedXML.Excel.IXLRangeAddress.ToStringRelative");
         }
@@ -251,7 +251,7 @@ namespace ClosedXML.Excel.Fakes
                 // supplies a value. After the first attach, both delegates are non-null and later
                 // calls leave them alone.
                 AttachBackingFieldToFirstAddress();
-                IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // The true flag binds the getter of FirstAddress, so the observer records a
@@ -262,7 +262,7 @@ namespace ClosedXML.Excel.Fakes
                 var func = FirstAddressGet;
                 if (func != null)
                     return func();
-                var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 return behavior.Result<StubIXLRangeAddress, IXLAddress>(this, "ClosedXML.Excel.IXLRangeAddress.get_FirstAddress");
             }
             
@@ -271,7 +271,7 @@ namespace ClosedXML.Excel.Fakes
                 // Attaching here as well means a set made before any get goes into the same holder
                 // that the getter later reads.
                 AttachBackingFieldToFirstAddress();
-                IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // The false flag binds the setter. The assigned value is passed on to the
@@ -287,7 +287,7 @@ namespace ClosedXML.Excel.Fakes
                     func(value);
                     return;
                 }
-                var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 // A setter has no result, so the behaviour is asked only to act on the call. This
                 // can do nothing or can throw, depending on the behaviour.
                 behavior.VoidResult<StubIXLRangeAddress>(this, "ClosedXML.Excel.IXLRangeAddress.set_FirstAddress");
@@ -302,7 +302,7 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 AttachBackingFieldToIsInvalid();
-                IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // The true flag binds the getter of IsInvalid for the observer.
@@ -312,7 +312,7 @@ namespace ClosedXML.Excel.Fakes
                 var func = IsInvalidGet;
                 if (func != null)
                     return func();
-                var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 // Reached only when no IsInvalidGet was set and attaching found no behaviour
                 // value.
                 return behavior.Result<StubIXLRangeAddress, bool>(this, "ClosedXML.Excel.IXLRangeAddress.get_IsInvalid");
@@ -321,7 +321,7 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 AttachBackingFieldToIsInvalid();
-                IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // The false flag binds the setter of IsInvalid, and the observer receives the
@@ -336,7 +336,7 @@ namespace ClosedXML.Excel.Fakes
                     func(value);
                     return;
                 }
-                var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubIXLRangeAddress>(this, "ClosedXML.Excel.IXLRangeAddress.set_IsInvalid");
             }
         }
@@ -349,7 +349,7 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 AttachBackingFieldToLastAddress();
-                IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // The true flag binds the getter of LastAddress for the observer.
@@ -359,14 +359,14 @@ namespace ClosedXML.Excel.Fakes
                 var func = LastAddressGet;
                 if (func != null)
                     return func();
-                var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 return behavior.Result<StubIXLRangeAddress, IXLAddress>(this, "ClosedXML.Excel.IXLRangeAddress.get_LastAddress");
             }
             
             set
             {
                 AttachBackingFieldToLastAddress();
-                IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // The false flag binds the setter of LastAddress, and the observer receives
@@ -381,7 +381,7 @@ namespace ClosedXML.Excel.Fakes
                     func(value);
                     return;
                 }
-                var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubIXLRangeAddress>(this, "ClosedXML.Excel.IXLRangeAddress.set_LastAddress");
             }
         }
@@ -395,7 +395,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 // Worksheet is read-only on this stub and has no attach step, so it has no backing
                 // field. Without WorksheetGet, every read goes to the behaviour.
-                IStubObserver observer = ((StubBase<IXLRangeAddress>)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Delegate getter = (FakesDelegates.Func<IXLWorksheet>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLWorksheet>), this, typeof(IXLRangeAddress), "Worksheet", true, typeof(IXLWorksheet));
@@ -404,7 +404,7 @@ namespace ClosedXML.Excel.Fakes
                 var func = WorksheetGet;
                 if (func != null)
                     return func();
-                var behavior = ((StubBase<IXLRangeAddress>)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 // With no delegate, the owning sheet comes only from the instance behaviour.
                 return behavior.Result<StubIXLRangeAddress, IXLWorksheet>(this, "ClosedXML.Excel.IXLRangeAddress.get_Worksheet");
             }
