@@ -226,8 +226,8 @@ namespace ClosedXML.Excel.Fakes
                 // The delegate handed to the observer is bound to the explicit interface member,
                 // not to the public field of the same name. The recorded call therefore identifies
                 // the IXLRangeBase method itself, and it works whether or not the field is set.
-                FakesDelegates.Func<IXLConditionalFormat> action = new FakesDelegates.Func<IXLConditionalFormat>(((IXLRangeBase)this).AddConditionalFormat);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<IXLConditionalFormat> callback = new FakesDelegates.Func<IXLConditionalFormat>(((IXLRangeBase)this).AddConditionalFormat);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             // The field is read once into a local, and only that copy is checked and invoked. If
             // another thread clears the field in between, the call still cannot hit a null
@@ -247,8 +247,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<string, IXLRange> action = new FakesDelegates.Func<string, IXLRange>(((IXLRangeBase)this).AddToNamed);
-                observer.Enter(typeof(IXLRangeBase), action, rangeName);
+                FakesDelegates.Func<string, IXLRange> callback = new FakesDelegates.Func<string, IXLRange>(((IXLRangeBase)this).AddToNamed);
+                observer.Enter(typeof(IXLRangeBase), callback, rangeName);
             }
             FakesDelegates.Func<string, IXLRange> func = AddToNamedString;
             if (func != null)
@@ -266,8 +266,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<string, XLScope, IXLRange> action = new FakesDelegates.Func<string, XLScope, IXLRange>(((IXLRangeBase)this).AddToNamed);
-                observer.Enter(typeof(IXLRangeBase), action, rangeName, scope);
+                FakesDelegates.Func<string, XLScope, IXLRange> callback = new FakesDelegates.Func<string, XLScope, IXLRange>(((IXLRangeBase)this).AddToNamed);
+                observer.Enter(typeof(IXLRangeBase), callback, rangeName, scope);
             }
             FakesDelegates.Func<string, XLScope, IXLRange> func = AddToNamedStringXLScope;
             if (func != null)
@@ -282,8 +282,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<string, XLScope, string, IXLRange> action = new FakesDelegates.Func<string, XLScope, string, IXLRange>(((IXLRangeBase)this).AddToNamed);
-                observer.Enter(typeof(IXLRangeBase), action, rangeName, scope, comment);
+                FakesDelegates.Func<string, XLScope, string, IXLRange> callback = new FakesDelegates.Func<string, XLScope, string, IXLRange>(((IXLRangeBase)this).AddToNamed);
+                observer.Enter(typeof(IXLRangeBase), callback, rangeName, scope, comment);
             }
             FakesDelegates.Func<string, XLScope, string, IXLRange> func = AddToNamedStringXLScopeString;
             if (func != null)
@@ -298,8 +298,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLRange> action = new FakesDelegates.Func<IXLRange>(((IXLRangeBase)this).AsRange);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<IXLRange> callback = new FakesDelegates.Func<IXLRange>(((IXLRangeBase)this).AsRange);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<IXLRange> func = AsRange;
             if (func != null)
@@ -314,8 +314,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLCells> action = new FakesDelegates.Func<IXLCells>(((IXLRangeBase)this).Cells);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<IXLCells> callback = new FakesDelegates.Func<IXLCells>(((IXLRangeBase)this).Cells);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<IXLCells> func = Cells;
             if (func != null)
@@ -333,8 +333,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<string, IXLCells> action = new FakesDelegates.Func<string, IXLCells>(((IXLRangeBase)this).Cells);
-                observer.Enter(typeof(IXLRangeBase), action, cells);
+                FakesDelegates.Func<string, IXLCells> callback = new FakesDelegates.Func<string, IXLCells>(((IXLRangeBase)this).Cells);
+                observer.Enter(typeof(IXLRangeBase), callback, cells);
             }
             FakesDelegates.Func<string, IXLCells> func = CellsString;
             if (func != null)
@@ -351,8 +351,8 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The predicate is passed on to the observer and the stub unchanged and is never
                 // invoked here. Whether it runs depends entirely on the test's delegate.
-                FakesDelegates.Func<Func<IXLCell, bool>, IXLCells> action = new FakesDelegates.Func<Func<IXLCell, bool>, IXLCells>(((IXLRangeBase)this).Cells);
-                observer.Enter(typeof(IXLRangeBase), action, predicate);
+                FakesDelegates.Func<Func<IXLCell, bool>, IXLCells> callback = new FakesDelegates.Func<Func<IXLCell, bool>, IXLCells>(((IXLRangeBase)this).Cells);
+                observer.Enter(typeof(IXLRangeBase), callback, predicate);
             }
             FakesDelegates.Func<Func<IXLCell, bool>, IXLCells> func = CellsFuncOfIXLCellBoolean;
             if (func != null)
@@ -367,8 +367,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLCells> action = new FakesDelegates.Func<bool, IXLCells>(((IXLRangeBase)this).Cells);
-                observer.Enter(typeof(IXLRangeBase), action, usedCellsOnly);
+                FakesDelegates.Func<bool, IXLCells> callback = new FakesDelegates.Func<bool, IXLCells>(((IXLRangeBase)this).Cells);
+                observer.Enter(typeof(IXLRangeBase), callback, usedCellsOnly);
             }
             FakesDelegates.Func<bool, IXLCells> func = CellsBoolean;
             if (func != null)
@@ -383,8 +383,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool, bool, IXLCells> action = new FakesDelegates.Func<bool, bool, IXLCells>(((IXLRangeBase)this).Cells);
-                observer.Enter(typeof(IXLRangeBase), action, usedCellsOnly, includeFormats);
+                FakesDelegates.Func<bool, bool, IXLCells> callback = new FakesDelegates.Func<bool, bool, IXLCells>(((IXLRangeBase)this).Cells);
+                observer.Enter(typeof(IXLRangeBase), callback, usedCellsOnly, includeFormats);
             }
             FakesDelegates.Func<bool, bool, IXLCells> func = CellsBooleanBoolean;
             if (func != null)
@@ -399,8 +399,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLCells> action = new FakesDelegates.Func<IXLCells>(((IXLRangeBase)this).CellsUsed);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<IXLCells> callback = new FakesDelegates.Func<IXLCells>(((IXLRangeBase)this).CellsUsed);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<IXLCells> func = CellsUsed;
             if (func != null)
@@ -416,8 +416,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLCells> action = new FakesDelegates.Func<bool, IXLCells>(((IXLRangeBase)this).CellsUsed);
-                observer.Enter(typeof(IXLRangeBase), action, includeFormats);
+                FakesDelegates.Func<bool, IXLCells> callback = new FakesDelegates.Func<bool, IXLCells>(((IXLRangeBase)this).CellsUsed);
+                observer.Enter(typeof(IXLRangeBase), callback, includeFormats);
             }
             FakesDelegates.Func<bool, IXLCells> func = CellsUsedBoolean;
             if (func != null)
@@ -432,8 +432,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<Func<IXLCell, bool>, IXLCells> action = new FakesDelegates.Func<Func<IXLCell, bool>, IXLCells>(((IXLRangeBase)this).CellsUsed);
-                observer.Enter(typeof(IXLRangeBase), action, predicate);
+                FakesDelegates.Func<Func<IXLCell, bool>, IXLCells> callback = new FakesDelegates.Func<Func<IXLCell, bool>, IXLCells>(((IXLRangeBase)this).CellsUsed);
+                observer.Enter(typeof(IXLRangeBase), callback, predicate);
             }
             FakesDelegates.Func<Func<IXLCell, bool>, IXLCells> func = CellsUsedFuncOfIXLCellBoolean;
             if (func != null)
@@ -448,8 +448,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCells> action = new FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCells>(((IXLRangeBase)this).CellsUsed);
-                observer.Enter(typeof(IXLRangeBase), action, includeFormats, predicate);
+                FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCells> callback = new FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCells>(((IXLRangeBase)this).CellsUsed);
+                observer.Enter(typeof(IXLRangeBase), callback, includeFormats, predicate);
             }
             FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCells> func = CellsUsedBooleanFuncOfIXLCellBoolean;
             if (func != null)
@@ -464,8 +464,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<XLClearOptions, IXLRangeBase> action = new FakesDelegates.Func<XLClearOptions, IXLRangeBase>(((IXLRangeBase)this).Clear);
-                observer.Enter(typeof(IXLRangeBase), action, clearOptions);
+                FakesDelegates.Func<XLClearOptions, IXLRangeBase> callback = new FakesDelegates.Func<XLClearOptions, IXLRangeBase>(((IXLRangeBase)this).Clear);
+                observer.Enter(typeof(IXLRangeBase), callback, clearOptions);
             }
             FakesDelegates.Func<XLClearOptions, IXLRangeBase> func = ClearXLClearOptions;
             if (func != null)
@@ -482,8 +482,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLCell, bool> action = new FakesDelegates.Func<IXLCell, bool>(((IXLRangeBase)this).Contains);
-                observer.Enter(typeof(IXLRangeBase), action, cell);
+                FakesDelegates.Func<IXLCell, bool> callback = new FakesDelegates.Func<IXLCell, bool>(((IXLRangeBase)this).Contains);
+                observer.Enter(typeof(IXLRangeBase), callback, cell);
             }
             FakesDelegates.Func<IXLCell, bool> func = ContainsIXLCell;
             if (func != null)
@@ -501,8 +501,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLRangeBase, bool> action = new FakesDelegates.Func<IXLRangeBase, bool>(((IXLRangeBase)this).Contains);
-                observer.Enter(typeof(IXLRangeBase), action, range);
+                FakesDelegates.Func<IXLRangeBase, bool> callback = new FakesDelegates.Func<IXLRangeBase, bool>(((IXLRangeBase)this).Contains);
+                observer.Enter(typeof(IXLRangeBase), callback, range);
             }
             FakesDelegates.Func<IXLRangeBase, bool> func = ContainsIXLRangeBase;
             if (func != null)
@@ -517,8 +517,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<string, bool> action = new FakesDelegates.Func<string, bool>(((IXLRangeBase)this).Contains);
-                observer.Enter(typeof(IXLRangeBase), action, rangeAddress);
+                FakesDelegates.Func<string, bool> callback = new FakesDelegates.Func<string, bool>(((IXLRangeBase)this).Contains);
+                observer.Enter(typeof(IXLRangeBase), callback, rangeAddress);
             }
             FakesDelegates.Func<string, bool> func = ContainsString;
             if (func != null)
@@ -533,8 +533,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLCell, IXLPivotTable> action = new FakesDelegates.Func<IXLCell, IXLPivotTable>(((IXLRangeBase)this).CreatePivotTable);
-                observer.Enter(typeof(IXLRangeBase), action, targetCell);
+                FakesDelegates.Func<IXLCell, IXLPivotTable> callback = new FakesDelegates.Func<IXLCell, IXLPivotTable>(((IXLRangeBase)this).CreatePivotTable);
+                observer.Enter(typeof(IXLRangeBase), callback, targetCell);
             }
             FakesDelegates.Func<IXLCell, IXLPivotTable> func = CreatePivotTableIXLCell;
             if (func != null)
@@ -549,8 +549,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLCell, string, IXLPivotTable> action = new FakesDelegates.Func<IXLCell, string, IXLPivotTable>(((IXLRangeBase)this).CreatePivotTable);
-                observer.Enter(typeof(IXLRangeBase), action, targetCell, name);
+                FakesDelegates.Func<IXLCell, string, IXLPivotTable> callback = new FakesDelegates.Func<IXLCell, string, IXLPivotTable>(((IXLRangeBase)this).CreatePivotTable);
+                observer.Enter(typeof(IXLRangeBase), callback, targetCell, name);
             }
             FakesDelegates.Func<IXLCell, string, IXLPivotTable> func = CreatePivotTableIXLCellString;
             if (func != null)
@@ -565,15 +565,15 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action action = new FakesDelegates.Action(((IXLRangeBase)this).DeleteComments);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Action callback = new FakesDelegates.Action(((IXLRangeBase)this).DeleteComments);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             // Void members have no result to return. When no delegate is set, they still hand the
             // call to the behaviour through VoidResult, so a behaviour that throws on unstubbed
             // calls also catches these.
-            FakesDelegates.Action action1 = DeleteComments;
-            if (action1 != null)
-                action1();
+            FakesDelegates.Action stub = DeleteComments;
+            if (stub != null)
+                stub();
             else
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.DeleteComments");
         }
@@ -585,8 +585,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLCell> action = new FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).FirstCell);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<IXLCell> callback = new FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).FirstCell);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<IXLCell> func = FirstCell;
             if (func != null)
@@ -601,8 +601,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLCell> action = new FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).FirstCellUsed);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<IXLCell> callback = new FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).FirstCellUsed);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<IXLCell> func = FirstCellUsed;
             if (func != null)
@@ -619,8 +619,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLCell> action = new FakesDelegates.Func<bool, IXLCell>(((IXLRangeBase)this).FirstCellUsed);
-                observer.Enter(typeof(IXLRangeBase), action, includeFormats);
+                FakesDelegates.Func<bool, IXLCell> callback = new FakesDelegates.Func<bool, IXLCell>(((IXLRangeBase)this).FirstCellUsed);
+                observer.Enter(typeof(IXLRangeBase), callback, includeFormats);
             }
             FakesDelegates.Func<bool, IXLCell> func = FirstCellUsedBoolean;
             if (func != null)
@@ -635,8 +635,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<Func<IXLCell, bool>, IXLCell> action = new FakesDelegates.Func<Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).FirstCellUsed);
-                observer.Enter(typeof(IXLRangeBase), action, predicate);
+                FakesDelegates.Func<Func<IXLCell, bool>, IXLCell> callback = new FakesDelegates.Func<Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).FirstCellUsed);
+                observer.Enter(typeof(IXLRangeBase), callback, predicate);
             }
             FakesDelegates.Func<Func<IXLCell, bool>, IXLCell> func = FirstCellUsedFuncOfIXLCellBoolean;
             if (func != null)
@@ -651,8 +651,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCell> action = new FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).FirstCellUsed);
-                observer.Enter(typeof(IXLRangeBase), action, includeFormats, predicate);
+                FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCell> callback = new FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).FirstCellUsed);
+                observer.Enter(typeof(IXLRangeBase), callback, includeFormats, predicate);
             }
             FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCell> func = FirstCellUsedBooleanFuncOfIXLCellBoolean;
             if (func != null)
@@ -667,8 +667,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLRangeBase, bool> action = new FakesDelegates.Func<IXLRangeBase, bool>(((IXLRangeBase)this).Intersects);
-                observer.Enter(typeof(IXLRangeBase), action, range);
+                FakesDelegates.Func<IXLRangeBase, bool> callback = new FakesDelegates.Func<IXLRangeBase, bool>(((IXLRangeBase)this).Intersects);
+                observer.Enter(typeof(IXLRangeBase), callback, range);
             }
             FakesDelegates.Func<IXLRangeBase, bool> func = IntersectsIXLRangeBase;
             if (func != null)
@@ -684,8 +684,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<string, bool> action = new FakesDelegates.Func<string, bool>(((IXLRangeBase)this).Intersects);
-                observer.Enter(typeof(IXLRangeBase), action, rangeAddress);
+                FakesDelegates.Func<string, bool> callback = new FakesDelegates.Func<string, bool>(((IXLRangeBase)this).Intersects);
+                observer.Enter(typeof(IXLRangeBase), callback, rangeAddress);
             }
             FakesDelegates.Func<string, bool> func = IntersectsString;
             if (func != null)
@@ -700,8 +700,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool> action = new FakesDelegates.Func<bool>(((IXLRangeBase)this).IsEmpty);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<bool> callback = new FakesDelegates.Func<bool>(((IXLRangeBase)this).IsEmpty);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<bool> func = IsEmpty;
             if (func != null)
@@ -717,8 +717,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool, bool> action = new FakesDelegates.Func<bool, bool>(((IXLRangeBase)this).IsEmpty);
-                observer.Enter(typeof(IXLRangeBase), action, includeFormats);
+                FakesDelegates.Func<bool, bool> callback = new FakesDelegates.Func<bool, bool>(((IXLRangeBase)this).IsEmpty);
+                observer.Enter(typeof(IXLRangeBase), callback, includeFormats);
             }
             FakesDelegates.Func<bool, bool> func = IsEmptyBoolean;
             if (func != null)
@@ -733,8 +733,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool> action = new FakesDelegates.Func<bool>(((IXLRangeBase)this).IsMerged);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<bool> callback = new FakesDelegates.Func<bool>(((IXLRangeBase)this).IsMerged);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<bool> func = IsMerged;
             if (func != null)
@@ -749,8 +749,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLCell> action = new FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).LastCell);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<IXLCell> callback = new FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).LastCell);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<IXLCell> func = LastCell;
             if (func != null)
@@ -765,8 +765,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLCell> action = new FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).LastCellUsed);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<IXLCell> callback = new FakesDelegates.Func<IXLCell>(((IXLRangeBase)this).LastCellUsed);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<IXLCell> func = LastCellUsed;
             if (func != null)
@@ -783,8 +783,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<Func<IXLCell, bool>, IXLCell> action = new FakesDelegates.Func<Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).LastCellUsed);
-                observer.Enter(typeof(IXLRangeBase), action, predicate);
+                FakesDelegates.Func<Func<IXLCell, bool>, IXLCell> callback = new FakesDelegates.Func<Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).LastCellUsed);
+                observer.Enter(typeof(IXLRangeBase), callback, predicate);
             }
             FakesDelegates.Func<Func<IXLCell, bool>, IXLCell> func = LastCellUsedFuncOfIXLCellBoolean;
             if (func != null)
@@ -799,8 +799,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLCell> action = new FakesDelegates.Func<bool, IXLCell>(((IXLRangeBase)this).LastCellUsed);
-                observer.Enter(typeof(IXLRangeBase), action, includeFormats);
+                FakesDelegates.Func<bool, IXLCell> callback = new FakesDelegates.Func<bool, IXLCell>(((IXLRangeBase)this).LastCellUsed);
+                observer.Enter(typeof(IXLRangeBase), callback, includeFormats);
             }
             FakesDelegates.Func<bool, IXLCell> func = LastCellUsedBoolean;
             if (func != null)
@@ -815,8 +815,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCell> action = new FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).LastCellUsed);
-                observer.Enter(typeof(IXLRangeBase), action, includeFormats, predicate);
+                FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCell> callback = new FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCell>(((IXLRangeBase)this).LastCellUsed);
+                observer.Enter(typeof(IXLRangeBase), callback, includeFormats, predicate);
             }
             FakesDelegates.Func<bool, Func<IXLCell, bool>, IXLCell> func = LastCellUsedBooleanFuncOfIXLCellBoolean;
             if (func != null)
@@ -831,8 +831,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLRange> action = new FakesDelegates.Func<IXLRange>(((IXLRangeBase)this).Merge);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<IXLRange> callback = new FakesDelegates.Func<IXLRange>(((IXLRangeBase)this).Merge);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<IXLRange> func = Merge;
             if (func != null)
@@ -849,8 +849,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<bool, IXLRange> action = new FakesDelegates.Func<bool, IXLRange>(((IXLRangeBase)this).Merge);
-                observer.Enter(typeof(IXLRangeBase), action, checkIntersect);
+                FakesDelegates.Func<bool, IXLRange> callback = new FakesDelegates.Func<bool, IXLRange>(((IXLRangeBase)this).Merge);
+                observer.Enter(typeof(IXLRangeBase), callback, checkIntersect);
             }
             FakesDelegates.Func<bool, IXLRange> func = MergeBoolean;
             if (func != null)
@@ -865,14 +865,14 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action action = new FakesDelegates.Action(((IXLRangeBase)this).Select);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Action callback = new FakesDelegates.Action(((IXLRangeBase)this).Select);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             // Same as the other void members: the delegate runs if set, otherwise VoidResult is
             // called.
-            FakesDelegates.Action action1 = Select;
-            if (action1 != null)
-                action1();
+            FakesDelegates.Action stub = Select;
+            if (stub != null)
+                stub();
             else
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.Select");
         }
@@ -884,8 +884,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLAutoFilter> action = new FakesDelegates.Func<IXLAutoFilter>(((IXLRangeBase)this).SetAutoFilter);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<IXLAutoFilter> callback = new FakesDelegates.Func<IXLAutoFilter>(((IXLRangeBase)this).SetAutoFilter);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<IXLAutoFilter> func = SetAutoFilter;
             if (func != null)
@@ -900,8 +900,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLDataValidation> action = new FakesDelegates.Func<IXLDataValidation>(((IXLRangeBase)this).SetDataValidation);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<IXLDataValidation> callback = new FakesDelegates.Func<IXLDataValidation>(((IXLRangeBase)this).SetDataValidation);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<IXLDataValidation> func = SetDataValidation;
             if (func != null)
@@ -918,8 +918,8 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The observer gets the delegate closed over this call's T, together with the
                 // value in its static type. A recorder can therefore see which T was used.
-                FakesDelegates.Func<T, IXLRangeBase> action = new FakesDelegates.Func<T, IXLRangeBase>(((IXLRangeBase)this).SetValue<T>);
-                observer.Enter(typeof(IXLRangeBase), action, value);
+                FakesDelegates.Func<T, IXLRangeBase> callback = new FakesDelegates.Func<T, IXLRangeBase>(((IXLRangeBase)this).SetValue<T>);
+                observer.Enter(typeof(IXLRangeBase), callback, value);
             }
             FakesDelegates.Func<T, IXLRangeBase> func;
             // The lookup is by the delegate type closed over this call's T. A stub registered for
@@ -939,8 +939,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLRange> action = new FakesDelegates.Func<IXLRange>(((IXLRangeBase)this).Unmerge);
-                observer.Enter(typeof(IXLRangeBase), action);
+                FakesDelegates.Func<IXLRange> callback = new FakesDelegates.Func<IXLRange>(((IXLRangeBase)this).Unmerge);
+                observer.Enter(typeof(IXLRangeBase), callback);
             }
             FakesDelegates.Func<IXLRange> func = Unmerge;
             if (func != null)
@@ -963,12 +963,12 @@ namespace ClosedXML.Excel.Fakes
                     // StubRuntime.BindProperty builds one by name. The false flag selects the
                     // setter and the last type is the value type. The name and the types must
                     // match the interface property, or the binding cannot find the accessor.
-                    FakesDelegates.Action<XLCellValues> action = (FakesDelegates.Action<XLCellValues>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<XLCellValues>), this, typeof(IXLRangeBase), "DataType", false, typeof(XLCellValues));
-                    observer.Enter(typeof(IXLRangeBase), action, value);
+                    FakesDelegates.Action<XLCellValues> callback = (FakesDelegates.Action<XLCellValues>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<XLCellValues>), this, typeof(IXLRangeBase), "DataType", false, typeof(XLCellValues));
+                    observer.Enter(typeof(IXLRangeBase), callback, value);
                 }
-                FakesDelegates.Action<XLCellValues> action1 = DataTypeSetXLCellValues;
-                if (action1 != null)
-                    action1(value);
+                FakesDelegates.Action<XLCellValues> stub = DataTypeSetXLCellValues;
+                if (stub != null)
+                    stub(value);
                 else
                     ((IStub)this).InstanceBehavior.VoidResult<StubIXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.set_DataType");
             }
@@ -986,12 +986,12 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // The setter of the same kind is bound here, with false selecting the setter.
                     // The string is forwarded as given, including null.
-                    FakesDelegates.Action<string> action = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLRangeBase), "FormulaA1", false, typeof(string));
-                    observer.Enter(typeof(IXLRangeBase), action, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLRangeBase), "FormulaA1", false, typeof(string));
+                    observer.Enter(typeof(IXLRangeBase), callback, value);
                 }
-                FakesDelegates.Action<string> action1 = FormulaA1SetString;
-                if (action1 != null)
-                    action1(value);
+                FakesDelegates.Action<string> stub = FormulaA1SetString;
+                if (stub != null)
+                    stub(value);
                 else
                     ((IStub)this).InstanceBehavior.VoidResult<StubIXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.set_FormulaA1");
             }
@@ -1007,12 +1007,12 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // This follows the same binding pattern as FormulaA1, but binds the
                     // FormulaR1C1 accessor.
-                    FakesDelegates.Action<string> action = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLRangeBase), "FormulaR1C1", false, typeof(string));
-                    observer.Enter(typeof(IXLRangeBase), action, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLRangeBase), "FormulaR1C1", false, typeof(string));
+                    observer.Enter(typeof(IXLRangeBase), callback, value);
                 }
-                FakesDelegates.Action<string> action1 = FormulaR1C1SetString;
-                if (action1 != null)
-                    action1(value);
+                FakesDelegates.Action<string> stub = FormulaR1C1SetString;
+                if (stub != null)
+                    stub(value);
                 else
                     ((IStub)this).InstanceBehavior.VoidResult<StubIXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.set_FormulaR1C1");
             }
@@ -1028,12 +1028,12 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // The true flag binds the getter. Getters pass no arguments to observer.Enter.
-                    FakesDelegates.Func<IXLHyperlinks> action = (FakesDelegates.Func<IXLHyperlinks>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLHyperlinks>), this, typeof(IXLRangeBase), "Hyperlinks", true, typeof(IXLHyperlinks));
-                    observer.Enter(typeof(IXLRangeBase), action);
+                    FakesDelegates.Func<IXLHyperlinks> callback = (FakesDelegates.Func<IXLHyperlinks>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLHyperlinks>), this, typeof(IXLRangeBase), "Hyperlinks", true, typeof(IXLHyperlinks));
+                    observer.Enter(typeof(IXLRangeBase), callback);
                 }
-                FakesDelegates.Func<IXLHyperlinks> action1 = HyperlinksGet;
-                if (action1 != null)
-                    return action1();
+                FakesDelegates.Func<IXLHyperlinks> stub = HyperlinksGet;
+                if (stub != null)
+                    return stub();
                 // This is the getter's fallback, reported to the behaviour as get_Hyperlinks.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLRangeBase, IXLHyperlinks>(this, "ClosedXML.Excel.IXLRangeBase.get_Hyperlinks");
             }
@@ -1051,12 +1051,12 @@ namespace ClosedXML.Excel.Fakes
                     // This is a getter binding with the flag set to true. When no delegate is set,
                     // RangeAddress comes from the behaviour on every read, and nothing is cached
                     // here.
-                    FakesDelegates.Func<IXLRangeAddress> action = (FakesDelegates.Func<IXLRangeAddress>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLRangeAddress>), this, typeof(IXLRangeBase), "RangeAddress", true, typeof(IXLRangeAddress));
-                    observer.Enter(typeof(IXLRangeBase), action);
+                    FakesDelegates.Func<IXLRangeAddress> callback = (FakesDelegates.Func<IXLRangeAddress>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLRangeAddress>), this, typeof(IXLRangeBase), "RangeAddress", true, typeof(IXLRangeAddress));
+                    observer.Enter(typeof(IXLRangeBase), callback);
                 }
-                FakesDelegates.Func<IXLRangeAddress> action1 = RangeAddressGet;
-                if (action1 != null)
-                    return action1();
+                FakesDelegates.Func<IXLRangeAddress> stub = RangeAddressGet;
+                if (stub != null)
+                    return stub();
                 return ((IStub)this).InstanceBehavior.Result<StubIXLRangeBase, IXLRangeAddress>(this, "ClosedXML.Excel.IXLRangeBase.get_RangeAddress");
             }
         }
@@ -1071,12 +1071,12 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<bool> action = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLRangeBase), "ShareString", false, typeof(bool));
-                    observer.Enter(typeof(IXLRangeBase), action, value);
+                    FakesDelegates.Action<bool> callback = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLRangeBase), "ShareString", false, typeof(bool));
+                    observer.Enter(typeof(IXLRangeBase), callback, value);
                 }
-                FakesDelegates.Action<bool> action1 = ShareStringSetBoolean;
-                if (action1 != null)
-                    action1(value);
+                FakesDelegates.Action<bool> stub = ShareStringSetBoolean;
+                if (stub != null)
+                    stub(value);
                 else
                     ((IStub)this).InstanceBehavior.VoidResult<StubIXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.set_ShareString");
             }
@@ -1098,12 +1098,12 @@ namespace ClosedXML.Excel.Fakes
                     // The observer binding is made after the attach step, so what it records is
                     // the interface getter. It records the read whether the value came from the
                     // backing holder or from a test delegate.
-                    FakesDelegates.Func<IXLStyle> action = (FakesDelegates.Func<IXLStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLStyle>), this, typeof(IXLRangeBase), "Style", true, typeof(IXLStyle));
-                    observer.Enter(typeof(IXLRangeBase), action);
+                    FakesDelegates.Func<IXLStyle> callback = (FakesDelegates.Func<IXLStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLStyle>), this, typeof(IXLRangeBase), "Style", true, typeof(IXLStyle));
+                    observer.Enter(typeof(IXLRangeBase), callback);
                 }
-                FakesDelegates.Func<IXLStyle> action1 = StyleGet;
-                if (action1 != null)
-                    return action1();
+                FakesDelegates.Func<IXLStyle> stub = StyleGet;
+                if (stub != null)
+                    return stub();
                 // This line is reached only when no StyleGet was set by the test and the attach
                 // found no value to start from.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLRangeBase, IXLStyle>(this, "ClosedXML.Excel.IXLRangeBase.get_Style");
@@ -1120,12 +1120,12 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // The setter binding uses false. The observer sees the new style before it is
                     // stored or forwarded.
-                    FakesDelegates.Action<IXLStyle> action = (FakesDelegates.Action<IXLStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IXLStyle>), this, typeof(IXLRangeBase), "Style", false, typeof(IXLStyle));
-                    observer.Enter(typeof(IXLRangeBase), action, value);
+                    FakesDelegates.Action<IXLStyle> callback = (FakesDelegates.Action<IXLStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IXLStyle>), this, typeof(IXLRangeBase), "Style", false, typeof(IXLStyle));
+                    observer.Enter(typeof(IXLRangeBase), callback, value);
                 }
-                FakesDelegates.Action<IXLStyle> action1 = StyleSetIXLStyle;
-                if (action1 != null)
-                    action1(value);
+                FakesDelegates.Action<IXLStyle> stub = StyleSetIXLStyle;
+                if (stub != null)
+                    stub(value);
                 else
                     ((IStub)this).InstanceBehavior.VoidResult<StubIXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.set_Style");
             }
@@ -1141,14 +1141,14 @@ namespace ClosedXML.Excel.Fakes
                 // Dispose is implemented explicitly, so the public field named Dispose does not
                 // clash with it. Calling stub.Dispose() on the class reads the field, and only a
                 // call through IDisposable reaches this method.
-                FakesDelegates.Action action = new FakesDelegates.Action(((IDisposable)this).Dispose);
+                FakesDelegates.Action callback = new FakesDelegates.Action(((IDisposable)this).Dispose);
                 // The observer is told the declaring type is IDisposable, not IXLRangeBase, which
                 // matches where the member comes from.
-                observer.Enter(typeof(IDisposable), action);
+                observer.Enter(typeof(IDisposable), callback);
             }
-            FakesDelegates.Action action1 = Dispose;
-            if (action1 != null)
-                action1();
+            FakesDelegates.Action stub = Dispose;
+            if (stub != null)
+                stub();
             else
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLRangeBase>(this, "System.IDisposable.Dispose");
         }
@@ -1164,12 +1164,12 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // Value is set-only here. The object is forwarded as is, with no conversion,
                     // so the test delegate receives the caller's value and its runtime type.
-                    FakesDelegates.Action<object> action = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IXLRangeBase), "Value", false, typeof(object));
-                    observer.Enter(typeof(IXLRangeBase), action, value);
+                    FakesDelegates.Action<object> callback = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IXLRangeBase), "Value", false, typeof(object));
+                    observer.Enter(typeof(IXLRangeBase), callback, value);
                 }
-                FakesDelegates.Action<object> action1 = ValueSetObject;
-                if (action1 != null)
-                    action1(value);
+                FakesDelegates.Action<object> stub = ValueSetObject;
+                if (stub != null)
+                    stub(value);
                 else
                     ((IStub)this).InstanceBehavior.VoidResult<StubIXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.set_Value");
             }
@@ -1186,12 +1186,12 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // This is the getter binding for Worksheet. With no WorksheetGet set, every
                     // read asks the behaviour again.
-                    FakesDelegates.Func<IXLWorksheet> action = (FakesDelegates.Func<IXLWorksheet>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLWorksheet>), this, typeof(IXLRangeBase), "Worksheet", true, typeof(IXLWorksheet));
-                    observer.Enter(typeof(IXLRangeBase), action);
+                    FakesDelegates.Func<IXLWorksheet> callback = (FakesDelegates.Func<IXLWorksheet>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLWorksheet>), this, typeof(IXLRangeBase), "Worksheet", true, typeof(IXLWorksheet));
+                    observer.Enter(typeof(IXLRangeBase), callback);
                 }
-                FakesDelegates.Func<IXLWorksheet> action1 = WorksheetGet;
-                if (action1 != null)
-                    return action1();
+                FakesDelegates.Func<IXLWorksheet> stub = WorksheetGet;
+                if (stub != null)
+                    return stub();
                 return ((IStub)this).InstanceBehavior.Result<StubIXLRangeBase, IXLWorksheet>(this, "ClosedXML.Excel.IXLRangeBase.get_Worksheet");
             }
         }
