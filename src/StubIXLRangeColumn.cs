@@ -285,11 +285,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToStyle()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             global::ClosedXML.Excel.IXLStyle value;
             // Both delegates must be null. Replacing just one would pair a backing-field getter or
             // setter with a test's own delegate, and reads would no longer match writes.
-            if (this.StyleSetIXLStyle == null && this.StyleGet == null && backing.TryGetValue<global::ClosedXML.Excel.IXLStyle>(this, out value))
+            if (this.StyleSetIXLStyle == null && this.StyleGet == null && behavior.TryGetValue<global::ClosedXML.Excel.IXLStyle>(this, out value))
             {
                 // The getter and setter come from one holder, so a value set through the setter is
                 // what the next getter call returns. The holder starts with the value the
@@ -1018,7 +1018,7 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             // The value is boxed to object so that one observer signature can record the argument
             // whatever T is. A value-type T therefore reaches the observer as a boxed copy.
-            if (observer != null) observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase>(((global::ClosedXML.Excel.IXLRangeBase)this).SetValue<T>), (object)value);
+            if (observer != null) observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase>(((global::ClosedXML.Excel.IXLRangeBase)this).SetValue<T>), value);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase> func;
             // The lookup uses the delegate type for the caller's T. If no delegate was set for
             // that exact T, including when none was set at all, the call falls through to the
