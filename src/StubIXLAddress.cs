@@ -20,17 +20,16 @@ namespace ClosedXML.Excel.Fakes
 		string global::ClosedXML.Excel.IXLAddress.ToString(global::ClosedXML.Excel.XLReferenceStyle referenceStyle)
 		{
 
-			var call__ = ((IStubObservable)this).InstanceObserver;
-			if (call__ != null)
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
 			{
 				// The observer is notified before the configured delegate runs, so a recorded call
 				// is kept even when that delegate throws.
-				var this__ = (IXLAddress)this;
 				// The delegate handed to the observer is bound to the explicit interface member,
 				// so it names ToString(XLReferenceStyle) and not object.ToString; replaying it
 				// re-enters this stub and is observed again.
-				FakesDelegates.Func<XLReferenceStyle, string> proc__ = new FakesDelegates.Func<XLReferenceStyle, string>(this__.ToString);
-				call__.Enter(typeof(IXLAddress), proc__, referenceStyle);
+				FakesDelegates.Func<XLReferenceStyle, string> callback = new FakesDelegates.Func<XLReferenceStyle, string>(((IXLAddress)this).ToString);
+				observer.Enter(typeof(IXLAddress), callback, referenceStyle);
 			}
 			// The field is read once into a local, so a test that clears or replaces it from
 			// another thread cannot cause a null call between the check and the invocation.
@@ -46,14 +45,13 @@ namespace ClosedXML.Excel.Fakes
 		/// </summary>
 		string global::ClosedXML.Excel.IXLAddress.ToStringFixed()
 		{
-			var call__ = ((IStubObservable)this).InstanceObserver;
-			if (call__ != null)
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
 			{
 				// As with the other overloads, only the zero-argument ToStringFixed is bound here;
 				// the delegate type picks the overload.
-				var this__ = (IXLAddress)this;
-				FakesDelegates.Func<string> proc__ = new FakesDelegates.Func<string>(this__.ToStringFixed);
-				call__.Enter(typeof(IXLAddress), proc__);
+				FakesDelegates.Func<string> callback = new FakesDelegates.Func<string>(((IXLAddress)this).ToStringFixed);
+				observer.Enter(typeof(IXLAddress), callback);
 			}
 			// This field shares its name with the interface method, which only works because the
 			// interface member is implemented explicitly; making it public on the class would
@@ -70,12 +68,11 @@ namespace ClosedXML.Excel.Fakes
 		/// </summary>
 		string global::ClosedXML.Excel.IXLAddress.ToStringFixed(global::ClosedXML.Excel.XLReferenceStyle referenceStyle)
 		{
-			var call__ = ((IStubObservable)this).InstanceObserver;
-			if (call__ != null)
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
 			{
-				var this__ = (IXLAddress)this;
-				FakesDelegates.Func<XLReferenceStyle, string> proc__ = new FakesDelegates.Func<XLReferenceStyle, string>(this__.ToStringFixed);
-				call__.Enter(typeof(IXLAddress), proc__, referenceStyle);
+				FakesDelegates.Func<XLReferenceStyle, string> callback = new FakesDelegates.Func<XLReferenceStyle, string>(((IXLAddress)this).ToStringFixed);
+				observer.Enter(typeof(IXLAddress), callback, referenceStyle);
 			}
 			var proc = this.ToStringFixedXLReferenceStyle;
 			if (proc != null)
@@ -89,14 +86,13 @@ namespace ClosedXML.Excel.Fakes
 		/// </summary>
 		string global::ClosedXML.Excel.IXLAddress.ToStringFixed(global::ClosedXML.Excel.XLReferenceStyle referenceStyle, bool includeSheet)
 		{
-			var call__ = ((IStubObservable)this).InstanceObserver;
-			if (call__ != null)
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
 			{
-				var this__ = (IXLAddress)this;
 				// Both arguments are passed to the observer in declaration order, referenceStyle
 				// then includeSheet.
-				FakesDelegates.Func<XLReferenceStyle, bool, string> proc__ = new FakesDelegates.Func<XLReferenceStyle, bool, string>(this__.ToStringFixed);
-				call__.Enter(typeof(IXLAddress), proc__, referenceStyle, includeSheet);
+				FakesDelegates.Func<XLReferenceStyle, bool, string> callback = new FakesDelegates.Func<XLReferenceStyle, bool, string>(((IXLAddress)this).ToStringFixed);
+				observer.Enter(typeof(IXLAddress), callback, referenceStyle, includeSheet);
 			}
 			var proc = this.ToStringFixedXLReferenceStyleBoolean;
 			if (proc != null)
@@ -110,12 +106,11 @@ namespace ClosedXML.Excel.Fakes
 		/// </summary>
 		string global::ClosedXML.Excel.IXLAddress.ToStringRelative()
 		{
-			var call__ = ((IStubObservable)this).InstanceObserver;
-			if (call__ != null)
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
 			{
-				var this__ = (IXLAddress)this;
-				FakesDelegates.Func<string> proc__ = new FakesDelegates.Func<string>(this__.ToStringRelative);
-				call__.Enter(typeof(IXLAddress), proc__);
+				FakesDelegates.Func<string> callback = new FakesDelegates.Func<string>(((IXLAddress)this).ToStringRelative);
+				observer.Enter(typeof(IXLAddress), callback);
 			}
 			// Same explicit-implementation rule as ToStringFixed: the public field and the
 			// interface method share the name ToStringRelative.
@@ -131,12 +126,11 @@ namespace ClosedXML.Excel.Fakes
 		/// </summary>
 		string global::ClosedXML.Excel.IXLAddress.ToStringRelative(bool includeSheet)
 		{
-			var call__ = ((IStubObservable)this).InstanceObserver;
-			if (call__ != null)
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
 			{
-				var this__ = (IXLAddress)this;
-				FakesDelegates.Func<bool, string> proc__ = new FakesDelegates.Func<bool, string>(this__.ToStringRelative);
-				call__.Enter(typeof(IXLAddress), proc__, includeSheet);
+				FakesDelegates.Func<bool, string> callback = new FakesDelegates.Func<bool, string>(((IXLAddress)this).ToStringRelative);
+				observer.Enter(typeof(IXLAddress), callback, includeSheet);
 			}
 			var proc = this.ToStringRelativeBoolean;
 			if (proc != null)
@@ -152,17 +146,14 @@ namespace ClosedXML.Excel.Fakes
 		{
 			get
 			{
-				var value__ = ((IStubObservable)this).InstanceObserver;
-				if (value__ != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+				if (observer != null)
 				{
-					// Unused here; only the bound property delegate below is passed to the
-					// observer.
-					var this__ = (IXLAddress)this;
 					// Properties have no method group to take, so the getter is bound by name
 					// through the stub runtime; renaming the interface property without updating
 					// this string would break the lookup.
-					FakesDelegates.Func<string> proc__ = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLAddress), "ColumnLetter", true, typeof(string));
-					value__.Enter(typeof(IXLAddress), proc__);
+					FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLAddress), "ColumnLetter", true, typeof(string));
+					observer.Enter(typeof(IXLAddress), callback);
 				}
 				// Only a getter is stubbed because the interface property exposes no setter,
 				// despite the "Gets or sets" summary.
@@ -181,12 +172,11 @@ namespace ClosedXML.Excel.Fakes
 		{
 			get
 			{
-				var value__ = ((IStubObservable)this).InstanceObserver;
-				if (value__ != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+				if (observer != null)
 				{
-					var this__ = (IXLAddress)this;
-					FakesDelegates.Func<int> proc__ = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLAddress), "ColumnNumber", true, typeof(int));
-					value__.Enter(typeof(IXLAddress), proc__);
+					FakesDelegates.Func<int> callback = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLAddress), "ColumnNumber", true, typeof(int));
+					observer.Enter(typeof(IXLAddress), callback);
 				}
 				var proc = this.ColumnNumberGet;
 				if (proc != null)
@@ -203,12 +193,11 @@ namespace ClosedXML.Excel.Fakes
 		{
 			get
 			{
-				var value__ = ((IStubObservable)this).InstanceObserver;
-				if (value__ != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+				if (observer != null)
 				{
-					var this__ = (IXLAddress)this;
-					FakesDelegates.Func<bool> proc__ = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLAddress), "FixedColumn", true, typeof(bool));
-					value__.Enter(typeof(IXLAddress), proc__);
+					FakesDelegates.Func<bool> callback = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLAddress), "FixedColumn", true, typeof(bool));
+					observer.Enter(typeof(IXLAddress), callback);
 				}
 				var proc = this.FixedColumnGet;
 				if (proc != null)
@@ -225,12 +214,11 @@ namespace ClosedXML.Excel.Fakes
 		{
 			get
 			{
-				var value__ = ((IStubObservable)this).InstanceObserver;
-				if (value__ != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+				if (observer != null)
 				{
-					var this__ = (IXLAddress)this;
-					FakesDelegates.Func<bool> proc__ = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLAddress), "FixedRow", true, typeof(bool));
-					value__.Enter(typeof(IXLAddress), proc__);
+					FakesDelegates.Func<bool> callback = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLAddress), "FixedRow", true, typeof(bool));
+					observer.Enter(typeof(IXLAddress), callback);
 				}
 				var proc = this.FixedRowGet;
 				if (proc != null)
@@ -247,12 +235,11 @@ namespace ClosedXML.Excel.Fakes
 		{
 			get
 			{
-				var value__ = ((IStubObservable)this).InstanceObserver;
-				if (value__ != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+				if (observer != null)
 				{
-					var this__ = (IXLAddress)this;
-					FakesDelegates.Func<int> proc__ = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLAddress), "RowNumber", true, typeof(int));
-					value__.Enter(typeof(IXLAddress), proc__);
+					FakesDelegates.Func<int> callback = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLAddress), "RowNumber", true, typeof(int));
+					observer.Enter(typeof(IXLAddress), callback);
 				}
 				var proc = this.RowNumberGet;
 				if (proc != null)
@@ -267,14 +254,13 @@ namespace ClosedXML.Excel.Fakes
 		/// </summary>
 		bool IEqualityComparer<global::ClosedXML.Excel.IXLAddress>.Equals(global::ClosedXML.Excel.IXLAddress x, global::ClosedXML.Excel.IXLAddress y)
 		{
-			var call__ = ((IStubObservable)this).InstanceObserver;
-			if (call__ != null)
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
 			{
 				// The cast selects the comparer's two-argument Equals rather than object.Equals or
 				// IEquatable.Equals.
-				var this__ = (IEqualityComparer<IXLAddress>)this;
-				FakesDelegates.Func<IXLAddress, IXLAddress, bool> proc__ = new FakesDelegates.Func<IXLAddress, IXLAddress, bool>(this__.Equals);
-				call__.Enter(typeof(IEqualityComparer<IXLAddress>), proc__, x, y);
+				FakesDelegates.Func<IXLAddress, IXLAddress, bool> callback = new FakesDelegates.Func<IXLAddress, IXLAddress, bool>(((IEqualityComparer<IXLAddress>)this).Equals);
+				observer.Enter(typeof(IEqualityComparer<IXLAddress>), callback, x, y);
 			}
 			// This delegate and GetHashCodeIXLAddress should agree: addresses the delegate calls
 			// equal must get the same hash, or hash-based collections using this comparer will
@@ -291,14 +277,13 @@ namespace ClosedXML.Excel.Fakes
 		/// </summary>
 		int IEqualityComparer<global::ClosedXML.Excel.IXLAddress>.GetHashCode(global::ClosedXML.Excel.IXLAddress obj)
 		{
-			var call__ = ((IStubObservable)this).InstanceObserver;
-			if (call__ != null)
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
 			{
 				// The cast selects the comparer's one-argument GetHashCode instead of
 				// object.GetHashCode.
-				var this__ = (IEqualityComparer<IXLAddress>)this;
-				FakesDelegates.Func<IXLAddress, int> proc__ = new FakesDelegates.Func<IXLAddress, int>(this__.GetHashCode);
-				call__.Enter(typeof(IEqualityComparer<IXLAddress>), proc__, obj);
+				FakesDelegates.Func<IXLAddress, int> callback = new FakesDelegates.Func<IXLAddress, int>(((IEqualityComparer<IXLAddress>)this).GetHashCode);
+				observer.Enter(typeof(IEqualityComparer<IXLAddress>), callback, obj);
 			}
 			var proc = this.GetHashCodeIXLAddress;
 			if (proc != null)
@@ -312,14 +297,13 @@ namespace ClosedXML.Excel.Fakes
 		/// </summary>
 		bool IEquatable<global::ClosedXML.Excel.IXLAddress>.Equals(global::ClosedXML.Excel.IXLAddress other)
 		{
-			var call__ = ((IStubObservable)this).InstanceObserver;
-			if (call__ != null)
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
 			{
 				// The cast selects IEquatable.Equals(IXLAddress), not the comparer's two-argument
 				// Equals or object.Equals(object).
-				var this__ = (IEquatable<IXLAddress>)this;
-				FakesDelegates.Func<IXLAddress, bool> proc__ = new FakesDelegates.Func<IXLAddress, bool>(this__.Equals);
-				call__.Enter(typeof(IEquatable<IXLAddress>), proc__, other);
+				FakesDelegates.Func<IXLAddress, bool> callback = new FakesDelegates.Func<IXLAddress, bool>(((IEquatable<IXLAddress>)this).Equals);
+				observer.Enter(typeof(IEquatable<IXLAddress>), callback, other);
 			}
 			// This stub only covers the typed Equals; object.Equals and object.GetHashCode on the
 			// stub itself are left to the base class.
@@ -337,12 +321,11 @@ namespace ClosedXML.Excel.Fakes
 		{
 			get
 			{
-				var value__ = ((IStubObservable)this).InstanceObserver;
-				if (value__ != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+				if (observer != null)
 				{
-					var this__ = (IXLAddress)this;
-					FakesDelegates.Func<string> proc__ = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLAddress), "UniqueId", true, typeof(string));
-					value__.Enter(typeof(IXLAddress), proc__);
+					FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLAddress), "UniqueId", true, typeof(string));
+					observer.Enter(typeof(IXLAddress), callback);
 				}
 				var proc = this.UniqueIdGet;
 				if (proc != null)
@@ -359,12 +342,11 @@ namespace ClosedXML.Excel.Fakes
 		{
 			get
 			{
-				var value__ = ((IStubObservable)this).InstanceObserver;
-				if (value__ != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+				if (observer != null)
 				{
-					var this__ = (IXLAddress)this;
-					FakesDelegates.Func<IXLWorksheet> proc__ = (FakesDelegates.Func<IXLWorksheet>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLWorksheet>), this, typeof(IXLAddress), "Worksheet", true, typeof(IXLWorksheet));
-					value__.Enter(typeof(IXLAddress), proc__);
+					FakesDelegates.Func<IXLWorksheet> callback = (FakesDelegates.Func<IXLWorksheet>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLWorksheet>), this, typeof(IXLAddress), "Worksheet", true, typeof(IXLWorksheet));
+					observer.Enter(typeof(IXLAddress), callback);
 				}
 				var proc = this.WorksheetGet;
 				if (proc != null)
