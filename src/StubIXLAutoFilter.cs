@@ -32,17 +32,17 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToSortColumn()
         {
-            IStubBehavior __stub = ((IStub)this).InstanceBehavior;
-            int __value;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            int value;
             // Backing storage is created only when the test has set neither accessor delegate; if
             // either one is set, the test's own handling is left alone. The starting value comes
             // from the instance behavior, and if TryGetValue declines, nothing is attached and
             // later calls fall through to the behavior's Result or VoidResult.
-            if (this.SortColumnSetInt32 == null && this.SortColumnGet == null && __stub.TryGetValue(this, out __value))
+            if (this.SortColumnSetInt32 == null && this.SortColumnGet == null && behavior.TryGetValue(this, out value))
             {
-                StubValueHolder<int> __field = new StubValueHolder<int>(__value);
-                this.SortColumnGet = __field.GetGetter();
-                this.SortColumnSetInt32 = __field.GetSetter();
+                StubValueHolder<int> holder = new StubValueHolder<int>(value);
+                this.SortColumnGet = holder.GetGetter();
+                this.SortColumnSetInt32 = holder.GetSetter();
             }
         }
         /// <summary>Sets the stub of IXLAutoFilter.SortOrder</summary>
@@ -58,16 +58,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToSortOrder()
         {
-            IStubBehavior __stub = ((IStub)this).InstanceBehavior;
-            XLSortOrder __value;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            XLSortOrder value;
             // This follows the same rule as SortColumn. Getter and setter are replaced together
             // from one StubValueHolder, so they always share one stored value; replacing only one
             // of them would split the reads from the writes.
-            if (this.SortOrderSetXLSortOrder == null && this.SortOrderGet == null && __stub.TryGetValue(this, out __value))
+            if (this.SortOrderSetXLSortOrder == null && this.SortOrderGet == null && behavior.TryGetValue(this, out value))
             {
-                StubValueHolder<XLSortOrder> __field = new StubValueHolder<XLSortOrder>(__value);
-                this.SortOrderGet = __field.GetGetter();
-                this.SortOrderSetXLSortOrder = __field.GetSetter();
+                StubValueHolder<XLSortOrder> holder = new StubValueHolder<XLSortOrder>(value);
+                this.SortOrderGet = holder.GetGetter();
+                this.SortOrderSetXLSortOrder = holder.GetSetter();
             }
         }
         /// <summary>Sets the stub of IXLAutoFilter.Sorted</summary>
@@ -83,15 +83,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToSorted()
         {
-            IStubBehavior __stub = ((IStub)this).InstanceBehavior;
-            bool __value;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            bool value;
             // Here too nothing is attached if the test supplied either Sorted delegate or the
             // behavior gives no value.
-            if (this.SortedSetBoolean == null && this.SortedGet == null && __stub.TryGetValue(this, out __value))
+            if (this.SortedSetBoolean == null && this.SortedGet == null && behavior.TryGetValue(this, out value))
             {
-                StubValueHolder<bool> __field = new StubValueHolder<bool>(__value);
-                this.SortedGet = __field.GetGetter();
-                this.SortedSetBoolean = __field.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
+                this.SortedGet = holder.GetGetter();
+                this.SortedSetBoolean = holder.GetSetter();
             }
         }
         /// <summary>Initializes a new instance</summary>
@@ -103,14 +103,14 @@ namespace ClosedXML.Excel.Fakes
         {
             // The observer is told about the call before the test delegate runs. The call is still
             // recorded even if the delegate or the default behavior throws.
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The observer gets a delegate bound to this explicit interface method, so the
                 // recorded call names IXLAutoFilter.Column(int) and not the public ColumnInt32
                 // field.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int , IXLFilterColumn> __d = ((IXLAutoFilter)this).Column;
-                __observer.Enter(typeof(IXLAutoFilter), __d , column);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int , IXLFilterColumn> callback = ((IXLAutoFilter)this).Column;
+                observer.Enter(typeof(IXLAutoFilter), callback , column);
             }
 
             var del = this.ColumnInt32;
@@ -122,13 +122,13 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLAutoFilter.Column(String column)</summary>
         IXLFilterColumn IXLAutoFilter.Column(string column)
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The string overload is picked here by the Func<string, IXLFilterColumn> type of
                 // the target.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string , IXLFilterColumn> __d = ((IXLAutoFilter)this).Column;
-                __observer.Enter(typeof(IXLAutoFilter), __d , column);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string , IXLFilterColumn> callback = ((IXLAutoFilter)this).Column;
+                observer.Enter(typeof(IXLAutoFilter), callback , column);
             }
 
             var del = this.ColumnString;
@@ -140,11 +140,11 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IDisposable.Dispose()</summary>
         void System.IDisposable.Dispose()
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __d = ((System.IDisposable)this).Dispose;
-                __observer.Enter(typeof(System.IDisposable), __d );
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = ((System.IDisposable)this).Dispose;
+                observer.Enter(typeof(System.IDisposable), callback );
             }
 
             // Inside this class the name Dispose means the public delegate field and not
@@ -158,11 +158,11 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLAutoFilter.Sort(Int32 columnToSortBy, XLSortOrder sortOrder, Boolean matchCase, Boolean ignoreBlanks)</summary>
         IXLAutoFilter IXLAutoFilter.Sort(int columnToSortBy, XLSortOrder sortOrder, bool matchCase, bool ignoreBlanks)
         {
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int , XLSortOrder , bool , bool , IXLAutoFilter> __d = ((IXLAutoFilter)this).Sort;
-                __observer.Enter(typeof(IXLAutoFilter), __d , columnToSortBy , sortOrder , matchCase , ignoreBlanks);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int , XLSortOrder , bool , bool , IXLAutoFilter> callback = ((IXLAutoFilter)this).Sort;
+                observer.Enter(typeof(IXLAutoFilter), callback , columnToSortBy , sortOrder , matchCase , ignoreBlanks);
             }
 
             var del = this.SortInt32XLSortOrderBooleanBoolean;
@@ -181,14 +181,14 @@ namespace ClosedXML.Excel.Fakes
             // can install the backing field that this same call then reads or writes. After that
             // the delegates are no longer null, so later calls skip the attach.
             AttachBackingFieldToSortColumn();
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // A property accessor cannot be turned into a delegate directly. BindProperty
                 // builds one for the getter (true) of SortColumn so the observer can record it
                 // like the method calls.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(IXLAutoFilter), "SortColumn", true, typeof(int));
-                __observer.Enter(typeof(IXLAutoFilter), __d );
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(IXLAutoFilter), "SortColumn", true, typeof(int));
+                observer.Enter(typeof(IXLAutoFilter), callback );
             }
 
             var del = this.SortColumnGet;
@@ -203,13 +203,13 @@ namespace ClosedXML.Excel.Fakes
             // field and a later get returns it. For example, setting SortColumn to 3 and then
             // reading it gives 3.
             AttachBackingFieldToSortColumn();
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // Passing false binds the setter, and the new value is handed to the observer as
                 // the single argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(IXLAutoFilter), "SortColumn", false, typeof(int));
-                __observer.Enter(typeof(IXLAutoFilter), __d , value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(IXLAutoFilter), "SortColumn", false, typeof(int));
+                observer.Enter(typeof(IXLAutoFilter), callback , value);
             }
 
             var del = this.SortColumnSetInt32;
@@ -229,11 +229,11 @@ namespace ClosedXML.Excel.Fakes
             // Because the backing field is attached first, a stub with no SortOrder delegates can
             // still keep a value between calls, if the behavior gives a starting value.
             AttachBackingFieldToSortOrder();
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLSortOrder> __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLSortOrder>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLSortOrder>), this, typeof(IXLAutoFilter), "SortOrder", true, typeof(XLSortOrder));
-                __observer.Enter(typeof(IXLAutoFilter), __d );
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLSortOrder> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLSortOrder>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XLSortOrder>), this, typeof(IXLAutoFilter), "SortOrder", true, typeof(XLSortOrder));
+                observer.Enter(typeof(IXLAutoFilter), callback );
             }
 
             var del = this.SortOrderGet;
@@ -245,11 +245,11 @@ namespace ClosedXML.Excel.Fakes
 
         set {
             AttachBackingFieldToSortOrder();
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLSortOrder> __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLSortOrder>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLSortOrder>), this, typeof(IXLAutoFilter), "SortOrder", false, typeof(XLSortOrder));
-                __observer.Enter(typeof(IXLAutoFilter), __d , value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLSortOrder> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLSortOrder>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<XLSortOrder>), this, typeof(IXLAutoFilter), "SortOrder", false, typeof(XLSortOrder));
+                observer.Enter(typeof(IXLAutoFilter), callback , value);
             }
 
             var del = this.SortOrderSetXLSortOrder;
@@ -269,11 +269,11 @@ namespace ClosedXML.Excel.Fakes
             // The Sorted accessors follow the same order: attach, notify the observer, then prefer
             // the delegate over the behavior.
             AttachBackingFieldToSorted();
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IXLAutoFilter), "Sorted", true, typeof(bool));
-                __observer.Enter(typeof(IXLAutoFilter), __d );
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IXLAutoFilter), "Sorted", true, typeof(bool));
+                observer.Enter(typeof(IXLAutoFilter), callback );
             }
 
             var del = this.SortedGet;
@@ -285,11 +285,11 @@ namespace ClosedXML.Excel.Fakes
 
         set {
             AttachBackingFieldToSorted();
-            var __observer = ((IStubObservable)this).InstanceObserver;
-            if (__observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(IXLAutoFilter), "Sorted", false, typeof(bool));
-                __observer.Enter(typeof(IXLAutoFilter), __d , value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(IXLAutoFilter), "Sorted", false, typeof(bool));
+                observer.Enter(typeof(IXLAutoFilter), callback , value);
             }
 
             var del = this.SortedSetBoolean;
