@@ -270,7 +270,7 @@ namespace ClosedXML.Excel.Fakes
 				// A property has no method group to hand to the observer, so the getter is bound
 				// to a delegate at run time by name. The true argument selects the getter.
 				if (instanceObserver_ != null)
-					instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<int>)((FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Count", true, typeof(int))));
+					instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Count", true, typeof(int)));
 
 				FakesDelegates.Func<int> eventHandlerDelegate_;
 				if ((eventHandlerDelegate_ = this.CountGet) != null)
@@ -304,7 +304,7 @@ namespace ClosedXML.Excel.Fakes
 				var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
 				
 				if (instanceObserver_ != null)
-					instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<IXLStyle>)((FakesDelegates.Func<IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLStyle>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Style", true, typeof(IXLStyle))));
+					instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLStyle>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Style", true, typeof(IXLStyle)));
 
 				FakesDelegates.Func<IXLStyle> eventHandlerDelegate_;
 				if ((eventHandlerDelegate_ = this.StyleGet) != null)
@@ -323,7 +323,7 @@ namespace ClosedXML.Excel.Fakes
 				// The false argument selects the setter, and the assigned value is passed so the
 				// observer records it.
 				if (instanceObserver_ != null)
-					instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Action<IXLStyle>)((FakesDelegates.Action<IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<IXLStyle>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Style", false, typeof(IXLStyle))), value);
+					instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Action<IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<IXLStyle>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Style", false, typeof(IXLStyle)), value);
 
 				FakesDelegates.Action<IXLStyle> eventHandlerDelegate_;
 				// After the setter delegate runs, the method returns at once, so the behaviour's
@@ -378,7 +378,7 @@ namespace ClosedXML.Excel.Fakes
 				// Value is write-only on the interface, so there is no getter stub and no backing
 				// field for it. Reads cannot be faked.
 				if (instanceObserver_ != null)
-					instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Action<object>)((FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Value", false, typeof(object))), value);
+					instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Value", false, typeof(object)), value);
 
 				FakesDelegates.Action<object> eventHandlerDelegate_;
 				if ((eventHandlerDelegate_ = this.ValueSetObject) != null)
