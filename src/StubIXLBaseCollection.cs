@@ -85,17 +85,17 @@ namespace ClosedXML.Excel.Fakes
 			// test and the instance behaviour can supply a starting value. A test's own StyleGet
 			// or StyleSetIXLStyle is therefore never overwritten, and the check is cheap enough to
 			// repeat on every Style access.
-			var instanceBehavior_ = ((IStub)this).InstanceBehavior;
-			IXLStyle default_;
+			var behavior = ((IStub)this).InstanceBehavior;
+			IXLStyle value;
 			if (StyleSetIXLStyle == null && StyleGet == null &&
-				instanceBehavior_.TryGetValue(this, out default_))
+				behavior.TryGetValue(this, out value))
 			{
 				// The getter and setter share one value holder, so a style assigned through the
 				// property is returned by the next read. The holder starts at the value the
 				// behaviour gave.
-				var stubValueHolder_ = new StubValueHolder<IXLStyle>(default_);
-				StyleGet = stubValueHolder_.GetGetter();
-				StyleSetIXLStyle = stubValueHolder_.GetSetter();
+				var holder = new StubValueHolder<IXLStyle>(value);
+				StyleGet = holder.GetGetter();
+				StyleSetIXLStyle = holder.GetSetter();
 			}
 		}
 		
@@ -105,16 +105,16 @@ namespace ClosedXML.Excel.Fakes
 			// Each member follows the same order: report the call to the observer, then run the
 			// test's delegate if one is set, else defer to the instance behaviour. The observer is
 			// told first, so a call is recorded even when the delegate or the behaviour throws.
-			var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+			var observer = ((IStubObservable)this).InstanceObserver;
 			
-			if (instanceObserver_ != null)
-				instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<string, TMultiple>)((IXLBaseCollection<TSingle, TMultiple>)this).AddToNamed, rangeName);
+			if (observer != null)
+				observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<string, TMultiple>)((IXLBaseCollection<TSingle, TMultiple>)this).AddToNamed, rangeName);
 
 			// The field is read once into a local, so the null check and the call use the same
 			// delegate even if the field is reassigned in between.
-			FakesDelegates.Func<string, TMultiple> eventHandlerDelegate_;
-			if ((eventHandlerDelegate_ = this.AddToNamedString) != null)
-				return eventHandlerDelegate_(rangeName);
+			FakesDelegates.Func<string, TMultiple> callback;
+			if ((callback = this.AddToNamedString) != null)
+				return callback(rangeName);
 
 			// All three AddToNamed overloads pass the same name to the behaviour, so the behaviour
 			// cannot tell them apart. Only their delegate fields differ.
@@ -124,14 +124,14 @@ namespace ClosedXML.Excel.Fakes
 		/// <summary>Sets the stub of IXLBaseCollection.AddToNamed(String rangeName, XLScope scope)</summary>
 		TMultiple IXLBaseCollection<TSingle, TMultiple>.AddToNamed(string rangeName, XLScope scope)
 		{
-			var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+			var observer = ((IStubObservable)this).InstanceObserver;
 			
-			if (instanceObserver_ != null)
-				instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<string, XLScope, TMultiple>)((IXLBaseCollection<TSingle, TMultiple>)this).AddToNamed, rangeName, scope);
+			if (observer != null)
+				observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<string, XLScope, TMultiple>)((IXLBaseCollection<TSingle, TMultiple>)this).AddToNamed, rangeName, scope);
 
-			FakesDelegates.Func<string, XLScope, TMultiple> eventHandlerDelegate_;
-			if ((eventHandlerDelegate_ = this.AddToNamedStringXLScope) != null)
-				return eventHandlerDelegate_(rangeName, scope);
+			FakesDelegates.Func<string, XLScope, TMultiple> callback;
+			if ((callback = this.AddToNamedStringXLScope) != null)
+				return callback(rangeName, scope);
 
 			return ((IStub)this).InstanceBehavior.Result<StubIXLBaseCollection<TSingle, TMultiple>, TMultiple>(this, "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.AddToNamed");
 		}
@@ -139,14 +139,14 @@ namespace ClosedXML.Excel.Fakes
 		/// <summary>Sets the stub of IXLBaseCollection.AddToNamed(String rangeName, XLScope scope, String comment)</summary>
 		TMultiple IXLBaseCollection<TSingle, TMultiple>.AddToNamed(string rangeName, XLScope scope, string comment)
 		{
-			var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+			var observer = ((IStubObservable)this).InstanceObserver;
 			
-			if (instanceObserver_ != null)
-				instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<string, XLScope, string, TMultiple>)((IXLBaseCollection<TSingle, TMultiple>)this).AddToNamed, rangeName, scope, comment);
+			if (observer != null)
+				observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<string, XLScope, string, TMultiple>)((IXLBaseCollection<TSingle, TMultiple>)this).AddToNamed, rangeName, scope, comment);
 
-			FakesDelegates.Func<string, XLScope, string, TMultiple> eventHandlerDelegate_;
-			if ((eventHandlerDelegate_ = this.AddToNamedStringXLScopeString) != null)
-				return eventHandlerDelegate_(rangeName, scope, comment);
+			FakesDelegates.Func<string, XLScope, string, TMultiple> callback;
+			if ((callback = this.AddToNamedStringXLScopeString) != null)
+				return callback(rangeName, scope, comment);
 
 			return ((IStub)this).InstanceBehavior.Result<StubIXLBaseCollection<TSingle, TMultiple>, TMultiple>(this, "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.AddToNamed");
 		}
@@ -154,14 +154,14 @@ namespace ClosedXML.Excel.Fakes
 		/// <summary>Sets the stub of IXLBaseCollection.Clear(XLClearOptions clearOptions)</summary>
 		TMultiple IXLBaseCollection<TSingle, TMultiple>.Clear(XLClearOptions clearOptions)
 		{
-			var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+			var observer = ((IStubObservable)this).InstanceObserver;
 			
-			if (instanceObserver_ != null)
-				instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<XLClearOptions, TMultiple>)((IXLBaseCollection<TSingle, TMultiple>)this).Clear, clearOptions);
+			if (observer != null)
+				observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<XLClearOptions, TMultiple>)((IXLBaseCollection<TSingle, TMultiple>)this).Clear, clearOptions);
 
-			FakesDelegates.Func<XLClearOptions, TMultiple> eventHandlerDelegate_;
-			if ((eventHandlerDelegate_ = this.ClearXLClearOptions) != null)
-				return eventHandlerDelegate_(clearOptions);
+			FakesDelegates.Func<XLClearOptions, TMultiple> callback;
+			if ((callback = this.ClearXLClearOptions) != null)
+				return callback(clearOptions);
 
 			return ((IStub)this).InstanceBehavior.Result<StubIXLBaseCollection<TSingle, TMultiple>, TMultiple>(this, "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.Clear");
 		}
@@ -169,14 +169,14 @@ namespace ClosedXML.Excel.Fakes
 		/// <summary>Sets the stub of IXLBaseCollection.Cells()</summary>
 		IXLCells IXLBaseCollection<TSingle, TMultiple>.Cells()
 		{
-			var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+			var observer = ((IStubObservable)this).InstanceObserver;
 			
-			if (instanceObserver_ != null)
-				instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<IXLCells>)((IXLBaseCollection<TSingle, TMultiple>)this).Cells);
+			if (observer != null)
+				observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<IXLCells>)((IXLBaseCollection<TSingle, TMultiple>)this).Cells);
 
-			FakesDelegates.Func<IXLCells> eventHandlerDelegate_;
-			if ((eventHandlerDelegate_ = this.Cells) != null)
-				return eventHandlerDelegate_();
+			FakesDelegates.Func<IXLCells> callback;
+			if ((callback = this.Cells) != null)
+				return callback();
 
 			return ((IStub)this).InstanceBehavior.Result<StubIXLBaseCollection<TSingle, TMultiple>, IXLCells>(this, "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.Cells");
 		}
@@ -184,14 +184,14 @@ namespace ClosedXML.Excel.Fakes
 		/// <summary>Sets the stub of IXLBaseCollection.CellsUsed()</summary>
 		IXLCells IXLBaseCollection<TSingle, TMultiple>.CellsUsed()
 		{
-			var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+			var observer = ((IStubObservable)this).InstanceObserver;
 			
-			if (instanceObserver_ != null)
-				instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<IXLCells>)((IXLBaseCollection<TSingle, TMultiple>)this).CellsUsed);
+			if (observer != null)
+				observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<IXLCells>)((IXLBaseCollection<TSingle, TMultiple>)this).CellsUsed);
 
-			FakesDelegates.Func<IXLCells> eventHandlerDelegate_;
-			if ((eventHandlerDelegate_ = this.CellsUsed) != null)
-				return eventHandlerDelegate_();
+			FakesDelegates.Func<IXLCells> callback;
+			if ((callback = this.CellsUsed) != null)
+				return callback();
 
 			return ((IStub)this).InstanceBehavior.Result<StubIXLBaseCollection<TSingle, TMultiple>, IXLCells>(this, "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.CellsUsed");
 		}
@@ -199,14 +199,14 @@ namespace ClosedXML.Excel.Fakes
 		/// <summary>Sets the stub of IXLBaseCollection.CellsUsed(Boolean includeFormats)</summary>
 		IXLCells IXLBaseCollection<TSingle, TMultiple>.CellsUsed(bool includeFormats)
 		{
-			var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+			var observer = ((IStubObservable)this).InstanceObserver;
 			
-			if (instanceObserver_ != null)
-				instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<bool, IXLCells>)((IXLBaseCollection<TSingle, TMultiple>)this).CellsUsed, includeFormats);
+			if (observer != null)
+				observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<bool, IXLCells>)((IXLBaseCollection<TSingle, TMultiple>)this).CellsUsed, includeFormats);
 
-			FakesDelegates.Func<bool, IXLCells> eventHandlerDelegate_;
-			if ((eventHandlerDelegate_ = this.CellsUsedBoolean) != null)
-				return eventHandlerDelegate_(includeFormats);
+			FakesDelegates.Func<bool, IXLCells> callback;
+			if ((callback = this.CellsUsedBoolean) != null)
+				return callback(includeFormats);
 
 			return ((IStub)this).InstanceBehavior.Result<StubIXLBaseCollection<TSingle, TMultiple>, IXLCells>(this, "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.CellsUsed");
 		}
@@ -214,14 +214,14 @@ namespace ClosedXML.Excel.Fakes
 		/// <summary>Sets the stub of IXLBaseCollection.SetDataType(XLCellValues dataType)</summary>
 		TMultiple IXLBaseCollection<TSingle, TMultiple>.SetDataType(XLCellValues dataType)
 		{
-			var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+			var observer = ((IStubObservable)this).InstanceObserver;
 			
-			if (instanceObserver_ != null)
-				instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<XLCellValues, TMultiple>)((IXLBaseCollection<TSingle, TMultiple>)this).SetDataType, dataType);
+			if (observer != null)
+				observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<XLCellValues, TMultiple>)((IXLBaseCollection<TSingle, TMultiple>)this).SetDataType, dataType);
 
-			FakesDelegates.Func<XLCellValues, TMultiple> eventHandlerDelegate_;
-			if ((eventHandlerDelegate_ = this.SetDataTypeXLCellValues) != null)
-				return eventHandlerDelegate_(dataType);
+			FakesDelegates.Func<XLCellValues, TMultiple> callback;
+			if ((callback = this.SetDataTypeXLCellValues) != null)
+				return callback(dataType);
 
 			return ((IStub)this).InstanceBehavior.Result<StubIXLBaseCollection<TSingle, TMultiple>, TMultiple>(this, "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.SetDataType");
 		}
@@ -229,14 +229,14 @@ namespace ClosedXML.Excel.Fakes
 		/// <summary>Sets the stub of IXLBaseCollection.SetDataValidation()</summary>
 		IXLDataValidation IXLBaseCollection<TSingle, TMultiple>.SetDataValidation()
 		{
-			var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+			var observer = ((IStubObservable)this).InstanceObserver;
 			
-			if (instanceObserver_ != null)
-				instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<IXLDataValidation>)((IXLBaseCollection<TSingle, TMultiple>)this).SetDataValidation);
+			if (observer != null)
+				observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<IXLDataValidation>)((IXLBaseCollection<TSingle, TMultiple>)this).SetDataValidation);
 
-			FakesDelegates.Func<IXLDataValidation> eventHandlerDelegate_;
-			if ((eventHandlerDelegate_ = this.SetDataValidation) != null)
-				return eventHandlerDelegate_();
+			FakesDelegates.Func<IXLDataValidation> callback;
+			if ((callback = this.SetDataValidation) != null)
+				return callback();
 
 			return ((IStub)this).InstanceBehavior.Result<StubIXLBaseCollection<TSingle, TMultiple>, IXLDataValidation>(this, "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.SetDataValidation");
 		}
@@ -244,18 +244,18 @@ namespace ClosedXML.Excel.Fakes
 		/// <summary>Sets the stub of IXLBaseCollection.SetValue[T](T value)</summary>
 		TMultiple IXLBaseCollection<TSingle, TMultiple>.SetValue<T>(T value)
 		{
-			var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+			var observer = ((IStubObservable)this).InstanceObserver;
 			
-			if (instanceObserver_ != null)
-				instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<T, TMultiple>)((IXLBaseCollection<TSingle, TMultiple>)this).SetValue<T>, value);
+			if (observer != null)
+				observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<T, TMultiple>)((IXLBaseCollection<TSingle, TMultiple>)this).SetValue<T>, value);
 
-			FakesDelegates.Func<T, TMultiple> eventHandlerDelegate_;
+			FakesDelegates.Func<T, TMultiple> callback;
 			// Unlike the other members, SetValue has no public delegate field, because a field
 			// cannot carry an open type parameter. The delegate is looked up in the map by the
 			// closed type FakesDelegates.Func<T, TMultiple>, so a stub registered for a different
 			// T is never used for this call.
-			if (this.___setValueOf1M0s.TryGetValue(out eventHandlerDelegate_))
-				return eventHandlerDelegate_(value);
+			if (this.___setValueOf1M0s.TryGetValue(out callback))
+				return callback(value);
 
 			return ((IStub)this).InstanceBehavior.Result<StubIXLBaseCollection<TSingle, TMultiple>, TMultiple>(this, "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.SetValue");
 		}
@@ -265,16 +265,16 @@ namespace ClosedXML.Excel.Fakes
 		{
 			get
 			{
-				var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+				var observer = ((IStubObservable)this).InstanceObserver;
 				
 				// A property has no method group to hand to the observer, so the getter is bound
 				// to a delegate at run time by name. The true argument selects the getter.
-				if (instanceObserver_ != null)
-					instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Count", true, typeof(int)));
+				if (observer != null)
+					observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Count", true, typeof(int)));
 
-				FakesDelegates.Func<int> eventHandlerDelegate_;
-				if ((eventHandlerDelegate_ = this.CountGet) != null)
-					return eventHandlerDelegate_();
+				FakesDelegates.Func<int> callback;
+				if ((callback = this.CountGet) != null)
+					return callback();
 
 				// When CountGet is null, the number returned comes from the instance behaviour,
 				// which may give a default or throw, depending on which behaviour is configured.
@@ -301,14 +301,14 @@ namespace ClosedXML.Excel.Fakes
 				// accessor can install the backing field. A later call leaves it alone because
 				// StyleGet is no longer null.
 				AttachBackingFieldToStyle();
-				var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+				var observer = ((IStubObservable)this).InstanceObserver;
 				
-				if (instanceObserver_ != null)
-					instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLStyle>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Style", true, typeof(IXLStyle)));
+				if (observer != null)
+					observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Func<IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLStyle>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Style", true, typeof(IXLStyle)));
 
-				FakesDelegates.Func<IXLStyle> eventHandlerDelegate_;
-				if ((eventHandlerDelegate_ = this.StyleGet) != null)
-					return eventHandlerDelegate_();
+				FakesDelegates.Func<IXLStyle> callback;
+				if ((callback = this.StyleGet) != null)
+					return callback();
 
 				return ((IStub)this).InstanceBehavior.Result<StubIXLBaseCollection<TSingle, TMultiple>, IXLStyle>(this, "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.get_Style");
 			}
@@ -318,18 +318,18 @@ namespace ClosedXML.Excel.Fakes
 				// Attaching here as well means a set that comes before any get still lands in the
 				// holder, where a later read can see it.
 				AttachBackingFieldToStyle();
-				var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+				var observer = ((IStubObservable)this).InstanceObserver;
 				
 				// The false argument selects the setter, and the assigned value is passed so the
 				// observer records it.
-				if (instanceObserver_ != null)
-					instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Action<IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<IXLStyle>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Style", false, typeof(IXLStyle)), value);
+				if (observer != null)
+					observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Action<IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<IXLStyle>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Style", false, typeof(IXLStyle)), value);
 
-				FakesDelegates.Action<IXLStyle> eventHandlerDelegate_;
+				FakesDelegates.Action<IXLStyle> callback;
 				// After the setter delegate runs, the method returns at once, so the behaviour's
 				// VoidResult is not consulted as well.
-				if ((eventHandlerDelegate_ = this.StyleSetIXLStyle) != null)
-					{ eventHandlerDelegate_(value); return ; }
+				if ((callback = this.StyleSetIXLStyle) != null)
+					{ callback(value); return ; }
 
 				((IStub)this).InstanceBehavior.VoidResult<StubIXLBaseCollection<TSingle, TMultiple>>(this, "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.set_Style");
 			}
@@ -338,17 +338,17 @@ namespace ClosedXML.Excel.Fakes
 		/// <summary>Sets the stub of IEnumerable.GetEnumerator()</summary>
 		IEnumerator<TSingle> IEnumerable<TSingle>.GetEnumerator()
 		{
-			var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+			var observer = ((IStubObservable)this).InstanceObserver;
 			
-			if (instanceObserver_ != null)
-				instanceObserver_.Enter(typeof(IEnumerable<TSingle>), (FakesDelegates.Func<IEnumerator<TSingle>>)((IEnumerable<TSingle>)this).GetEnumerator);
+			if (observer != null)
+				observer.Enter(typeof(IEnumerable<TSingle>), (FakesDelegates.Func<IEnumerator<TSingle>>)((IEnumerable<TSingle>)this).GetEnumerator);
 
-			FakesDelegates.Func<IEnumerator<TSingle>> eventHandlerDelegate_;
+			FakesDelegates.Func<IEnumerator<TSingle>> callback;
 			// The generic and non-generic enumerators use separate delegates. Setting only
 			// GetEnumerator leaves the non-generic IEnumerable.GetEnumerator on the instance
 			// behaviour, and foreach over an IEnumerable<TSingle> binds to the generic one.
-			if ((eventHandlerDelegate_ = this.GetEnumerator) != null)
-				return eventHandlerDelegate_();
+			if ((callback = this.GetEnumerator) != null)
+				return callback();
 
 			return ((IStub)this).InstanceBehavior.Result<StubIXLBaseCollection<TSingle, TMultiple>, IEnumerator<TSingle>>(this, "System.Collections.Generic.IEnumerable`1<!0>.GetEnumerator");
 		}
@@ -356,14 +356,14 @@ namespace ClosedXML.Excel.Fakes
 		/// <summary>Sets the stub of IEnumerable.GetEnumerator()</summary>
 		IEnumerator IEnumerable.GetEnumerator()
 		{
-			var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+			var observer = ((IStubObservable)this).InstanceObserver;
 			
-			if (instanceObserver_ != null)
-				instanceObserver_.Enter(typeof(IEnumerable), (FakesDelegates.Func<IEnumerator>)((IEnumerable)this).GetEnumerator);
+			if (observer != null)
+				observer.Enter(typeof(IEnumerable), (FakesDelegates.Func<IEnumerator>)((IEnumerable)this).GetEnumerator);
 
-			FakesDelegates.Func<IEnumerator> eventHandlerDelegate_;
-			if ((eventHandlerDelegate_ = this.GetEnumerator01) != null)
-				return eventHandlerDelegate_();
+			FakesDelegates.Func<IEnumerator> callback;
+			if ((callback = this.GetEnumerator01) != null)
+				return callback();
 
 			return ((IStub)this).InstanceBehavior.Result<StubIXLBaseCollection<TSingle, TMultiple>, IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
 		}
@@ -373,16 +373,16 @@ namespace ClosedXML.Excel.Fakes
 		{
 			set
 			{
-				var instanceObserver_ = ((IStubObservable)this).InstanceObserver;
+				var observer = ((IStubObservable)this).InstanceObserver;
 				
 				// Value is write-only on the interface, so there is no getter stub and no backing
 				// field for it. Reads cannot be faked.
-				if (instanceObserver_ != null)
-					instanceObserver_.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Value", false, typeof(object)), value);
+				if (observer != null)
+					observer.Enter(typeof(IXLBaseCollection<TSingle, TMultiple>), (FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IXLBaseCollection<TSingle, TMultiple>), "Value", false, typeof(object)), value);
 
-				FakesDelegates.Action<object> eventHandlerDelegate_;
-				if ((eventHandlerDelegate_ = this.ValueSetObject) != null)
-					{ eventHandlerDelegate_(value); return ; }
+				FakesDelegates.Action<object> callback;
+				if ((callback = this.ValueSetObject) != null)
+					{ callback(value); return ; }
 
 				((IStub)this).InstanceBehavior.VoidResult<StubIXLBaseCollection<TSingle, TMultiple>>(this, "ClosedXML.Excel.IXLBaseCollection`2<!0,!1>.set_Value");
 			}
