@@ -26,17 +26,17 @@ namespace ClosedXML.Excel.Fakes {
         /// </summary>
         public void AttachBackingFieldToBottomBorderColor() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.XLColor backingField_V;
+            ClosedXML.Excel.XLColor backingField;
             // If a test has set only one of the two delegates, no backing field is attached. The
             // missing side then falls through to InstanceBehavior instead of sharing a value with
             // the side that was set.
             if ((this.BottomBorderColorSetXLColor == null) && (
-                (this.BottomBorderColorGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLColor>(this, out backingField_V))) {
+                (this.BottomBorderColorGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLColor>(this, out backingField))) {
                 // Getter and setter come from this one holder, so a value written through the
                 // property is what the next read returns.
-                StubValueHolder<global::ClosedXML.Excel.XLColor> prop = new StubValueHolder<global::ClosedXML.Excel.XLColor>(backingField_V);
-                this.BottomBorderColorGet = prop.GetGetter();
-                this.BottomBorderColorSetXLColor = prop.GetSetter();
+                StubValueHolder<global::ClosedXML.Excel.XLColor> holder = new StubValueHolder<global::ClosedXML.Excel.XLColor>(backingField);
+                this.BottomBorderColorGet = holder.GetGetter();
+                this.BottomBorderColorSetXLColor = holder.GetSetter();
                 return;
             }
         }
@@ -98,12 +98,12 @@ namespace ClosedXML.Excel.Fakes {
         /// </summary>
         public void AttachBackingFieldToBottomBorder() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.XLBorderStyleValues backingField_V;
+            ClosedXML.Excel.XLBorderStyleValues backingField;
             if ((this.BottomBorderSetXLBorderStyleValues == null) && (
-                (this.BottomBorderGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLBorderStyleValues>(this, out backingField_V))) {
-                StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues> prop = new StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues>(backingField_V);
-                this.BottomBorderGet = prop.GetGetter();
-                this.BottomBorderSetXLBorderStyleValues = prop.GetSetter();
+                (this.BottomBorderGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLBorderStyleValues>(this, out backingField))) {
+                StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues> holder = new StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues>(backingField);
+                this.BottomBorderGet = holder.GetGetter();
+                this.BottomBorderSetXLBorderStyleValues = holder.GetSetter();
                 return;
             }
         }
@@ -483,12 +483,12 @@ namespace ClosedXML.Excel.Fakes {
         /// </summary>
         public void AttachBackingFieldToTopBorderColor() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.XLColor backingField_V;
+            ClosedXML.Excel.XLColor backingField;
             if ((this.TopBorderColorSetXLColor == null) && (
-                (this.TopBorderColorGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLColor>(this, out backingField_V))) {
-                StubValueHolder<global::ClosedXML.Excel.XLColor> prop = new StubValueHolder<global::ClosedXML.Excel.XLColor>(backingField_V);
-                this.TopBorderColorGet = prop.GetGetter();
-                this.TopBorderColorSetXLColor = prop.GetSetter();
+                (this.TopBorderColorGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLColor>(this, out backingField))) {
+                StubValueHolder<global::ClosedXML.Excel.XLColor> holder = new StubValueHolder<global::ClosedXML.Excel.XLColor>(backingField);
+                this.TopBorderColorGet = holder.GetGetter();
+                this.TopBorderColorSetXLColor = holder.GetSetter();
                 return;
             }
         }
@@ -537,12 +537,12 @@ namespace ClosedXML.Excel.Fakes {
         /// </summary>
         public void AttachBackingFieldToTopBorder() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.XLBorderStyleValues backingField_V;
+            ClosedXML.Excel.XLBorderStyleValues backingField;
             if ((this.TopBorderSetXLBorderStyleValues == null) && (
-                (this.TopBorderGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLBorderStyleValues>(this, out backingField_V))) {
-                StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues> prop = new StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues>(backingField_V);
-                this.TopBorderGet = prop.GetGetter();
-                this.TopBorderSetXLBorderStyleValues = prop.GetSetter();
+                (this.TopBorderGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLBorderStyleValues>(this, out backingField))) {
+                StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues> holder = new StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues>(backingField);
+                this.TopBorderGet = holder.GetGetter();
+                this.TopBorderSetXLBorderStyleValues = holder.GetSetter();
                 return;
             }
         }
@@ -591,12 +591,12 @@ namespace ClosedXML.Excel.Fakes {
         /// </summary>
         public void AttachBackingFieldToRightBorderColor() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.XLColor backingField_V;
+            ClosedXML.Excel.XLColor backingField;
             if ((this.RightBorderColorSetXLColor == null) && (
-                (this.RightBorderColorGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLColor>(this, out backingField_V))) {
-                StubValueHolder<global::ClosedXML.Excel.XLColor> prop = new StubValueHolder<global::ClosedXML.Excel.XLColor>(backingField_V);
-                this.RightBorderColorGet = prop.GetGetter();
-                this.RightBorderColorSetXLColor = prop.GetSetter();
+                (this.RightBorderColorGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLColor>(this, out backingField))) {
+                StubValueHolder<global::ClosedXML.Excel.XLColor> holder = new StubValueHolder<global::ClosedXML.Excel.XLColor>(backingField);
+                this.RightBorderColorGet = holder.GetGetter();
+                this.RightBorderColorSetXLColor = holder.GetSetter();
                 return;
             }
         }
@@ -645,12 +645,12 @@ namespace ClosedXML.Excel.Fakes {
         /// </summary>
         public void AttachBackingFieldToRightBorder() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.XLBorderStyleValues backingField_V;
+            ClosedXML.Excel.XLBorderStyleValues backingField;
             if ((this.RightBorderSetXLBorderStyleValues == null) && (
-                (this.RightBorderGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLBorderStyleValues>(this, out backingField_V))) {
-                StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues> prop = new StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues>(backingField_V);
-                this.RightBorderGet = prop.GetGetter();
-                this.RightBorderSetXLBorderStyleValues = prop.GetSetter();
+                (this.RightBorderGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLBorderStyleValues>(this, out backingField))) {
+                StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues> holder = new StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues>(backingField);
+                this.RightBorderGet = holder.GetGetter();
+                this.RightBorderSetXLBorderStyleValues = holder.GetSetter();
                 return;
             }
         }
@@ -745,12 +745,12 @@ namespace ClosedXML.Excel.Fakes {
         /// </summary>
         public void AttachBackingFieldToLeftBorderColor() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.XLColor backingField_V;
+            ClosedXML.Excel.XLColor backingField;
             if ((this.LeftBorderColorSetXLColor == null) && (
-                (this.LeftBorderColorGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLColor>(this, out backingField_V))) {
-                StubValueHolder<global::ClosedXML.Excel.XLColor> prop = new StubValueHolder<global::ClosedXML.Excel.XLColor>(backingField_V);
-                this.LeftBorderColorGet = prop.GetGetter();
-                this.LeftBorderColorSetXLColor = prop.GetSetter();
+                (this.LeftBorderColorGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLColor>(this, out backingField))) {
+                StubValueHolder<global::ClosedXML.Excel.XLColor> holder = new StubValueHolder<global::ClosedXML.Excel.XLColor>(backingField);
+                this.LeftBorderColorGet = holder.GetGetter();
+                this.LeftBorderColorSetXLColor = holder.GetSetter();
                 return;
             }
         }
@@ -799,12 +799,12 @@ namespace ClosedXML.Excel.Fakes {
         /// </summary>
         public void AttachBackingFieldToLeftBorder() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.XLBorderStyleValues backingField_V;
+            ClosedXML.Excel.XLBorderStyleValues backingField;
             if ((this.LeftBorderSetXLBorderStyleValues == null) && (
-                (this.LeftBorderGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLBorderStyleValues>(this, out backingField_V))) {
-                StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues> prop = new StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues>(backingField_V);
-                this.LeftBorderGet = prop.GetGetter();
-                this.LeftBorderSetXLBorderStyleValues = prop.GetSetter();
+                (this.LeftBorderGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLBorderStyleValues>(this, out backingField))) {
+                StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues> holder = new StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues>(backingField);
+                this.LeftBorderGet = holder.GetGetter();
+                this.LeftBorderSetXLBorderStyleValues = holder.GetSetter();
                 return;
             }
         }
@@ -897,12 +897,12 @@ namespace ClosedXML.Excel.Fakes {
         /// </summary>
         public void AttachBackingFieldToDiagonalBorderColor() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.XLColor backingField_V;
+            ClosedXML.Excel.XLColor backingField;
             if ((this.DiagonalBorderColorSetXLColor == null) && (
-                (this.DiagonalBorderColorGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLColor>(this, out backingField_V))) {
-                StubValueHolder<global::ClosedXML.Excel.XLColor> prop = new StubValueHolder<global::ClosedXML.Excel.XLColor>(backingField_V);
-                this.DiagonalBorderColorGet = prop.GetGetter();
-                this.DiagonalBorderColorSetXLColor = prop.GetSetter();
+                (this.DiagonalBorderColorGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLColor>(this, out backingField))) {
+                StubValueHolder<global::ClosedXML.Excel.XLColor> holder = new StubValueHolder<global::ClosedXML.Excel.XLColor>(backingField);
+                this.DiagonalBorderColorGet = holder.GetGetter();
+                this.DiagonalBorderColorSetXLColor = holder.GetSetter();
                 return;
             }
         }
@@ -951,12 +951,12 @@ namespace ClosedXML.Excel.Fakes {
         /// </summary>
         public void AttachBackingFieldToDiagonalBorder() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.XLBorderStyleValues backingField_V;
+            ClosedXML.Excel.XLBorderStyleValues backingField;
             if ((this.DiagonalBorderSetXLBorderStyleValues == null) && (
-                (this.DiagonalBorderGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLBorderStyleValues>(this, out backingField_V))) {
-                StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues> prop = new StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues>(backingField_V);
-                this.DiagonalBorderGet = prop.GetGetter();
-                this.DiagonalBorderSetXLBorderStyleValues = prop.GetSetter();
+                (this.DiagonalBorderGet == null) && stubBehavior.TryGetValue<global::ClosedXML.Excel.XLBorderStyleValues>(this, out backingField))) {
+                StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues> holder = new StubValueHolder<global::ClosedXML.Excel.XLBorderStyleValues>(backingField);
+                this.DiagonalBorderGet = holder.GetGetter();
+                this.DiagonalBorderSetXLBorderStyleValues = holder.GetSetter();
                 return;
             }
         }
@@ -1006,12 +1006,12 @@ namespace ClosedXML.Excel.Fakes {
         /// </summary>
         public void AttachBackingFieldToDiagonalUp() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            System.Boolean backingField_V;
+            System.Boolean backingField;
             if ((this.DiagonalUpSetBoolean == null) && (
-                (this.DiagonalUpGet == null) && stubBehavior.TryGetValue<bool>(this, out backingField_V))) {
-                StubValueHolder<bool> prop = new StubValueHolder<bool>(backingField_V);
-                this.DiagonalUpGet = prop.GetGetter();
-                this.DiagonalUpSetBoolean = prop.GetSetter();
+                (this.DiagonalUpGet == null) && stubBehavior.TryGetValue<bool>(this, out backingField))) {
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(backingField);
+                this.DiagonalUpGet = holder.GetGetter();
+                this.DiagonalUpSetBoolean = holder.GetSetter();
                 return;
             }
         }
@@ -1060,12 +1060,12 @@ namespace ClosedXML.Excel.Fakes {
         /// </summary>
         public void AttachBackingFieldToDiagonalDown() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            System.Boolean backingField_V;
+            System.Boolean backingField;
             if ((this.DiagonalDownSetBoolean == null) && (
-                (this.DiagonalDownGet == null) && stubBehavior.TryGetValue<bool>(this, out backingField_V))) {
-                StubValueHolder<bool> prop = new StubValueHolder<bool>(backingField_V);
-                this.DiagonalDownGet = prop.GetGetter();
-                this.DiagonalDownSetBoolean = prop.GetSetter();
+                (this.DiagonalDownGet == null) && stubBehavior.TryGetValue<bool>(this, out backingField))) {
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(backingField);
+                this.DiagonalDownGet = holder.GetGetter();
+                this.DiagonalDownSetBoolean = holder.GetSetter();
                 return;
             }
         }
