@@ -174,12 +174,12 @@ namespace ClosedXML.Excel.Fakes
             // yourself turns the stored value off for both directions, and the direction left null
             // then falls through to the behavior.
             IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            bool value_;
-            if (ActiveSetBoolean == null && ActiveGet == null && stubBehavior.TryGetValue<bool>(this, out value_))
+            bool value;
+            if (ActiveSetBoolean == null && ActiveGet == null && stubBehavior.TryGetValue<bool>(this, out value))
             {
                 // One holder backs both the getter and the setter, so a value set through the
                 // property is what the next get returns.
-                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(value_);
+                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(value);
                 ActiveGet = valueHolder.GetGetter();
                 ActiveSetBoolean = valueHolder.GetSetter();
             }
@@ -191,12 +191,12 @@ namespace ClosedXML.Excel.Fakes
             // Same rule as for Active: this attaches only when both DataType delegates are null
             // and the behavior yields an initial value.
             IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.XLCellValues value_;
-            if (DataTypeSetXLCellValues == null && DataTypeGet == null && stubBehavior.TryGetValue<ClosedXML.Excel.XLCellValues>(this, out value_))
+            ClosedXML.Excel.XLCellValues value;
+            if (DataTypeSetXLCellValues == null && DataTypeGet == null && stubBehavior.TryGetValue<ClosedXML.Excel.XLCellValues>(this, out value))
             {
                 // A single holder shared by DataTypeGet and DataTypeSetXLCellValues gives the
                 // property its round-trip.
-                StubValueHolder<ClosedXML.Excel.XLCellValues> valueHolder = new StubValueHolder<ClosedXML.Excel.XLCellValues>(value_);
+                StubValueHolder<ClosedXML.Excel.XLCellValues> valueHolder = new StubValueHolder<ClosedXML.Excel.XLCellValues>(value);
                 DataTypeGet = valueHolder.GetGetter();
                 DataTypeSetXLCellValues = valueHolder.GetSetter();
             }
@@ -208,10 +208,10 @@ namespace ClosedXML.Excel.Fakes
             // This attaches only if both FormulaA1 delegates are null and the behavior supplies a
             // string, which may itself be null.
             IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            string value_;
-            if (FormulaA1SetString == null && FormulaA1Get == null && stubBehavior.TryGetValue<string>(this, out value_))
+            string value;
+            if (FormulaA1SetString == null && FormulaA1Get == null && stubBehavior.TryGetValue<string>(this, out value))
             {
-                StubValueHolder<string> valueHolder = new StubValueHolder<string>(value_);
+                StubValueHolder<string> valueHolder = new StubValueHolder<string>(value);
                 FormulaA1Get = valueHolder.GetGetter();
                 FormulaA1SetString = valueHolder.GetSetter();
             }
@@ -223,10 +223,10 @@ namespace ClosedXML.Excel.Fakes
             // The FormulaR1C1 store is separate from FormulaA1, so setting one never changes what
             // the other returns.
             IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            string value_;
-            if (FormulaR1C1SetString == null && FormulaR1C1Get == null && stubBehavior.TryGetValue<string>(this, out value_))
+            string value;
+            if (FormulaR1C1SetString == null && FormulaR1C1Get == null && stubBehavior.TryGetValue<string>(this, out value))
             {
-                StubValueHolder<string> valueHolder = new StubValueHolder<string>(value_);
+                StubValueHolder<string> valueHolder = new StubValueHolder<string>(value);
                 FormulaR1C1Get = valueHolder.GetGetter();
                 FormulaR1C1SetString = valueHolder.GetSetter();
             }
@@ -238,10 +238,10 @@ namespace ClosedXML.Excel.Fakes
             // This attaches only when both FormulaReference delegates are null and the behavior
             // supplies an initial range address.
             IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            IXLRangeAddress value_;
-            if (FormulaReferenceSetIXLRangeAddress == null && FormulaReferenceGet == null && stubBehavior.TryGetValue<IXLRangeAddress>(this, out value_))
+            IXLRangeAddress value;
+            if (FormulaReferenceSetIXLRangeAddress == null && FormulaReferenceGet == null && stubBehavior.TryGetValue<IXLRangeAddress>(this, out value))
             {
-                StubValueHolder<IXLRangeAddress> valueHolder = new StubValueHolder<IXLRangeAddress>(value_);
+                StubValueHolder<IXLRangeAddress> valueHolder = new StubValueHolder<IXLRangeAddress>(value);
                 FormulaReferenceGet = valueHolder.GetGetter();
                 FormulaReferenceSetIXLRangeAddress = valueHolder.GetSetter();
             }
@@ -253,10 +253,10 @@ namespace ClosedXML.Excel.Fakes
             // This attaches only when both Hyperlink delegates are null. It is separate from the
             // GetHyperlink method delegate, which never reads this store.
             IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.XLHyperlink value_;
-            if (HyperlinkSetXLHyperlink == null && HyperlinkGet == null && stubBehavior.TryGetValue<ClosedXML.Excel.XLHyperlink>(this, out value_))
+            ClosedXML.Excel.XLHyperlink value;
+            if (HyperlinkSetXLHyperlink == null && HyperlinkGet == null && stubBehavior.TryGetValue<ClosedXML.Excel.XLHyperlink>(this, out value))
             {
-                StubValueHolder<ClosedXML.Excel.XLHyperlink> valueHolder = new StubValueHolder<ClosedXML.Excel.XLHyperlink>(value_);
+                StubValueHolder<ClosedXML.Excel.XLHyperlink> valueHolder = new StubValueHolder<ClosedXML.Excel.XLHyperlink>(value);
                 HyperlinkGet = valueHolder.GetGetter();
                 HyperlinkSetXLHyperlink = valueHolder.GetSetter();
             }
@@ -268,10 +268,10 @@ namespace ClosedXML.Excel.Fakes
             // This attaches only when both ShareString delegates are null and the behavior
             // supplies an initial bool.
             IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            bool value_;
-            if (ShareStringSetBoolean == null && ShareStringGet == null && stubBehavior.TryGetValue<bool>(this, out value_))
+            bool value;
+            if (ShareStringSetBoolean == null && ShareStringGet == null && stubBehavior.TryGetValue<bool>(this, out value))
             {
-                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(value_);
+                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(value);
                 ShareStringGet = valueHolder.GetGetter();
                 ShareStringSetBoolean = valueHolder.GetSetter();
             }
@@ -283,10 +283,10 @@ namespace ClosedXML.Excel.Fakes
             // This attaches only when both Style delegates are null and the behavior supplies an
             // initial style.
             IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            ClosedXML.Excel.IXLStyle value_;
-            if (StyleSetIXLStyle == null && StyleGet == null && stubBehavior.TryGetValue<ClosedXML.Excel.IXLStyle>(this, out value_))
+            ClosedXML.Excel.IXLStyle value;
+            if (StyleSetIXLStyle == null && StyleGet == null && stubBehavior.TryGetValue<ClosedXML.Excel.IXLStyle>(this, out value))
             {
-                StubValueHolder<ClosedXML.Excel.IXLStyle> valueHolder = new StubValueHolder<ClosedXML.Excel.IXLStyle>(value_);
+                StubValueHolder<ClosedXML.Excel.IXLStyle> valueHolder = new StubValueHolder<ClosedXML.Excel.IXLStyle>(value);
                 StyleGet = valueHolder.GetGetter();
                 StyleSetIXLStyle = valueHolder.GetSetter();
             }
@@ -298,10 +298,10 @@ namespace ClosedXML.Excel.Fakes
             // This attaches only when both Value delegates are null. The Value property store is
             // not consulted by GetValue, SetValue or TryGetValue, which have their own delegates.
             IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
-            object value_;
-            if (ValueSetObject == null && ValueGet == null && stubBehavior.TryGetValue<object>(this, out value_))
+            object value;
+            if (ValueSetObject == null && ValueGet == null && stubBehavior.TryGetValue<object>(this, out value))
             {
-                StubValueHolder<object> valueHolder = new StubValueHolder<object>(value_);
+                StubValueHolder<object> valueHolder = new StubValueHolder<object>(value);
                 ValueGet = valueHolder.GetGetter();
                 ValueSetObject = valueHolder.GetSetter();
             }
@@ -322,10 +322,10 @@ namespace ClosedXML.Excel.Fakes
             }
             // The field is read once into a local, so the null check and the call use the same
             // delegate even if the field is reassigned meanwhile.
-            var ___behavior = AddConditionalFormat;
-            if (___behavior != null)
+            var handler = AddConditionalFormat;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             // With no delegate set, the instance behavior decides the result. The name string is
             // the key it receives, so it must stay the full interface member name.
@@ -343,10 +343,10 @@ namespace ClosedXML.Excel.Fakes
                 // rangeName.
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, rangeName);
             }
-            var ___behavior = AddToNamedString;
-            if (___behavior != null)
+            var handler = AddToNamedString;
+            if (handler != null)
             {
-                return ___behavior(rangeName);
+                return handler(rangeName);
             }
             // All three AddToNamed overloads pass the same name to the behavior, so a behavior
             // keyed by name cannot tell them apart.
@@ -362,10 +362,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<string, ClosedXML.Excel.XLScope, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).AddToNamed);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, rangeName, scope);
             }
-            var ___behavior = AddToNamedStringXLScope;
-            if (___behavior != null)
+            var handler = AddToNamedStringXLScope;
+            if (handler != null)
             {
-                return ___behavior(rangeName, scope);
+                return handler(rangeName, scope);
             }
             // This uses the same behavior key as the other AddToNamed overloads.
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.AddToNamed");
@@ -380,10 +380,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<string, ClosedXML.Excel.XLScope, string, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).AddToNamed);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, rangeName, scope, comment);
             }
-            var ___behavior = AddToNamedStringXLScopeString;
-            if (___behavior != null)
+            var handler = AddToNamedStringXLScopeString;
+            if (handler != null)
             {
-                return ___behavior(rangeName, scope, comment);
+                return handler(rangeName, scope, comment);
             }
             // This uses the same behavior key as the other AddToNamed overloads.
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.AddToNamed");
@@ -398,10 +398,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLCell)this).AsRange);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = AsRange;
-            if (___behavior != null)
+            var handler = AsRange;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLCell.AsRange");
         }
@@ -415,10 +415,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).CellAbove);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = CellAbove;
-            if (___behavior != null)
+            var handler = CellAbove;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.CellAbove");
         }
@@ -432,10 +432,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).CellAbove);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, step);
             }
-            var ___behavior = CellAboveInt32;
-            if (___behavior != null)
+            var handler = CellAboveInt32;
+            if (handler != null)
             {
-                return ___behavior(step);
+                return handler(step);
             }
             // This shares the "CellAbove" key with the parameterless overload. The step value is
             // not part of the key.
@@ -451,10 +451,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).CellBelow);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = CellBelow;
-            if (___behavior != null)
+            var handler = CellBelow;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.CellBelow");
         }
@@ -468,10 +468,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).CellBelow);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, step);
             }
-            var ___behavior = CellBelowInt32;
-            if (___behavior != null)
+            var handler = CellBelowInt32;
+            if (handler != null)
             {
-                return ___behavior(step);
+                return handler(step);
             }
             // This shares the "CellBelow" key with the parameterless overload.
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.CellBelow");
@@ -486,10 +486,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).CellLeft);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = CellLeft;
-            if (___behavior != null)
+            var handler = CellLeft;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.CellLeft");
         }
@@ -503,10 +503,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).CellLeft);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, step);
             }
-            var ___behavior = CellLeftInt32;
-            if (___behavior != null)
+            var handler = CellLeftInt32;
+            if (handler != null)
             {
-                return ___behavior(step);
+                return handler(step);
             }
             // This shares the "CellLeft" key with the parameterless overload.
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.CellLeft");
@@ -521,10 +521,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).CellRight);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = CellRight;
-            if (___behavior != null)
+            var handler = CellRight;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.CellRight");
         }
@@ -538,10 +538,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).CellRight);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, step);
             }
-            var ___behavior = CellRightInt32;
-            if (___behavior != null)
+            var handler = CellRightInt32;
+            if (handler != null)
             {
-                return ___behavior(step);
+                return handler(step);
             }
             // This shares the "CellRight" key with the parameterless overload.
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.CellRight");
@@ -556,10 +556,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.XLClearOptions, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).Clear);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, clearOptions);
             }
-            var ___behavior = ClearXLClearOptions;
-            if (___behavior != null)
+            var handler = ClearXLClearOptions;
+            if (handler != null)
             {
-                return ___behavior(clearOptions);
+                return handler(clearOptions);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.Clear");
         }
@@ -573,10 +573,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.IXLCell, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).CopyFrom);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, otherCell);
             }
-            var ___behavior = CopyFromIXLCell;
-            if (___behavior != null)
+            var handler = CopyFromIXLCell;
+            if (handler != null)
             {
-                return ___behavior(otherCell);
+                return handler(otherCell);
             }
             // Both CopyFrom overloads reach the behavior under one name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.CopyFrom");
@@ -591,10 +591,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<string, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).CopyFrom);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, otherCell);
             }
-            var ___behavior = CopyFromString;
-            if (___behavior != null)
+            var handler = CopyFromString;
+            if (handler != null)
             {
-                return ___behavior(otherCell);
+                return handler(otherCell);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.CopyFrom");
         }
@@ -608,10 +608,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.IXLCell, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).CopyTo);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, target);
             }
-            var ___behavior = CopyToIXLCell;
-            if (___behavior != null)
+            var handler = CopyToIXLCell;
+            if (handler != null)
             {
-                return ___behavior(target);
+                return handler(target);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.CopyTo");
         }
@@ -625,10 +625,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<string, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).CopyTo);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, target);
             }
-            var ___behavior = CopyToString;
-            if (___behavior != null)
+            var handler = CopyToString;
+            if (handler != null)
             {
-                return ___behavior(target);
+                return handler(target);
             }
             // Both CopyTo overloads reach the behavior under one name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.CopyTo");
@@ -646,10 +646,10 @@ namespace ClosedXML.Excel.Fakes
             }
             // A void member has nothing to return, so it returns right after the delegate and
             // skips the behavior.
-            var ___behavior = DeleteXLShiftDeletedCells;
-            if (___behavior != null)
+            var handler = DeleteXLShiftDeletedCells;
+            if (handler != null)
             {
-                ___behavior(shiftDeleteCells);
+                handler(shiftDeleteCells);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLCell>(this, "ClosedXML.Excel.IXLCell.Delete");
@@ -664,10 +664,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<bool>(((ClosedXML.Excel.IXLCell)this).GetBoolean);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = GetBoolean;
-            if (___behavior != null)
+            var handler = GetBoolean;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, bool>(this, "ClosedXML.Excel.IXLCell.GetBoolean");
         }
@@ -681,10 +681,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<System.DateTime>(((ClosedXML.Excel.IXLCell)this).GetDateTime);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = GetDateTime;
-            if (___behavior != null)
+            var handler = GetDateTime;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, System.DateTime>(this, "ClosedXML.Excel.IXLCell.GetDateTime");
         }
@@ -698,10 +698,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<double>(((ClosedXML.Excel.IXLCell)this).GetDouble);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = GetDouble;
-            if (___behavior != null)
+            var handler = GetDouble;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, double>(this, "ClosedXML.Excel.IXLCell.GetDouble");
         }
@@ -715,10 +715,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<string>(((ClosedXML.Excel.IXLCell)this).GetFormattedString);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = GetFormattedString;
-            if (___behavior != null)
+            var handler = GetFormattedString;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, string>(this, "ClosedXML.Excel.IXLCell.GetFormattedString");
         }
@@ -732,10 +732,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.XLHyperlink>(((ClosedXML.Excel.IXLCell)this).GetHyperlink);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = GetHyperlink;
-            if (___behavior != null)
+            var handler = GetHyperlink;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.XLHyperlink>(this, "ClosedXML.Excel.IXLCell.GetHyperlink");
         }
@@ -749,10 +749,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<string>(((ClosedXML.Excel.IXLCell)this).GetString);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = GetString;
-            if (___behavior != null)
+            var handler = GetString;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, string>(this, "ClosedXML.Excel.IXLCell.GetString");
         }
@@ -766,10 +766,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<System.TimeSpan>(((ClosedXML.Excel.IXLCell)this).GetTimeSpan);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = GetTimeSpan;
-            if (___behavior != null)
+            var handler = GetTimeSpan;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, System.TimeSpan>(this, "ClosedXML.Excel.IXLCell.GetTimeSpan");
         }
@@ -796,12 +796,12 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<T>(((ClosedXML.Excel.IXLCell)this).GetValue<T>);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T> ___behavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T> handler;
             // A delegate registered for a different T does not match here, and the call falls to
             // the behavior for this T.
-            if (___getValueOf1s.TryGetValue(out ___behavior))
+            if (___getValueOf1s.TryGetValue(out handler))
             {
-                return ___behavior();
+                return handler();
             }
             // The behavior is asked for a T result here, so any default it gives depends on T.
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, T>(this, "ClosedXML.Excel.IXLCell.GetValue");
@@ -816,10 +816,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLCell)this).InsertCellsAbove);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, numberOfRows);
             }
-            var ___behavior = InsertCellsAboveInt32;
-            if (___behavior != null)
+            var handler = InsertCellsAboveInt32;
+            if (handler != null)
             {
-                return ___behavior(numberOfRows);
+                return handler(numberOfRows);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLCell.InsertCellsAbove");
         }
@@ -833,10 +833,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLCell)this).InsertCellsAfter);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, numberOfColumns);
             }
-            var ___behavior = InsertCellsAfterInt32;
-            if (___behavior != null)
+            var handler = InsertCellsAfterInt32;
+            if (handler != null)
             {
-                return ___behavior(numberOfColumns);
+                return handler(numberOfColumns);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLCell.InsertCellsAfter");
         }
@@ -850,10 +850,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLCell)this).InsertCellsBefore);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, numberOfColumns);
             }
-            var ___behavior = InsertCellsBeforeInt32;
-            if (___behavior != null)
+            var handler = InsertCellsBeforeInt32;
+            if (handler != null)
             {
-                return ___behavior(numberOfColumns);
+                return handler(numberOfColumns);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLCell.InsertCellsBefore");
         }
@@ -867,10 +867,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<int, ClosedXML.Excel.IXLCells>(((ClosedXML.Excel.IXLCell)this).InsertCellsBelow);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, numberOfRows);
             }
-            var ___behavior = InsertCellsBelowInt32;
-            if (___behavior != null)
+            var handler = InsertCellsBelowInt32;
+            if (handler != null)
             {
-                return ___behavior(numberOfRows);
+                return handler(numberOfRows);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLCell.InsertCellsBelow");
         }
@@ -884,10 +884,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<System.Collections.IEnumerable, ClosedXML.Excel.IXLRange>(((ClosedXML.Excel.IXLCell)this).InsertData);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, data);
             }
-            var ___behavior = InsertDataIEnumerable;
-            if (___behavior != null)
+            var handler = InsertDataIEnumerable;
+            if (handler != null)
             {
-                return ___behavior(data);
+                return handler(data);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLCell.InsertData");
         }
@@ -901,10 +901,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<System.Data.DataTable, ClosedXML.Excel.IXLTable>(((ClosedXML.Excel.IXLCell)this).InsertTable);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, data);
             }
-            var ___behavior = InsertTableDataTable;
-            if (___behavior != null)
+            var handler = InsertTableDataTable;
+            if (handler != null)
             {
-                return ___behavior(data);
+                return handler(data);
             }
             // All InsertTable overloads, generic or not, share this one behavior key.
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLTable>(this, "ClosedXML.Excel.IXLCell.InsertTable");
@@ -931,12 +931,12 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, ClosedXML.Excel.IXLTable>(((ClosedXML.Excel.IXLCell)this).InsertTable<T>);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, data);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, ClosedXML.Excel.IXLTable> ___behavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, ClosedXML.Excel.IXLTable> handler;
             // Only a stub registered for this exact T answers. Otherwise the behavior result is
             // used.
-            if (___insertTableOf1IEnumerableOfM0s.TryGetValue(out ___behavior))
+            if (___insertTableOf1IEnumerableOfM0s.TryGetValue(out handler))
             {
-                return ___behavior(data);
+                return handler(data);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLTable>(this, "ClosedXML.Excel.IXLCell.InsertTable");
         }
@@ -950,10 +950,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<System.Data.DataTable, bool, ClosedXML.Excel.IXLTable>(((ClosedXML.Excel.IXLCell)this).InsertTable);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, data, createTable);
             }
-            var ___behavior = InsertTableDataTableBoolean;
-            if (___behavior != null)
+            var handler = InsertTableDataTableBoolean;
+            if (handler != null)
             {
-                return ___behavior(data, createTable);
+                return handler(data, createTable);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLTable>(this, "ClosedXML.Excel.IXLCell.InsertTable");
         }
@@ -979,10 +979,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, bool, ClosedXML.Excel.IXLTable>(((ClosedXML.Excel.IXLCell)this).InsertTable<T>);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, data, createTable);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, bool, ClosedXML.Excel.IXLTable> ___behavior;
-            if (___insertTableOf1IEnumerableOfM0Booleans.TryGetValue(out ___behavior))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, bool, ClosedXML.Excel.IXLTable> handler;
+            if (___insertTableOf1IEnumerableOfM0Booleans.TryGetValue(out handler))
             {
-                return ___behavior(data, createTable);
+                return handler(data, createTable);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLTable>(this, "ClosedXML.Excel.IXLCell.InsertTable");
         }
@@ -996,10 +996,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<System.Data.DataTable, string, ClosedXML.Excel.IXLTable>(((ClosedXML.Excel.IXLCell)this).InsertTable);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, data, tableName);
             }
-            var ___behavior = InsertTableDataTableString;
-            if (___behavior != null)
+            var handler = InsertTableDataTableString;
+            if (handler != null)
             {
-                return ___behavior(data, tableName);
+                return handler(data, tableName);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLTable>(this, "ClosedXML.Excel.IXLCell.InsertTable");
         }
@@ -1024,10 +1024,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, string, ClosedXML.Excel.IXLTable>(((ClosedXML.Excel.IXLCell)this).InsertTable<T>);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, data, tableName);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, string, ClosedXML.Excel.IXLTable> ___behavior;
-            if (___insertTableOf1IEnumerableOfM0Strings.TryGetValue(out ___behavior))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, string, ClosedXML.Excel.IXLTable> handler;
+            if (___insertTableOf1IEnumerableOfM0Strings.TryGetValue(out handler))
             {
-                return ___behavior(data, tableName);
+                return handler(data, tableName);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLTable>(this, "ClosedXML.Excel.IXLCell.InsertTable");
         }
@@ -1041,10 +1041,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<System.Data.DataTable, string, bool, ClosedXML.Excel.IXLTable>(((ClosedXML.Excel.IXLCell)this).InsertTable);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, data, tableName, createTable);
             }
-            var ___behavior = InsertTableDataTableStringBoolean;
-            if (___behavior != null)
+            var handler = InsertTableDataTableStringBoolean;
+            if (handler != null)
             {
-                return ___behavior(data, tableName, createTable);
+                return handler(data, tableName, createTable);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLTable>(this, "ClosedXML.Excel.IXLCell.InsertTable");
         }
@@ -1069,10 +1069,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, string, bool, ClosedXML.Excel.IXLTable>(((ClosedXML.Excel.IXLCell)this).InsertTable<T>);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, data, tableName, createTable);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, string, bool, ClosedXML.Excel.IXLTable> ___behavior;
-            if (___insertTableOf1IEnumerableOfM0StringBooleans.TryGetValue(out ___behavior))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, string, bool, ClosedXML.Excel.IXLTable> handler;
+            if (___insertTableOf1IEnumerableOfM0StringBooleans.TryGetValue(out handler))
             {
-                return ___behavior(data, tableName, createTable);
+                return handler(data, tableName, createTable);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLTable>(this, "ClosedXML.Excel.IXLCell.InsertTable");
         }
@@ -1088,10 +1088,10 @@ namespace ClosedXML.Excel.Fakes
             }
             // The delegate field IsEmpty shadows the method name inside the class. The interface
             // method is reached only through the cast used above.
-            var ___behavior = IsEmpty;
-            if (___behavior != null)
+            var handler = IsEmpty;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, bool>(this, "ClosedXML.Excel.IXLCell.IsEmpty");
         }
@@ -1105,10 +1105,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<bool, bool>(((ClosedXML.Excel.IXLCell)this).IsEmpty);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, includeFormats);
             }
-            var ___behavior = IsEmptyBoolean;
-            if (___behavior != null)
+            var handler = IsEmptyBoolean;
+            if (handler != null)
             {
-                return ___behavior(includeFormats);
+                return handler(includeFormats);
             }
             // This uses the same behavior key as the parameterless IsEmpty, so includeFormats does
             // not reach the default.
@@ -1124,10 +1124,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<bool>(((ClosedXML.Excel.IXLCell)this).IsMerged);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = IsMerged;
-            if (___behavior != null)
+            var handler = IsMerged;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, bool>(this, "ClosedXML.Excel.IXLCell.IsMerged");
         }
@@ -1145,10 +1145,10 @@ namespace ClosedXML.Excel.Fakes
             }
             // The local field is named Select like the interface method. Calling it here invokes
             // the delegate, not this method, so there is no recursion.
-            var ___behavior = Select;
-            if (___behavior != null)
+            var handler = Select;
+            if (handler != null)
             {
-                ___behavior();
+                handler();
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLCell>(this, "ClosedXML.Excel.IXLCell.Select");
@@ -1163,12 +1163,12 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<bool, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).SetActive);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, value);
             }
-            var ___behavior = SetActiveBoolean;
-            if (___behavior != null)
+            var handler = SetActiveBoolean;
+            if (handler != null)
             {
                 // SetActive is a separate method. Its delegate does not update the Active property
                 // store.
-                return ___behavior(value);
+                return handler(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.SetActive");
         }
@@ -1182,12 +1182,12 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.XLCellValues, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).SetDataType);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, dataType);
             }
-            var ___behavior = SetDataTypeXLCellValues;
-            if (___behavior != null)
+            var handler = SetDataTypeXLCellValues;
+            if (handler != null)
             {
                 // SetDataType does not write to the DataType property store unless the delegate
                 // does so itself.
-                return ___behavior(dataType);
+                return handler(dataType);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.SetDataType");
         }
@@ -1201,12 +1201,12 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.IXLDataValidation>(((ClosedXML.Excel.IXLCell)this).SetDataValidation);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = SetDataValidation;
-            if (___behavior != null)
+            var handler = SetDataValidation;
+            if (handler != null)
             {
                 // SetDataValidation and the DataValidation and NewDataValidation getters each have
                 // their own delegate and behavior key.
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLDataValidation>(this, "ClosedXML.Excel.IXLCell.SetDataValidation");
         }
@@ -1220,12 +1220,12 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<string, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).SetFormulaA1);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, formula);
             }
-            var ___behavior = SetFormulaA1String;
-            if (___behavior != null)
+            var handler = SetFormulaA1String;
+            if (handler != null)
             {
                 // SetFormulaA1 leaves the FormulaA1 property store alone unless the delegate sets
                 // it.
-                return ___behavior(formula);
+                return handler(formula);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.SetFormulaA1");
         }
@@ -1239,12 +1239,12 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<string, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).SetFormulaR1C1);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, formula);
             }
-            var ___behavior = SetFormulaR1C1String;
-            if (___behavior != null)
+            var handler = SetFormulaR1C1String;
+            if (handler != null)
             {
                 // SetFormulaR1C1 leaves the FormulaR1C1 property store alone unless the delegate
                 // sets it.
-                return ___behavior(formula);
+                return handler(formula);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLCell.SetFormulaR1C1");
         }
@@ -1270,12 +1270,12 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<T, ClosedXML.Excel.IXLCell>(((ClosedXML.Excel.IXLCell)this).SetValue<T>);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback, value);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, ClosedXML.Excel.IXLCell> ___behavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, ClosedXML.Excel.IXLCell> handler;
             // Only a delegate registered for the T inferred at the call site answers. SetValue(5)
             // and SetValue("5") look up different entries.
-            if (___setValueOf1M0s.TryGetValue(out ___behavior))
+            if (___setValueOf1M0s.TryGetValue(out handler))
             {
-                return ___behavior(value);
+                return handler(value);
             }
             // With no matching stub, the returned cell comes from the behavior and not from this
             // stub.
@@ -1308,19 +1308,19 @@ namespace ClosedXML.Excel.Fakes
             // The user delegate for TryGetValue is looked up by T alone. If no delegate was
             // registered for this exact T, the instance behavior supplies both the out value and
             // the return value.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<T, bool> ___behavior;
-            if (___tryGetValueOf1M0Outs.TryGetValue(out ___behavior))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<T, bool> handler;
+            if (___tryGetValueOf1M0Outs.TryGetValue(out handler))
             {
-                return ___behavior(out value);
+                return handler(out value);
             }
-            var __stubBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             // The out value has to be assigned before any return, as C# requires. It is filled
             // from the instance behavior under its own key ending in ".value", which is separate
             // from the key for the bool result.
-            __stubBehavior.ValueAtReturn<StubIXLCell, T>(this, "ClosedXML.Excel.IXLCell.TryGetValue.value",  out value);
+            behavior.ValueAtReturn<StubIXLCell, T>(this, "ClosedXML.Excel.IXLCell.TryGetValue.value",  out value);
             // This bool comes from the behavior independently of the out value, so a behavior can
             // report true while the out value is still the default for T.
-            return __stubBehavior.Result<StubIXLCell, bool>(this, "ClosedXML.Excel.IXLCell.TryGetValue");
+            return behavior.Result<StubIXLCell, bool>(this, "ClosedXML.Excel.IXLCell.TryGetValue");
         }
         
         /// <summary>Sets the stub of IXLCell.WorksheetColumn()</summary>
@@ -1332,10 +1332,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.IXLColumn>(((ClosedXML.Excel.IXLCell)this).WorksheetColumn);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = WorksheetColumn;
-            if (___behavior != null)
+            var handler = WorksheetColumn;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLColumn>(this, "ClosedXML.Excel.IXLCell.WorksheetColumn");
         }
@@ -1349,10 +1349,10 @@ namespace ClosedXML.Excel.Fakes
                 var ___callback = new FakesDelegates.Func<ClosedXML.Excel.IXLRow>(((ClosedXML.Excel.IXLCell)this).WorksheetRow);
                 ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
             }
-            var ___behavior = WorksheetRow;
-            if (___behavior != null)
+            var handler = WorksheetRow;
+            if (handler != null)
             {
-                return ___behavior();
+                return handler();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLCell.WorksheetRow");
         }
@@ -1374,10 +1374,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLCell), "Active", true, typeof(bool));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = ActiveGet;
-                if (___behavior != null)
+                var handler = ActiveGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 // Properties use "get_" and "set_" keys, so a behavior can treat reads and writes
                 // apart.
@@ -1398,10 +1398,10 @@ namespace ClosedXML.Excel.Fakes
 
 
                 }
-                var ___behavior = ActiveSetBoolean;
-                if (___behavior != null)
+                var handler = ActiveSetBoolean;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLCell>(this, "ClosedXML.Excel.IXLCell.set_Active");
@@ -1421,10 +1421,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLAddress>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLAddress>), this, typeof(global::ClosedXML.Excel.IXLCell), "Address", true, typeof(global::ClosedXML.Excel.IXLAddress));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = AddressGet;
-                if (___behavior != null)
+                var handler = AddressGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 // The behavior key for Address is "get_Address". There is no setter key, because
                 // the interface has no setter.
@@ -1443,10 +1443,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLComment>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLComment>), this, typeof(global::ClosedXML.Excel.IXLCell), "Comment", true, typeof(global::ClosedXML.Excel.IXLComment));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = CommentGet;
-                if (___behavior != null)
+                var handler = CommentGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 // Comment is read-only here, so only CommentGet or the behavior can answer.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLComment>(this, "ClosedXML.Excel.IXLCell.get_Comment");
@@ -1467,10 +1467,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLCellValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLCellValues>), this, typeof(global::ClosedXML.Excel.IXLCell), "DataType", true, typeof(ClosedXML.Excel.XLCellValues));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = DataTypeGet;
-                if (___behavior != null)
+                var handler = DataTypeGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.XLCellValues>(this, "ClosedXML.Excel.IXLCell.get_DataType");
             }
@@ -1486,10 +1486,10 @@ namespace ClosedXML.Excel.Fakes
 
 
                 }
-                var ___behavior = DataTypeSetXLCellValues;
-                if (___behavior != null)
+                var handler = DataTypeSetXLCellValues;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLCell>(this, "ClosedXML.Excel.IXLCell.set_DataType");
@@ -1507,10 +1507,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLDataValidation>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLDataValidation>), this, typeof(global::ClosedXML.Excel.IXLCell), "DataValidation", true, typeof(global::ClosedXML.Excel.IXLDataValidation));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = DataValidationGet;
-                if (___behavior != null)
+                var handler = DataValidationGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLDataValidation>(this, "ClosedXML.Excel.IXLCell.get_DataValidation");
             }
@@ -1529,10 +1529,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLCell), "FormulaA1", true, typeof(string));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = FormulaA1Get;
-                if (___behavior != null)
+                var handler = FormulaA1Get;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, string>(this, "ClosedXML.Excel.IXLCell.get_FormulaA1");
             }
@@ -1547,10 +1547,10 @@ namespace ClosedXML.Excel.Fakes
 
 
                 }
-                var ___behavior = FormulaA1SetString;
-                if (___behavior != null)
+                var handler = FormulaA1SetString;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLCell>(this, "ClosedXML.Excel.IXLCell.set_FormulaA1");
@@ -1570,10 +1570,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLCell), "FormulaR1C1", true, typeof(string));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = FormulaR1C1Get;
-                if (___behavior != null)
+                var handler = FormulaR1C1Get;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, string>(this, "ClosedXML.Excel.IXLCell.get_FormulaR1C1");
             }
@@ -1588,10 +1588,10 @@ namespace ClosedXML.Excel.Fakes
 
 
                 }
-                var ___behavior = FormulaR1C1SetString;
-                if (___behavior != null)
+                var handler = FormulaR1C1SetString;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLCell>(this, "ClosedXML.Excel.IXLCell.set_FormulaR1C1");
@@ -1611,10 +1611,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLRangeAddress>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLRangeAddress>), this, typeof(global::ClosedXML.Excel.IXLCell), "FormulaReference", true, typeof(global::ClosedXML.Excel.IXLRangeAddress));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = FormulaReferenceGet;
-                if (___behavior != null)
+                var handler = FormulaReferenceGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLRangeAddress>(this, "ClosedXML.Excel.IXLCell.get_FormulaReference");
             }
@@ -1629,10 +1629,10 @@ namespace ClosedXML.Excel.Fakes
 
 
                 }
-                var ___behavior = FormulaReferenceSetIXLRangeAddress;
-                if (___behavior != null)
+                var handler = FormulaReferenceSetIXLRangeAddress;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLCell>(this, "ClosedXML.Excel.IXLCell.set_FormulaReference");
@@ -1650,10 +1650,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLCell), "HasComment", true, typeof(bool));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = HasCommentGet;
-                if (___behavior != null)
+                var handler = HasCommentGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 // HasComment is not derived from Comment, so each is stubbed separately.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, bool>(this, "ClosedXML.Excel.IXLCell.get_HasComment");
@@ -1671,10 +1671,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLCell), "HasDataValidation", true, typeof(bool));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = HasDataValidationGet;
-                if (___behavior != null)
+                var handler = HasDataValidationGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 // HasDataValidation is independent of DataValidation, so a test must keep the two
                 // consistent itself.
@@ -1693,10 +1693,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLCell), "HasFormula", true, typeof(bool));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = HasFormulaGet;
-                if (___behavior != null)
+                var handler = HasFormulaGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 // HasFormula is not derived from FormulaA1 or FormulaR1C1.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, bool>(this, "ClosedXML.Excel.IXLCell.get_HasFormula");
@@ -1714,10 +1714,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLCell), "HasHyperlink", true, typeof(bool));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = HasHyperlinkGet;
-                if (___behavior != null)
+                var handler = HasHyperlinkGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 // HasHyperlink is not derived from Hyperlink.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, bool>(this, "ClosedXML.Excel.IXLCell.get_HasHyperlink");
@@ -1735,10 +1735,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLCell), "HasRichText", true, typeof(bool));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = HasRichTextGet;
-                if (___behavior != null)
+                var handler = HasRichTextGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 // HasRichText is not derived from RichText.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, bool>(this, "ClosedXML.Excel.IXLCell.get_HasRichText");
@@ -1759,10 +1759,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLHyperlink>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLHyperlink>), this, typeof(global::ClosedXML.Excel.IXLCell), "Hyperlink", true, typeof(global::ClosedXML.Excel.XLHyperlink));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = HyperlinkGet;
-                if (___behavior != null)
+                var handler = HyperlinkGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.XLHyperlink>(this, "ClosedXML.Excel.IXLCell.get_Hyperlink");
             }
@@ -1777,10 +1777,10 @@ namespace ClosedXML.Excel.Fakes
 
 
                 }
-                var ___behavior = HyperlinkSetXLHyperlink;
-                if (___behavior != null)
+                var handler = HyperlinkSetXLHyperlink;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLCell>(this, "ClosedXML.Excel.IXLCell.set_Hyperlink");
@@ -1798,10 +1798,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLDataValidation>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLDataValidation>), this, typeof(global::ClosedXML.Excel.IXLCell), "NewDataValidation", true, typeof(global::ClosedXML.Excel.IXLDataValidation));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = NewDataValidationGet;
-                if (___behavior != null)
+                var handler = NewDataValidationGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLDataValidation>(this, "ClosedXML.Excel.IXLCell.get_NewDataValidation");
             }
@@ -1818,10 +1818,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLRichText>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLRichText>), this, typeof(global::ClosedXML.Excel.IXLCell), "RichText", true, typeof(global::ClosedXML.Excel.IXLRichText));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = RichTextGet;
-                if (___behavior != null)
+                var handler = RichTextGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLRichText>(this, "ClosedXML.Excel.IXLCell.get_RichText");
             }
@@ -1840,10 +1840,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLCell), "ShareString", true, typeof(bool));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = ShareStringGet;
-                if (___behavior != null)
+                var handler = ShareStringGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, bool>(this, "ClosedXML.Excel.IXLCell.get_ShareString");
             }
@@ -1858,10 +1858,10 @@ namespace ClosedXML.Excel.Fakes
 
 
                 }
-                var ___behavior = ShareStringSetBoolean;
-                if (___behavior != null)
+                var handler = ShareStringSetBoolean;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLCell>(this, "ClosedXML.Excel.IXLCell.set_ShareString");
@@ -1881,10 +1881,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLCell), "Style", true, typeof(global::ClosedXML.Excel.IXLStyle));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = StyleGet;
-                if (___behavior != null)
+                var handler = StyleGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLCell.get_Style");
             }
@@ -1899,10 +1899,10 @@ namespace ClosedXML.Excel.Fakes
 
 
                 }
-                var ___behavior = StyleSetIXLStyle;
-                if (___behavior != null)
+                var handler = StyleSetIXLStyle;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLCell>(this, "ClosedXML.Excel.IXLCell.set_Style");
@@ -1923,10 +1923,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::ClosedXML.Excel.IXLCell), "Value", true, typeof(object));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = ValueGet;
-                if (___behavior != null)
+                var handler = ValueGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, object>(this, "ClosedXML.Excel.IXLCell.get_Value");
             }
@@ -1942,10 +1942,10 @@ namespace ClosedXML.Excel.Fakes
 
 
                 }
-                var ___behavior = ValueSetObject;
-                if (___behavior != null)
+                var handler = ValueSetObject;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLCell>(this, "ClosedXML.Excel.IXLCell.set_Value");
@@ -1964,10 +1964,10 @@ namespace ClosedXML.Excel.Fakes
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
                 // ValueCached is read-only and not tied to the Value store.
-                var ___behavior = ValueCachedGet;
-                if (___behavior != null)
+                var handler = ValueCachedGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, string>(this, "ClosedXML.Excel.IXLCell.get_ValueCached");
             }
@@ -1984,10 +1984,10 @@ namespace ClosedXML.Excel.Fakes
                     var ___callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLWorksheet>), this, typeof(global::ClosedXML.Excel.IXLCell), "Worksheet", true, typeof(global::ClosedXML.Excel.IXLWorksheet));
                     ___observer.Enter(typeof(global::ClosedXML.Excel.IXLCell), ___callback);
                 }
-                var ___behavior = WorksheetGet;
-                if (___behavior != null)
+                var handler = WorksheetGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 // Worksheet is read-only, so without WorksheetGet the behavior answers.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLCell, ClosedXML.Excel.IXLWorksheet>(this, "ClosedXML.Excel.IXLCell.get_Worksheet");
