@@ -35,8 +35,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // The bound delegate points back at this property, so an observer that records
                     // calls sees the interface member rather than the stub field.
-                    FakesDelegates.Func<XLChartType> inst0 = (FakesDelegates.Func<XLChartType>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<XLChartType>), this, typeof(IXLChart), "ChartType", true, typeof(XLChartType));
-                    instanceObserver.Enter(typeof(IXLChart), inst0);
+                    FakesDelegates.Func<XLChartType> callback = (FakesDelegates.Func<XLChartType>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<XLChartType>), this, typeof(IXLChart), "ChartType", true, typeof(XLChartType));
+                    instanceObserver.Enter(typeof(IXLChart), callback);
                 }
                 
                 FakesDelegates.Func<XLChartType> del = this.ChartTypeGet;
@@ -54,8 +54,8 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<XLChartType> inst0 = (FakesDelegates.Action<XLChartType>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<XLChartType>), this, typeof(IXLChart), "ChartType", false, typeof(XLChartType));
-                    instanceObserver.Enter(typeof(IXLChart), inst0, (object)value);
+                    FakesDelegates.Action<XLChartType> callback = (FakesDelegates.Action<XLChartType>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<XLChartType>), this, typeof(IXLChart), "ChartType", false, typeof(XLChartType));
+                    instanceObserver.Enter(typeof(IXLChart), callback, (object)value);
                 }
                 
                 // The setter and getter are independent fields; assigning only ChartTypeGet leaves
@@ -82,9 +82,9 @@ namespace ClosedXML.Excel.Fakes
                 // Getter and setter share one holder, so a value written through the property is
                 // the value read back. After this runs, both fields are non-null and the check
                 // above fails on every later access, so the holder is created at most once.
-                StubValueHolder<XLChartType> fakeIndirectValue = new StubValueHolder<XLChartType>(backingFieldValue);
-                this.ChartTypeGet = fakeIndirectValue.GetGetter();
-                this.ChartTypeSetXLChartType = fakeIndirectValue.GetSetter();
+                StubValueHolder<XLChartType> holder = new StubValueHolder<XLChartType>(backingFieldValue);
+                this.ChartTypeGet = holder.GetGetter();
+                this.ChartTypeSetXLChartType = holder.GetSetter();
             }
         }
 
@@ -102,8 +102,8 @@ namespace ClosedXML.Excel.Fakes
             {
                 // Methods are passed to the observer as a delegate over the interface method
                 // itself, rather than through StubRuntime.BindProperty as properties are.
-                FakesDelegates.Func<XLChartType, IXLChart> inst0 = new FakesDelegates.Func<XLChartType, IXLChart>(((IXLChart)this).SetChartType);
-                instanceObserver.Enter(typeof(IXLChart), inst0, (object)chartType);
+                FakesDelegates.Func<XLChartType, IXLChart> callback = new FakesDelegates.Func<XLChartType, IXLChart>(((IXLChart)this).SetChartType);
+                instanceObserver.Enter(typeof(IXLChart), callback, (object)chartType);
             }
             
             FakesDelegates.Func<XLChartType, IXLChart> del = this.SetChartTypeXLChartType;
@@ -120,8 +120,8 @@ namespace ClosedXML.Excel.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<bool, IXLChart> inst0 = new FakesDelegates.Func<bool, IXLChart>(((IXLChart)this).SetRightAngleAxes);
-                instanceObserver.Enter(typeof(IXLChart), inst0, (object)rightAngleAxes);
+                FakesDelegates.Func<bool, IXLChart> callback = new FakesDelegates.Func<bool, IXLChart>(((IXLChart)this).SetRightAngleAxes);
+                instanceObserver.Enter(typeof(IXLChart), callback, (object)rightAngleAxes);
             }
             
             FakesDelegates.Func<bool, IXLChart> del = this.SetRightAngleAxesBoolean;
@@ -142,8 +142,8 @@ namespace ClosedXML.Excel.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<IXLChart> inst0 = new FakesDelegates.Func<IXLChart>(((IXLChart)this).SetRightAngleAxes);
-                instanceObserver.Enter(typeof(IXLChart), inst0);
+                FakesDelegates.Func<IXLChart> callback = new FakesDelegates.Func<IXLChart>(((IXLChart)this).SetRightAngleAxes);
+                instanceObserver.Enter(typeof(IXLChart), callback);
             }
             
             // The field shares its name with the interface method; only the explicit
@@ -170,8 +170,8 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<bool> inst0 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLChart), "RightAngleAxes", true, typeof(bool));
-                    instanceObserver.Enter(typeof(IXLChart), inst0);
+                    FakesDelegates.Func<bool> callback = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLChart), "RightAngleAxes", true, typeof(bool));
+                    instanceObserver.Enter(typeof(IXLChart), callback);
                 }
                 
                 FakesDelegates.Func<bool> del = this.RightAngleAxesGet;
@@ -185,8 +185,8 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<bool> inst0 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLChart), "RightAngleAxes", false, typeof(bool));
-                    instanceObserver.Enter(typeof(IXLChart), inst0, (object)value);
+                    FakesDelegates.Action<bool> callback = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLChart), "RightAngleAxes", false, typeof(bool));
+                    instanceObserver.Enter(typeof(IXLChart), callback, (object)value);
                 }
                 
                 var del = this.RightAngleAxesSetBoolean;
@@ -206,9 +206,9 @@ namespace ClosedXML.Excel.Fakes
             bool backingFieldValue;
             if (this.RightAngleAxesSetBoolean == null && this.RightAngleAxesGet == null && instanceBehavior.TryGetValue<bool>((object)this, out backingFieldValue))
             {
-                StubValueHolder<bool> fakeIndirectValue = new StubValueHolder<bool>(backingFieldValue);
-                this.RightAngleAxesGet = fakeIndirectValue.GetGetter();
-                this.RightAngleAxesSetBoolean = fakeIndirectValue.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(backingFieldValue);
+                this.RightAngleAxesGet = holder.GetGetter();
+                this.RightAngleAxesSetBoolean = holder.GetSetter();
             }
         }
 
@@ -226,8 +226,8 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<IXLDrawingPosition> inst0 = (FakesDelegates.Func<IXLDrawingPosition>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLDrawingPosition>), this, typeof(IXLDrawing<IXLChart>), "Position", true, typeof(IXLDrawingPosition));
-                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), inst0);
+                    FakesDelegates.Func<IXLDrawingPosition> callback = (FakesDelegates.Func<IXLDrawingPosition>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLDrawingPosition>), this, typeof(IXLDrawing<IXLChart>), "Position", true, typeof(IXLDrawingPosition));
+                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), callback);
                 }
                 
                 FakesDelegates.Func<IXLDrawingPosition> del = this.PositionGet;
@@ -249,8 +249,8 @@ namespace ClosedXML.Excel.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<bool, IXLChart> inst0 = new FakesDelegates.Func<bool, IXLChart>(((IXLDrawing<IXLChart>)this).SetVisible);
-                instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), inst0, (object)hidden);
+                FakesDelegates.Func<bool, IXLChart> callback = new FakesDelegates.Func<bool, IXLChart>(((IXLDrawing<IXLChart>)this).SetVisible);
+                instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), callback, (object)hidden);
             }
             
             FakesDelegates.Func<bool, IXLChart> del = this.SetVisibleBoolean;
@@ -270,8 +270,8 @@ namespace ClosedXML.Excel.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<IXLChart> inst0 = new FakesDelegates.Func<IXLChart>(((IXLDrawing<IXLChart>)this).SetVisible);
-                instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), inst0);
+                FakesDelegates.Func<IXLChart> callback = new FakesDelegates.Func<IXLChart>(((IXLDrawing<IXLChart>)this).SetVisible);
+                instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), callback);
             }
             
             FakesDelegates.Func<IXLChart> del = this.SetVisible;
@@ -294,8 +294,8 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<int> inst0 = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLDrawing<IXLChart>), "ShapeId", true, typeof(int));
-                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), inst0);
+                    FakesDelegates.Func<int> callback = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLDrawing<IXLChart>), "ShapeId", true, typeof(int));
+                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), callback);
                 }
                 
                 FakesDelegates.Func<int> del = this.ShapeIdGet;
@@ -318,8 +318,8 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<IXLDrawingStyle> inst0 = (FakesDelegates.Func<IXLDrawingStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLDrawingStyle>), this, typeof(IXLDrawing<IXLChart>), "Style", true, typeof(IXLDrawingStyle));
-                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), inst0);
+                    FakesDelegates.Func<IXLDrawingStyle> callback = (FakesDelegates.Func<IXLDrawingStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLDrawingStyle>), this, typeof(IXLDrawing<IXLChart>), "Style", true, typeof(IXLDrawingStyle));
+                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), callback);
                 }
                 
                 FakesDelegates.Func<IXLDrawingStyle> del = this.StyleGet;
@@ -345,8 +345,8 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<bool> inst0 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLDrawing<IXLChart>), "Visible", true, typeof(bool));
-                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), inst0);
+                    FakesDelegates.Func<bool> callback = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLDrawing<IXLChart>), "Visible", true, typeof(bool));
+                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), callback);
                 }
                 
                 FakesDelegates.Func<bool> del = this.VisibleGet;
@@ -360,8 +360,8 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<bool> inst0 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLDrawing<IXLChart>), "Visible", false, typeof(bool));
-                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), inst0, (object)value);
+                    FakesDelegates.Action<bool> callback = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLDrawing<IXLChart>), "Visible", false, typeof(bool));
+                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), callback, (object)value);
                 }
                 
                 var del = this.VisibleSetBoolean;
@@ -381,9 +381,9 @@ namespace ClosedXML.Excel.Fakes
             bool backingFieldValue;
             if (this.VisibleSetBoolean == null && this.VisibleGet == null && instanceBehavior.TryGetValue<bool>((object)this, out backingFieldValue))
             {
-                StubValueHolder<bool> fakeIndirectValue = new StubValueHolder<bool>(backingFieldValue);
-                this.VisibleGet = fakeIndirectValue.GetGetter();
-                this.VisibleSetBoolean = fakeIndirectValue.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(backingFieldValue);
+                this.VisibleGet = holder.GetGetter();
+                this.VisibleSetBoolean = holder.GetSetter();
             }
         }
 
@@ -403,8 +403,8 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<int> inst0 = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), (object)this, typeof(IXLDrawing<IXLChart>), "ZOrder", true, typeof(int));
-                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), inst0);
+                    FakesDelegates.Func<int> callback = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IXLDrawing<IXLChart>), "ZOrder", true, typeof(int));
+                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), callback);
                 }
                 
                 FakesDelegates.Func<int> del = this.ZOrderGet;
@@ -418,8 +418,8 @@ namespace ClosedXML.Excel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<int> inst0 = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), (object)this, typeof(IXLDrawing<IXLChart>), "ZOrder", false, typeof(int));
-                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), inst0, (object)value);
+                    FakesDelegates.Action<int> callback = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(IXLDrawing<IXLChart>), "ZOrder", false, typeof(int));
+                    instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), callback, (object)value);
                 }
                 
                 var del = this.ZOrderSetInt32;
@@ -444,8 +444,8 @@ namespace ClosedXML.Excel.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<int, IXLChart> inst0 = new FakesDelegates.Func<int, IXLChart>(((IXLDrawing<IXLChart>)this).SetZOrder);
-                instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), inst0, (object)zOrder);
+                FakesDelegates.Func<int, IXLChart> callback = new FakesDelegates.Func<int, IXLChart>(((IXLDrawing<IXLChart>)this).SetZOrder);
+                instanceObserver.Enter(typeof(IXLDrawing<IXLChart>), callback, (object)zOrder);
             }
             
             FakesDelegates.Func<int, IXLChart> del = this.SetZOrderInt32;
@@ -463,9 +463,9 @@ namespace ClosedXML.Excel.Fakes
             int backingFieldValue;
             if (this.ZOrderSetInt32 == null && this.ZOrderGet == null && instanceBehavior.TryGetValue<int>((object)this, out backingFieldValue))
             {
-                StubValueHolder<int> fakeIndirectValue = new StubValueHolder<int>(backingFieldValue);
-                this.ZOrderGet = fakeIndirectValue.GetGetter();
-                this.ZOrderSetInt32 = fakeIndirectValue.GetSetter();
+                StubValueHolder<int> holder = new StubValueHolder<int>(backingFieldValue);
+                this.ZOrderGet = holder.GetGetter();
+                this.ZOrderSetInt32 = holder.GetSetter();
             }
         }
     }

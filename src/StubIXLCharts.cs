@@ -25,8 +25,8 @@ namespace ClosedXML.Excel.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                var inst0 = new FakesDelegates.Action<IXLChart>(((IXLCharts)this).Add);
-                instanceObserver.Enter(typeof(IXLCharts), inst0, (object)chart);
+                var callback = new FakesDelegates.Action<IXLChart>(((IXLCharts)this).Add);
+                instanceObserver.Enter(typeof(IXLCharts), callback, (object)chart);
             }
 
             var del = this.AddIXLChart;
@@ -50,8 +50,8 @@ namespace ClosedXML.Excel.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                var inst0 = new FakesDelegates.Func<IEnumerator<IXLChart>>(((IEnumerable<IXLChart>)this).GetEnumerator);
-                instanceObserver.Enter(typeof(IEnumerable<IXLChart>), inst0);
+                var callback = new FakesDelegates.Func<IEnumerator<IXLChart>>(((IEnumerable<IXLChart>)this).GetEnumerator);
+                instanceObserver.Enter(typeof(IEnumerable<IXLChart>), callback);
             }
 
             var del = this.GetEnumerator;
@@ -72,8 +72,8 @@ namespace ClosedXML.Excel.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                var inst0 = new FakesDelegates.Func<IEnumerator>(((IEnumerable)this).GetEnumerator);
-                instanceObserver.Enter(typeof(IEnumerable), inst0);
+                var callback = new FakesDelegates.Func<IEnumerator>(((IEnumerable)this).GetEnumerator);
+                instanceObserver.Enter(typeof(IEnumerable), callback);
             }
 
             var del = this.GetEnumerator01;
