@@ -32,15 +32,15 @@ namespace ClosedXML.Excel.Fakes
                 // into AutomaticSizeGet before the handler check below. If the order were swapped,
                 // the first read would go to the default behaviour instead of the simulated field.
                 this.AttachBackingFieldToAutomaticSize();
-                var observed = ((IStubObservable)this).InstanceObserver;
-                if (observed != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The observer, when present, records the call before any handler runs, so a
                     // handler that throws still leaves the call recorded. The delegate is bound
                     // through the runtime because a property accessor cannot be named directly as
                     // a method group.
                     var fakesDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingAlignment), "AutomaticSize", true, typeof(bool));
-                    observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate);
                 }
                 var func = this.AutomaticSizeGet;
                 if (func != null)
@@ -57,11 +57,11 @@ namespace ClosedXML.Excel.Fakes
                 // The setter attaches too, so a write made before any read still lands in the
                 // shared holder rather than in the default behaviour.
                 this.AttachBackingFieldToAutomaticSize();
-                var observed = ((IStubObservable)this).InstanceObserver;
-                if (observed != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var fakesDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingAlignment), "AutomaticSize", false, typeof(bool));
-                    observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
                 }
                 var func = this.AutomaticSizeSetBoolean;
                 if (func != null)
@@ -108,18 +108,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLDrawingStyle global::ClosedXML.Excel.IXLDrawingAlignment.SetAutomaticSize()
         {
-            var observed = ((IStubObservable)this).InstanceObserver;
-            if (observed != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The cast to the interface picks the parameterless overload for the method group.
                 // Without it the name would resolve to the public field of the same name.
                 var fakesDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingAlignment)this).SetAutomaticSize);
-                observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate);
             }
-            var fakesDelegate1 = this.SetAutomaticSize;
-            if (fakesDelegate1 != null)
+            var func = this.SetAutomaticSize;
+            if (func != null)
             {
-                return fakesDelegate1();
+                return func();
             }
             // Both overloads pass the same member name to the behaviour, so a default result
             // configured by name applies to either overload.
@@ -132,18 +132,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLDrawingStyle global::ClosedXML.Excel.IXLDrawingAlignment.SetAutomaticSize(bool value)
         {
-            var observed = ((IStubObservable)this).InstanceObserver;
-            if (observed != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The cast selects the bool overload, and the argument is passed to the observer
                 // so the recorded call carries the value.
                 var fakesDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingAlignment)this).SetAutomaticSize);
-                observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
             }
-            var fakesDelegate1 = this.SetAutomaticSizeBoolean;
-            if (fakesDelegate1 != null)
+            var func = this.SetAutomaticSizeBoolean;
+            if (func != null)
             {
-                return fakesDelegate1(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingAlignment, global::ClosedXML.Excel.IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingAlignment.SetAutomaticSize");
         }
@@ -159,11 +159,11 @@ namespace ClosedXML.Excel.Fakes
                 // The same attach-then-observe-then-handler order applies to Direction; see
                 // AutomaticSize above.
                 this.AttachBackingFieldToDirection();
-                var observed = ((IStubObservable)this).InstanceObserver;
-                if (observed != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var fakesDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLDrawingTextDirection>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLDrawingTextDirection>), this, typeof(global::ClosedXML.Excel.IXLDrawingAlignment), "Direction", true, typeof(ClosedXML.Excel.XLDrawingTextDirection));
-                    observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate);
                 }
                 var func = this.DirectionGet;
                 if (func != null)
@@ -175,11 +175,11 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToDirection();
-                var observed = ((IStubObservable)this).InstanceObserver;
-                if (observed != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var fakesDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLDrawingTextDirection>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLDrawingTextDirection>), this, typeof(global::ClosedXML.Excel.IXLDrawingAlignment), "Direction", false, typeof(ClosedXML.Excel.XLDrawingTextDirection));
-                    observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
                 }
                 var func = this.DirectionSetXLDrawingTextDirection;
                 if (func != null)
@@ -217,16 +217,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLDrawingStyle global::ClosedXML.Excel.IXLDrawingAlignment.SetDirection(ClosedXML.Excel.XLDrawingTextDirection value)
         {
-            var observed = ((IStubObservable)this).InstanceObserver;
-            if (observed != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var fakesDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLDrawingTextDirection, ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingAlignment)this).SetDirection);
-                observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
             }
-            var fakesDelegate1 = this.SetDirectionXLDrawingTextDirection;
-            if (fakesDelegate1 != null)
+            var func = this.SetDirectionXLDrawingTextDirection;
+            if (func != null)
             {
-                return fakesDelegate1(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingAlignment, global::ClosedXML.Excel.IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingAlignment.SetDirection");
         }
@@ -242,11 +242,11 @@ namespace ClosedXML.Excel.Fakes
                 // Horizontal follows the same order as AutomaticSize: attach, observe, then call
                 // the handler or fall back.
                 this.AttachBackingFieldToHorizontal();
-                var observed = ((IStubObservable)this).InstanceObserver;
-                if (observed != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var fakesDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLDrawingHorizontalAlignment>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLDrawingHorizontalAlignment>), this, typeof(global::ClosedXML.Excel.IXLDrawingAlignment), "Horizontal", true, typeof(ClosedXML.Excel.XLDrawingHorizontalAlignment));
-                    observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate);
                 }
                 var func = this.HorizontalGet;
                 if (func != null)
@@ -258,11 +258,11 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToHorizontal();
-                var observed = ((IStubObservable)this).InstanceObserver;
-                if (observed != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var fakesDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLDrawingHorizontalAlignment>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLDrawingHorizontalAlignment>), this, typeof(global::ClosedXML.Excel.IXLDrawingAlignment), "Horizontal", false, typeof(ClosedXML.Excel.XLDrawingHorizontalAlignment));
-                    observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
                 }
                 var func = this.HorizontalSetXLDrawingHorizontalAlignment;
                 if (func != null)
@@ -300,16 +300,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLDrawingStyle global::ClosedXML.Excel.IXLDrawingAlignment.SetHorizontal(ClosedXML.Excel.XLDrawingHorizontalAlignment value)
         {
-            var observed = ((IStubObservable)this).InstanceObserver;
-            if (observed != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var fakesDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLDrawingHorizontalAlignment, ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingAlignment)this).SetHorizontal);
-                observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
             }
-            var fakesDelegate1 = this.SetHorizontalXLDrawingHorizontalAlignment;
-            if (fakesDelegate1 != null)
+            var func = this.SetHorizontalXLDrawingHorizontalAlignment;
+            if (func != null)
             {
-                return fakesDelegate1(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingAlignment, global::ClosedXML.Excel.IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingAlignment.SetHorizontal");
         }
@@ -325,27 +325,27 @@ namespace ClosedXML.Excel.Fakes
                 // Orientation follows the same order as AutomaticSize: attach, observe, then call
                 // the handler or fall back.
                 this.AttachBackingFieldToOrientation();
-                var observed = ((IStubObservable)this).InstanceObserver;
-                if (observed != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var fakesDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLDrawingTextOrientation>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLDrawingTextOrientation>), this, typeof(global::ClosedXML.Excel.IXLDrawingAlignment), "Orientation", true, typeof(ClosedXML.Excel.XLDrawingTextOrientation));
-                    observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate);
                 }
-                var fakesDelegate1 = this.OrientationGet;
-                if (fakesDelegate1 != null)
+                var func = this.OrientationGet;
+                if (func != null)
                 {
-                    return fakesDelegate1();
+                    return func();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingAlignment, ClosedXML.Excel.XLDrawingTextOrientation>(this, "ClosedXML.Excel.IXLDrawingAlignment.get_Orientation");
             }
             set
             {
                 this.AttachBackingFieldToOrientation();
-                var observed = ((IStubObservable)this).InstanceObserver;
-                if (observed != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var fakesDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLDrawingTextOrientation>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLDrawingTextOrientation>), this, typeof(global::ClosedXML.Excel.IXLDrawingAlignment), "Orientation", false, typeof(ClosedXML.Excel.XLDrawingTextOrientation));
-                    observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
                 }
                 var func = this.OrientationSetXLDrawingTextOrientation;
                 if (func != null)
@@ -383,16 +383,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLDrawingStyle global::ClosedXML.Excel.IXLDrawingAlignment.SetOrientation(ClosedXML.Excel.XLDrawingTextOrientation value)
         {
-            var observed = ((IStubObservable)this).InstanceObserver;
-            if (observed != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var fakesDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLDrawingTextOrientation, ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingAlignment)this).SetOrientation);
-                observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
             }
-            var fakesDelegate1 = this.SetOrientationXLDrawingTextOrientation;
-            if (fakesDelegate1 != null)
+            var func = this.SetOrientationXLDrawingTextOrientation;
+            if (func != null)
             {
-                return fakesDelegate1(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingAlignment, global::ClosedXML.Excel.IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingAlignment.SetOrientation");
         }
@@ -408,27 +408,27 @@ namespace ClosedXML.Excel.Fakes
                 // Vertical follows the same order as AutomaticSize: attach, observe, then call the
                 // handler or fall back.
                 this.AttachBackingFieldToVertical();
-                var observed = ((IStubObservable)this).InstanceObserver;
-                if (observed != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var fakesDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLDrawingVerticalAlignment>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLDrawingVerticalAlignment>), this, typeof(global::ClosedXML.Excel.IXLDrawingAlignment), "Vertical", true, typeof(ClosedXML.Excel.XLDrawingVerticalAlignment));
-                    observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate);
                 }
-                var fakesDelegate1 = this.VerticalGet;
-                if (fakesDelegate1 != null)
+                var func = this.VerticalGet;
+                if (func != null)
                 {
-                    return fakesDelegate1();
+                    return func();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingAlignment, ClosedXML.Excel.XLDrawingVerticalAlignment>(this, "ClosedXML.Excel.IXLDrawingAlignment.get_Vertical");
             }
             set
             {
                 this.AttachBackingFieldToVertical();
-                var observed = ((IStubObservable)this).InstanceObserver;
-                if (observed != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var fakesDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLDrawingVerticalAlignment>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLDrawingVerticalAlignment>), this, typeof(global::ClosedXML.Excel.IXLDrawingAlignment), "Vertical", false, typeof(ClosedXML.Excel.XLDrawingVerticalAlignment));
-                    observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
                 }
                 var func = this.VerticalSetXLDrawingVerticalAlignment;
                 if (func != null)
@@ -466,16 +466,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLDrawingStyle global::ClosedXML.Excel.IXLDrawingAlignment.SetVertical(ClosedXML.Excel.XLDrawingVerticalAlignment value)
         {
-            var observed = ((IStubObservable)this).InstanceObserver;
-            if (observed != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var fakesDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLDrawingVerticalAlignment, ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingAlignment)this).SetVertical);
-                observed.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingAlignment), fakesDelegate, value);
             }
-            var fakesDelegate1 = this.SetVerticalXLDrawingVerticalAlignment;
-            if (fakesDelegate1 != null)
+            var func = this.SetVerticalXLDrawingVerticalAlignment;
+            if (func != null)
             {
-                return fakesDelegate1(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingAlignment, global::ClosedXML.Excel.IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingAlignment.SetVertical");
         }
