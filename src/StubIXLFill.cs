@@ -114,10 +114,10 @@ namespace ClosedXML.Excel.Fakes
                 }
                 // Copied into a local before the null check so the check and the call see the same
                 // delegate even if the field is reassigned in between.
-                FakesDelegates.Func<XLColor> func1 = this.BackgroundColorGet;
-                if (func1 != null)
+                FakesDelegates.Func<XLColor> callback = this.BackgroundColorGet;
+                if (callback != null)
                 {
-                    return func1();
+                    return callback();
                 }
                 // With no delegate set, the instance behavior decides the outcome; this string
                 // names the member to the behavior and must stay as it is for it to recognize this
@@ -141,10 +141,10 @@ namespace ClosedXML.Excel.Fakes
                     // a test can check what was assigned.
                     instanceObserver.Enter(typeof (IXLFill), action, value);
                 }
-                FakesDelegates.Action<XLColor> action1 = this.BackgroundColorSetXLColor;
-                if (action1 != null)
+                FakesDelegates.Action<XLColor> callback = this.BackgroundColorSetXLColor;
+                if (callback != null)
                 {
-                    action1(value);
+                    callback(value);
                     // Returns at once so a handled write never also reaches the fallback behavior.
                     return;
                 }
@@ -169,10 +169,10 @@ namespace ClosedXML.Excel.Fakes
                     new FakesDelegates.Func<XLColor, IXLStyle>(((IXLFill) this).SetBackgroundColor);
                 instanceObserver.Enter(typeof (IXLFill), func, value);
             }
-            FakesDelegates.Func<XLColor, IXLStyle> func1 = this.SetBackgroundColorXLColor;
-            if (func1 != null)
+            FakesDelegates.Func<XLColor, IXLStyle> callback = this.SetBackgroundColorXLColor;
+            if (callback != null)
             {
-                return func1(value);
+                return callback(value);
             }
             // Only reached when SetBackgroundColorXLColor is null; the string must match the
             // interface member name for the behavior to resolve it.
@@ -189,10 +189,10 @@ namespace ClosedXML.Excel.Fakes
                     new FakesDelegates.Func<XLColor, IXLStyle>(((IXLFill) this).SetPatternBackgroundColor);
                 instanceObserver.Enter(typeof (IXLFill), func, value);
             }
-            FakesDelegates.Func<XLColor, IXLStyle> func1 = this.SetPatternBackgroundColorXLColor;
-            if (func1 != null)
+            FakesDelegates.Func<XLColor, IXLStyle> callback = this.SetPatternBackgroundColorXLColor;
+            if (callback != null)
             {
-                return func1(value);
+                return callback(value);
             }
             return ((IStub) this).InstanceBehavior.Result<StubIXLFill, IXLStyle>(this,
                 "ClosedXML.Excel.IXLFill.SetPatternBackgroundColor");
@@ -207,10 +207,10 @@ namespace ClosedXML.Excel.Fakes
                     new FakesDelegates.Func<XLColor, IXLStyle>(((IXLFill) this).SetPatternColor);
                 instanceObserver.Enter(typeof (IXLFill), func, value);
             }
-            FakesDelegates.Func<XLColor, IXLStyle> func1 = this.SetPatternColorXLColor;
-            if (func1 != null)
+            FakesDelegates.Func<XLColor, IXLStyle> callback = this.SetPatternColorXLColor;
+            if (callback != null)
             {
-                return func1(value);
+                return callback(value);
             }
             return ((IStub) this).InstanceBehavior.Result<StubIXLFill, IXLStyle>(this,
                 "ClosedXML.Excel.IXLFill.SetPatternColor");
@@ -225,10 +225,10 @@ namespace ClosedXML.Excel.Fakes
                     new FakesDelegates.Func<XLFillPatternValues, IXLStyle>(((IXLFill) this).SetPatternType);
                 instanceObserver.Enter(typeof (IXLFill), func, value);
             }
-            FakesDelegates.Func<XLFillPatternValues, IXLStyle> func1 = this.SetPatternTypeXLFillPatternValues;
-            if (func1 != null)
+            FakesDelegates.Func<XLFillPatternValues, IXLStyle> callback = this.SetPatternTypeXLFillPatternValues;
+            if (callback != null)
             {
-                return func1(value);
+                return callback(value);
             }
             return ((IStub) this).InstanceBehavior.Result<StubIXLFill, IXLStyle>(this,
                 "ClosedXML.Excel.IXLFill.SetPatternType");
@@ -250,10 +250,10 @@ namespace ClosedXML.Excel.Fakes
                             "PatternBackgroundColor", true, typeof (XLColor));
                     instanceObserver.Enter(typeof (IXLFill), func);
                 }
-                FakesDelegates.Func<XLColor> func1 = this.PatternBackgroundColorGet;
-                if (func1 != null)
+                FakesDelegates.Func<XLColor> callback = this.PatternBackgroundColorGet;
+                if (callback != null)
                 {
-                    return func1();
+                    return callback();
                 }
                 return ((IStub) this).InstanceBehavior.Result<StubIXLFill, XLColor>(this,
                     "ClosedXML.Excel.IXLFill.get_PatternBackgroundColor");
@@ -270,10 +270,10 @@ namespace ClosedXML.Excel.Fakes
                             "PatternBackgroundColor", false, typeof (XLColor));
                     instanceObserver.Enter(typeof (IXLFill), action, value);
                 }
-                FakesDelegates.Action<XLColor> action1 = this.PatternBackgroundColorSetXLColor;
-                if (action1 != null)
+                FakesDelegates.Action<XLColor> callback = this.PatternBackgroundColorSetXLColor;
+                if (callback != null)
                 {
-                    action1(value);
+                    callback(value);
                     return;
                 }
                 ((IStub) this).InstanceBehavior.VoidResult<StubIXLFill>(this,
@@ -296,10 +296,10 @@ namespace ClosedXML.Excel.Fakes
                             "PatternColor", true, typeof (XLColor));
                     instanceObserver.Enter(typeof (IXLFill), func);
                 }
-                FakesDelegates.Func<XLColor> func1 = this.PatternColorGet;
-                if (func1 != null)
+                FakesDelegates.Func<XLColor> callback = this.PatternColorGet;
+                if (callback != null)
                 {
-                    return func1();
+                    return callback();
                 }
                 return ((IStub) this).InstanceBehavior.Result<StubIXLFill, XLColor>(this,
                     "ClosedXML.Excel.IXLFill.get_PatternColor");
@@ -316,10 +316,10 @@ namespace ClosedXML.Excel.Fakes
                             "PatternColor", false, typeof (XLColor));
                     instanceObserver.Enter(typeof (IXLFill), action, value);
                 }
-                FakesDelegates.Action<XLColor> action1 = this.PatternColorSetXLColor;
-                if (action1 != null)
+                FakesDelegates.Action<XLColor> callback = this.PatternColorSetXLColor;
+                if (callback != null)
                 {
-                    action1(value);
+                    callback(value);
                     return;
                 }
                 ((IStub) this).InstanceBehavior.VoidResult<StubIXLFill>(this,
@@ -343,10 +343,10 @@ namespace ClosedXML.Excel.Fakes
                             typeof (IXLFill), "PatternType", true, typeof (XLFillPatternValues));
                     instanceObserver.Enter(typeof (IXLFill), func);
                 }
-                FakesDelegates.Func<XLFillPatternValues> func1 = this.PatternTypeGet;
-                if (func1 != null)
+                FakesDelegates.Func<XLFillPatternValues> callback = this.PatternTypeGet;
+                if (callback != null)
                 {
-                    return func1();
+                    return callback();
                 }
                 return ((IStub) this).InstanceBehavior.Result<StubIXLFill, XLFillPatternValues>(this,
                     "ClosedXML.Excel.IXLFill.get_PatternType");
@@ -363,10 +363,10 @@ namespace ClosedXML.Excel.Fakes
                             typeof (IXLFill), "PatternType", false, typeof (XLFillPatternValues));
                     instanceObserver.Enter(typeof (IXLFill), action, value);
                 }
-                FakesDelegates.Action<XLFillPatternValues> action1 = this.PatternTypeSetXLFillPatternValues;
-                if (action1 != null)
+                FakesDelegates.Action<XLFillPatternValues> callback = this.PatternTypeSetXLFillPatternValues;
+                if (callback != null)
                 {
-                    action1(value);
+                    callback(value);
                     return;
                 }
                 ((IStub) this).InstanceBehavior.VoidResult<StubIXLFill>(this,
@@ -389,10 +389,10 @@ namespace ClosedXML.Excel.Fakes
                 // on IXLFill does not see equality checks.
                 instanceObserver.Enter(typeof (IEquatable<IXLFill>), func, other);
             }
-            FakesDelegates.Func<IXLFill, bool> func1 = this.EqualsIXLFill;
-            if (func1 != null)
+            FakesDelegates.Func<IXLFill, bool> callback = this.EqualsIXLFill;
+            if (callback != null)
             {
-                return func1(other);
+                return callback(other);
             }
             // With no EqualsIXLFill delegate the result comes from the behavior, not from
             // comparing the fill values, so two stubs holding the same colours are not equal on
