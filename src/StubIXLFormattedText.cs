@@ -30,18 +30,18 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The observer is read once into a local so that the null check and the Enter call
                 // use the same instance even if the observer is swapped mid-call.
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 // The observer is told about the call before the delegate runs. It sees every
                 // call, including ones a test delegate handles and ones where that delegate
                 // throws.
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Bold", false, typeof(bool)), value);
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Bold", false, typeof(bool)), value);
                 // The field is copied to a local before the null test. A test thread clearing the
                 // field after the check cannot cause a null invocation here.
-                FakesDelegates.Action<bool> callBase = BoldSetBoolean;
-                if (callBase != null)
+                FakesDelegates.Action<bool> callback = BoldSetBoolean;
+                if (callback != null)
                 {
-                    callBase(value);
+                    callback(value);
                     // Returning here keeps the fallback behaviour from also running once a test
                     // delegate has handled the call.
                     return;
@@ -55,12 +55,12 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLRichString global::ClosedXML.Excel.IXLFormattedText<T>.AddText(string text, global::ClosedXML.Excel.IXLFontBase font)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFontBase, global::ClosedXML.Excel.IXLRichString>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).AddText, text, font);
-            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFontBase, global::ClosedXML.Excel.IXLRichString> callBase = AddTextStringIXLFontBase;
-            if (callBase != null)
-                return callBase(text, font);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFontBase, global::ClosedXML.Excel.IXLRichString>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).AddText, text, font);
+            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFontBase, global::ClosedXML.Excel.IXLRichString> callback = AddTextStringIXLFontBase;
+            if (callback != null)
+                return callback(text, font);
             // With no delegate set, the configured instance behaviour decides the result. It may
             // return a default value or throw. The string names the member so the behaviour can
             // tell calls apart.
@@ -73,24 +73,24 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.ClearFont()
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).ClearFont);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).ClearFont);
             // The right side names the public delegate field ClearFont, not this method. Only the
             // interface-qualified method exists with that name on the class.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callBase = ClearFont;
-            if (callBase != null)
-                return callBase();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callback = ClearFont;
+            if (callback != null)
+                return callback();
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.ClearFont");
         }
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.ClearText()
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).ClearText);
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callBase = ClearText;
-            if (callBase != null)
-                return callBase();
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).ClearText);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callback = ClearText;
+            if (callback != null)
+                return callback();
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.ClearText");
         }
         /// <summary>
@@ -99,12 +99,12 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetBold()
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetBold);
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetBold;
-            if (callBase != null)
-                return callBase();
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetBold);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetBold;
+            if (callback != null)
+                return callback();
             // Both SetBold overloads pass the same member name to the fallback behaviour. A
             // behaviour keyed on that name cannot tell them apart.
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetBold");
@@ -114,12 +114,12 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetBold(bool value)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetBold, value);
-            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetBoldBoolean;
-            if (callBase != null)
-                return callBase(value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetBold, value);
+            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetBoldBoolean;
+            if (callback != null)
+                return callback(value);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetBold");
         }
         /// <summary>
@@ -127,22 +127,22 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetFontColor(global::ClosedXML.Excel.XLColor value)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetFontColor, value);
-            FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetFontColorXLColor;
-            if (callBase != null)
-                return callBase(value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetFontColor, value);
+            FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetFontColorXLColor;
+            if (callback != null)
+                return callback(value);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetFontColor");
         }
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetFontFamilyNumbering(global::ClosedXML.Excel.XLFontFamilyNumberingValues value)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetFontFamilyNumbering, value);
-            FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues, global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetFontFamilyNumberingXLFontFamilyNumberingValues;
-            if (callBase != null)
-                return callBase(value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetFontFamilyNumbering, value);
+            FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues, global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetFontFamilyNumberingXLFontFamilyNumberingValues;
+            if (callback != null)
+                return callback(value);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetFontFamilyNumbering");
         }
         /// <summary>
@@ -150,12 +150,12 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetFontName(string value)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetFontName, value);
-            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetFontNameString;
-            if (callBase != null)
-                return callBase(value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetFontName, value);
+            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetFontNameString;
+            if (callback != null)
+                return callback(value);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetFontName");
         }
         /// <summary>
@@ -163,12 +163,12 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetFontSize(double value)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<double, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetFontSize, value);
-            FakesDelegates.Func<double, global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetFontSizeDouble;
-            if (callBase != null)
-                return callBase(value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<double, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetFontSize, value);
+            FakesDelegates.Func<double, global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetFontSizeDouble;
+            if (callback != null)
+                return callback(value);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetFontSize");
         }
         /// <summary>
@@ -177,22 +177,22 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetItalic()
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetItalic);
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetItalic;
-            if (callBase != null)
-                return callBase();
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetItalic);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetItalic;
+            if (callback != null)
+                return callback();
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetItalic");
         }
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetItalic(bool value)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetItalic, value);
-            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetItalicBoolean;
-            if (callBase != null)
-                return callBase(value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetItalic, value);
+            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetItalicBoolean;
+            if (callback != null)
+                return callback(value);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetItalic");
         }
         /// <summary>
@@ -201,22 +201,22 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetShadow()
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetShadow);
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetShadow;
-            if (callBase != null)
-                return callBase();
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetShadow);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetShadow;
+            if (callback != null)
+                return callback();
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetShadow");
         }
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetShadow(bool value)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetShadow, value);
-            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetShadowBoolean;
-            if (callBase != null)
-                return callBase(value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetShadow, value);
+            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetShadowBoolean;
+            if (callback != null)
+                return callback(value);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetShadow");
         }
         /// <summary>
@@ -225,22 +225,22 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetStrikethrough()
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetStrikethrough);
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetStrikethrough;
-            if (callBase != null)
-                return callBase();
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetStrikethrough);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetStrikethrough;
+            if (callback != null)
+                return callback();
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetStrikethrough");
         }
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetStrikethrough(bool value)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetStrikethrough, value);
-            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetStrikethroughBoolean;
-            if (callBase != null)
-                return callBase(value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetStrikethrough, value);
+            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetStrikethroughBoolean;
+            if (callback != null)
+                return callback(value);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetStrikethrough");
         }
         /// <summary>
@@ -249,32 +249,32 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetUnderline()
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetUnderline);
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetUnderline;
-            if (callBase != null)
-                return callBase();
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetUnderline);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetUnderline;
+            if (callback != null)
+                return callback();
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetUnderline");
         }
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetUnderline(global::ClosedXML.Excel.XLFontUnderlineValues value)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetUnderline, value);
-            FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues, global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetUnderlineXLFontUnderlineValues;
-            if (callBase != null)
-                return callBase(value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetUnderline, value);
+            FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues, global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetUnderlineXLFontUnderlineValues;
+            if (callback != null)
+                return callback(value);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetUnderline");
         }
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.SetVerticalAlignment(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues value)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetVerticalAlignment, value);
-            FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues, global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SetVerticalAlignmentXLFontVerticalTextAlignmentValues;
-            if (callBase != null)
-                return callBase(value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).SetVerticalAlignment, value);
+            FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues, global::ClosedXML.Excel.IXLFormattedText<T>> callback = SetVerticalAlignmentXLFontVerticalTextAlignmentValues;
+            if (callback != null)
+                return callback(value);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.SetVerticalAlignment");
         }
         /// <summary>
@@ -283,12 +283,12 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.Substring(int index)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<int, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).Substring, index);
-            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SubstringInt32;
-            if (callBase != null)
-                return callBase(index);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<int, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).Substring, index);
+            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLFormattedText<T>> callback = SubstringInt32;
+            if (callback != null)
+                return callback(index);
             // Both Substring overloads report the same member name to the fallback behaviour.
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.Substring");
         }
@@ -298,12 +298,12 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLFormattedText<T> global::ClosedXML.Excel.IXLFormattedText<T>.Substring(int index, int length)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).Substring, index, length);
-            FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLFormattedText<T>> callBase = SubstringInt32Int32;
-            if (callBase != null)
-                return callBase(index, length);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLFormattedText<T>>) ((global::ClosedXML.Excel.IXLFormattedText<T>) this).Substring, index, length);
+            FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLFormattedText<T>> callback = SubstringInt32Int32;
+            if (callback != null)
+                return callback(index, length);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.Substring");
         }
         /// <summary>
@@ -312,12 +312,12 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLRichString global::ClosedXML.Excel.IXLWithRichString.AddNewLine()
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLWithRichString), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString>) ((global::ClosedXML.Excel.IXLWithRichString) this).AddNewLine);
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> callBase = AddNewLine;
-            if (callBase != null)
-                return callBase();
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLWithRichString), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString>) ((global::ClosedXML.Excel.IXLWithRichString) this).AddNewLine);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> callback = AddNewLine;
+            if (callback != null)
+                return callback();
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLRichString>(this, "ClosedXML.Excel.IXLWithRichString.AddNewLine");
         }
         /// <summary>
@@ -326,12 +326,12 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLRichString global::ClosedXML.Excel.IXLWithRichString.AddText(string text)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLWithRichString), (global::System.Delegate) (FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRichString>) ((global::ClosedXML.Excel.IXLWithRichString) this).AddText, text);
-            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRichString> callBase = AddTextString;
-            if (callBase != null)
-                return callBase(text);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLWithRichString), (global::System.Delegate) (FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRichString>) ((global::ClosedXML.Excel.IXLWithRichString) this).AddText, text);
+            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRichString> callback = AddTextString;
+            if (callback != null)
+                return callback(text);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLRichString>(this, "ClosedXML.Excel.IXLWithRichString.AddText");
         }
         /// <summary>
@@ -342,14 +342,14 @@ namespace ClosedXML.Excel.Fakes
         {
             get
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 // The true flag binds the getter, so the observer receives a delegate for
                 // get_Count and no arguments.
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<int>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Count", true, typeof(int)));
-                FakesDelegates.Func<int> callBase = CountGet;
-                if (callBase != null)
-                    return callBase();
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<int>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Count", true, typeof(int)));
+                FakesDelegates.Func<int> callback = CountGet;
+                if (callback != null)
+                    return callback();
                 return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, int>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.get_Count");
             }
         }
@@ -361,13 +361,13 @@ namespace ClosedXML.Excel.Fakes
         {
             set
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<global::ClosedXML.Excel.XLColor>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "FontColor", false, typeof(global::ClosedXML.Excel.XLColor)), value);
-                FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callBase = FontColorSetXLColor;
-                if (callBase != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<global::ClosedXML.Excel.XLColor>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "FontColor", false, typeof(global::ClosedXML.Excel.XLColor)), value);
+                FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callback = FontColorSetXLColor;
+                if (callback != null)
                 {
-                    callBase(value);
+                    callback(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.set_FontColor");
@@ -380,13 +380,13 @@ namespace ClosedXML.Excel.Fakes
         {
             set
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "FontFamilyNumbering", false, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues)), value);
-                FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues> callBase = FontFamilyNumberingSetXLFontFamilyNumberingValues;
-                if (callBase != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "FontFamilyNumbering", false, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues)), value);
+                FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues> callback = FontFamilyNumberingSetXLFontFamilyNumberingValues;
+                if (callback != null)
                 {
-                    callBase(value);
+                    callback(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.set_FontFamilyNumbering");
@@ -399,13 +399,13 @@ namespace ClosedXML.Excel.Fakes
         {
             set
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<string>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "FontName", false, typeof(string)), value);
-                FakesDelegates.Action<string> callBase = FontNameSetString;
-                if (callBase != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<string>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "FontName", false, typeof(string)), value);
+                FakesDelegates.Action<string> callback = FontNameSetString;
+                if (callback != null)
                 {
-                    callBase(value);
+                    callback(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.set_FontName");
@@ -418,13 +418,13 @@ namespace ClosedXML.Excel.Fakes
         {
             set
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<double>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "FontSize", false, typeof(double)), value);
-                FakesDelegates.Action<double> callBase = FontSizeSetDouble;
-                if (callBase != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<double>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "FontSize", false, typeof(double)), value);
+                FakesDelegates.Action<double> callback = FontSizeSetDouble;
+                if (callback != null)
                 {
-                    callBase(value);
+                    callback(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.set_FontSize");
@@ -438,12 +438,12 @@ namespace ClosedXML.Excel.Fakes
         {
             get
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "HasPhonetics", true, typeof(bool)));
-                FakesDelegates.Func<bool> callBase = HasPhoneticsGet;
-                if (callBase != null)
-                    return callBase();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "HasPhonetics", true, typeof(bool)));
+                FakesDelegates.Func<bool> callback = HasPhoneticsGet;
+                if (callback != null)
+                    return callback();
                 return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, bool>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.get_HasPhonetics");
             }
         }
@@ -454,13 +454,13 @@ namespace ClosedXML.Excel.Fakes
         {
             set
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Italic", false, typeof(bool)), value);
-                FakesDelegates.Action<bool> callBase = ItalicSetBoolean;
-                if (callBase != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Italic", false, typeof(bool)), value);
+                FakesDelegates.Action<bool> callback = ItalicSetBoolean;
+                if (callback != null)
                 {
-                    callBase(value);
+                    callback(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.set_Italic");
@@ -474,12 +474,12 @@ namespace ClosedXML.Excel.Fakes
         {
             get
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<int>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Length", true, typeof(int)));
-                FakesDelegates.Func<int> callBase = LengthGet;
-                if (callBase != null)
-                    return callBase();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<int>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Length", true, typeof(int)));
+                FakesDelegates.Func<int> callback = LengthGet;
+                if (callback != null)
+                    return callback();
                 return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, int>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.get_Length");
             }
         }
@@ -490,12 +490,12 @@ namespace ClosedXML.Excel.Fakes
         {
             get
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLPhonetics>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.IXLPhonetics>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Phonetics", true, typeof(global::ClosedXML.Excel.IXLPhonetics)));
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLPhonetics> callBase = PhoneticsGet;
-                if (callBase != null)
-                    return callBase();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLPhonetics>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.IXLPhonetics>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Phonetics", true, typeof(global::ClosedXML.Excel.IXLPhonetics)));
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLPhonetics> callback = PhoneticsGet;
+                if (callback != null)
+                    return callback();
                 return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::ClosedXML.Excel.IXLPhonetics>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.get_Phonetics");
             }
         }
@@ -506,13 +506,13 @@ namespace ClosedXML.Excel.Fakes
         {
             set
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Shadow", false, typeof(bool)), value);
-                FakesDelegates.Action<bool> callBase = ShadowSetBoolean;
-                if (callBase != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Shadow", false, typeof(bool)), value);
+                FakesDelegates.Action<bool> callback = ShadowSetBoolean;
+                if (callback != null)
                 {
-                    callBase(value);
+                    callback(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.set_Shadow");
@@ -525,13 +525,13 @@ namespace ClosedXML.Excel.Fakes
         {
             set
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Strikethrough", false, typeof(bool)), value);
-                FakesDelegates.Action<bool> callBase = StrikethroughSetBoolean;
-                if (callBase != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Strikethrough", false, typeof(bool)), value);
+                FakesDelegates.Action<bool> callback = StrikethroughSetBoolean;
+                if (callback != null)
                 {
-                    callBase(value);
+                    callback(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.set_Strikethrough");
@@ -543,12 +543,12 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLRichString> global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLRichString>.GetEnumerator()
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLRichString>), (global::System.Delegate) (FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLRichString>>) ((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLRichString>) this).GetEnumerator);
-            FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLRichString>> callBase = GetEnumerator;
-            if (callBase != null)
-                return callBase();
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLRichString>), (global::System.Delegate) (FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLRichString>>) ((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLRichString>) this).GetEnumerator);
+            FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLRichString>> callback = GetEnumerator;
+            if (callback != null)
+                return callback();
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLRichString>>(this, "System.Collections.Generic.IEnumerable`1<ClosedXML.Excel.IXLRichString>.GetEnumerator");
         }
         /// <summary>
@@ -557,12 +557,12 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::System.Collections.IEnumerable), (global::System.Delegate) (FakesDelegates.Func<global::System.Collections.IEnumerator>) ((global::System.Collections.IEnumerable) this).GetEnumerator);
-            FakesDelegates.Func<global::System.Collections.IEnumerator> callBase = GetEnumerator01;
-            if (callBase != null)
-                return callBase();
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::System.Collections.IEnumerable), (global::System.Delegate) (FakesDelegates.Func<global::System.Collections.IEnumerator>) ((global::System.Collections.IEnumerable) this).GetEnumerator);
+            FakesDelegates.Func<global::System.Collections.IEnumerator> callback = GetEnumerator01;
+            if (callback != null)
+                return callback();
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
         /// <summary>
@@ -571,13 +571,13 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         bool global::System.IEquatable<global::ClosedXML.Excel.IXLFormattedText<T>>.Equals(global::ClosedXML.Excel.IXLFormattedText<T> other)
         {
-            IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-            if ((object) behavior != null)
-                behavior.Enter(typeof(global::System.IEquatable<global::ClosedXML.Excel.IXLFormattedText<T>>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>, bool>) ((global::System.IEquatable<global::ClosedXML.Excel.IXLFormattedText<T>>) this).Equals, other);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object) observer != null)
+                observer.Enter(typeof(global::System.IEquatable<global::ClosedXML.Excel.IXLFormattedText<T>>), (global::System.Delegate) (FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>, bool>) ((global::System.IEquatable<global::ClosedXML.Excel.IXLFormattedText<T>>) this).Equals, other);
             // A null other is forwarded to the delegate. The stub does not short-circuit it.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>, bool> callBase = EqualsIXLFormattedTextOfT0;
-            if (callBase != null)
-                return callBase(other);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLFormattedText<T>, bool> callback = EqualsIXLFormattedTextOfT0;
+            if (callback != null)
+                return callback(other);
             return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, bool>(this, "System.IEquatable`1<ClosedXML.Excel.IXLFormattedText`1<!0>>.Equals");
         }
         /// <summary>
@@ -587,12 +587,12 @@ namespace ClosedXML.Excel.Fakes
         {
             get
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<string>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Text", true, typeof(string)));
-                FakesDelegates.Func<string> callBase = TextGet;
-                if (callBase != null)
-                    return callBase();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Func<string>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Text", true, typeof(string)));
+                FakesDelegates.Func<string> callback = TextGet;
+                if (callback != null)
+                    return callback();
                 return ((IStub)this).InstanceBehavior.Result<StubIXLFormattedText<T>, string>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.get_Text");
             }
         }
@@ -603,13 +603,13 @@ namespace ClosedXML.Excel.Fakes
         {
             set
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Underline", false, typeof(global::ClosedXML.Excel.XLFontUnderlineValues)), value);
-                FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues> callBase = UnderlineSetXLFontUnderlineValues;
-                if (callBase != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "Underline", false, typeof(global::ClosedXML.Excel.XLFontUnderlineValues)), value);
+                FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues> callback = UnderlineSetXLFontUnderlineValues;
+                if (callback != null)
                 {
-                    callBase(value);
+                    callback(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.set_Underline");
@@ -622,13 +622,13 @@ namespace ClosedXML.Excel.Fakes
         {
             set
             {
-                IStubObserver behavior = ((IStubObservable)this).InstanceObserver;
-                if ((object) behavior != null)
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "VerticalAlignment", false, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues)), value);
-                FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callBase = VerticalAlignmentSetXLFontVerticalTextAlignmentValues;
-                if (callBase != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object) observer != null)
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFormattedText<T>), (global::System.Delegate) (FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFormattedText<T>), "VerticalAlignment", false, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues)), value);
+                FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback = VerticalAlignmentSetXLFontVerticalTextAlignmentValues;
+                if (callback != null)
                 {
-                    callBase(value);
+                    callback(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFormattedText<T>>(this, "ClosedXML.Excel.IXLFormattedText`1<!0>.set_VerticalAlignment");
