@@ -77,7 +77,7 @@ namespace ClosedXML.Excel.Fakes
             // The whole wiring is skipped if either delegate is already set, so a test's own
             // getter or setter is never replaced; it also runs only when the instance behaviour
             // supplies a starting value through TryGetValue.
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool backingFieldValue;
             // Once both delegates are assigned, this check fails on every later call, so the
             // holder is created at most once per property unless a test clears both delegates
@@ -85,13 +85,13 @@ namespace ClosedXML.Excel.Fakes
             if (((
             this.BoldSetBoolean == null)
             && (this.BoldGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
                 // Getter and setter come from one value holder, so a value written through the
                 // setter is what the getter returns next.
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
-                this.BoldGet = fieldStub.GetGetter();
-                this.BoldSetBoolean = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
+                this.BoldGet = holder.GetGetter();
+                this.BoldSetBoolean = holder.GetSetter();
             }
         }
 
@@ -100,16 +100,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToFontColor()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::ClosedXML.Excel.XLColor backingFieldValue;
             if (((
             this.FontColorSetXLColor == null)
             && (this.FontColorGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLColor>(backingFieldValue);
-                this.FontColorGet = fieldStub.GetGetter();
-                this.FontColorSetXLColor = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLColor>(backingFieldValue);
+                this.FontColorGet = holder.GetGetter();
+                this.FontColorSetXLColor = holder.GetSetter();
             }
         }
 
@@ -118,16 +118,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToFontFamilyNumbering()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::ClosedXML.Excel.XLFontFamilyNumberingValues backingFieldValue;
             if (((
             this.FontFamilyNumberingSetXLFontFamilyNumberingValues == null)
             && (this.FontFamilyNumberingGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontFamilyNumberingValues>(backingFieldValue);
-                this.FontFamilyNumberingGet = fieldStub.GetGetter();
-                this.FontFamilyNumberingSetXLFontFamilyNumberingValues = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontFamilyNumberingValues>(backingFieldValue);
+                this.FontFamilyNumberingGet = holder.GetGetter();
+                this.FontFamilyNumberingSetXLFontFamilyNumberingValues = holder.GetSetter();
             }
         }
 
@@ -136,16 +136,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToFontName()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             string backingFieldValue;
             if (((
             this.FontNameSetString == null)
             && (this.FontNameGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
-                this.FontNameGet = fieldStub.GetGetter();
-                this.FontNameSetString = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
+                this.FontNameGet = holder.GetGetter();
+                this.FontNameSetString = holder.GetSetter();
             }
         }
 
@@ -154,16 +154,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToFontSize()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             double backingFieldValue;
             if (((
             this.FontSizeSetDouble == null)
             && (this.FontSizeGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingFieldValue);
-                this.FontSizeGet = fieldStub.GetGetter();
-                this.FontSizeSetDouble = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingFieldValue);
+                this.FontSizeGet = holder.GetGetter();
+                this.FontSizeSetDouble = holder.GetSetter();
             }
         }
 
@@ -172,16 +172,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToItalic()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool backingFieldValue;
             if (((
             this.ItalicSetBoolean == null)
             && (this.ItalicGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
-                this.ItalicGet = fieldStub.GetGetter();
-                this.ItalicSetBoolean = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
+                this.ItalicGet = holder.GetGetter();
+                this.ItalicSetBoolean = holder.GetSetter();
             }
         }
 
@@ -190,16 +190,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToShadow()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool backingFieldValue;
             if (((
             this.ShadowSetBoolean == null)
             && (this.ShadowGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
-                this.ShadowGet = fieldStub.GetGetter();
-                this.ShadowSetBoolean = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
+                this.ShadowGet = holder.GetGetter();
+                this.ShadowSetBoolean = holder.GetSetter();
             }
         }
 
@@ -208,16 +208,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToStrikethrough()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool backingFieldValue;
             if (((
             this.StrikethroughSetBoolean == null)
             && (this.StrikethroughGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
-                this.StrikethroughGet = fieldStub.GetGetter();
-                this.StrikethroughSetBoolean = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
+                this.StrikethroughGet = holder.GetGetter();
+                this.StrikethroughSetBoolean = holder.GetSetter();
             }
         }
 
@@ -226,16 +226,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToUnderline()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::ClosedXML.Excel.XLFontUnderlineValues backingFieldValue;
             if (((
             this.UnderlineSetXLFontUnderlineValues == null)
             && (this.UnderlineGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontUnderlineValues>(backingFieldValue);
-                this.UnderlineGet = fieldStub.GetGetter();
-                this.UnderlineSetXLFontUnderlineValues = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontUnderlineValues>(backingFieldValue);
+                this.UnderlineGet = holder.GetGetter();
+                this.UnderlineSetXLFontUnderlineValues = holder.GetSetter();
             }
         }
 
@@ -244,16 +244,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToVerticalAlignment()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues backingFieldValue;
             if (((
             this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues == null)
             && (this.VerticalAlignmentGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>(backingFieldValue);
-                this.VerticalAlignmentGet = fieldStub.GetGetter();
-                this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>(backingFieldValue);
+                this.VerticalAlignmentGet = holder.GetGetter();
+                this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues = holder.GetSetter();
             }
         }
 
@@ -268,7 +268,7 @@ namespace ClosedXML.Excel.Fakes
                 // The observer is told about the call before any delegate runs, so the call is
                 // recorded even if the delegate throws.
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
                 if ((__observer != null))
                 {
                     // The true argument marks this as the getter binding; the setter further down
@@ -278,8 +278,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.BoldGet != null))
                 {
-                    __result = this.BoldGet;
-                    return __result();
+                    callback = this.BoldGet;
+                    return callback();
                 }
                 // With no delegate, the result depends entirely on the configured instance
                 // behaviour; the member name string identifies which member is being asked for.
@@ -291,7 +291,7 @@ namespace ClosedXML.Excel.Fakes
                 // still lands in the shared holder.
                 this.AttachBackingFieldToBold();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", false, typeof(bool))));
@@ -301,8 +301,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.BoldSetBoolean != null))
                 {
-                    __result = this.BoldSetBoolean;
-                    __result(value);
+                    callback = this.BoldSetBoolean;
+                    callback(value);
                     return;
                 }
                 else
@@ -318,7 +318,7 @@ namespace ClosedXML.Excel.Fakes
             // The chained setters have no backing field, so calling SetBold never changes what the
             // Bold property returns unless a test's delegate does that itself.
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetBold);
@@ -328,8 +328,8 @@ namespace ClosedXML.Excel.Fakes
             // is not consulted here.
             if ((this.SetBold != null))
             {
-                __result = this.SetBold;
-                return __result();
+                callback = this.SetBold;
+                return callback();
             }
             // Both SetBold overloads pass the same member name to the behaviour, so it cannot tell
             // them apart by name.
@@ -340,7 +340,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetBold(bool value)
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetBold);
@@ -350,8 +350,8 @@ namespace ClosedXML.Excel.Fakes
             // part.
             if ((this.SetBoldBoolean != null))
             {
-                __result = this.SetBoldBoolean;
-                return __result(value);
+                callback = this.SetBoldBoolean;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetBold");
         }
@@ -360,7 +360,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetFontColor(global::ClosedXML.Excel.XLColor value)
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor, ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor, ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 // The observer receives a delegate bound to this same interface method, so
@@ -370,10 +370,10 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetFontColorXLColor != null))
             {
-                __result = this.SetFontColorXLColor;
+                callback = this.SetFontColorXLColor;
                 // Whatever the delegate returns is handed back as is; the stub does not supply a
                 // style on its own.
-                return __result(value);
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetFontColor");
         }
@@ -382,7 +382,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetFontFamilyNumbering(global::ClosedXML.Excel.XLFontFamilyNumberingValues value)
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues, ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues, ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontFamilyNumbering);
@@ -390,8 +390,8 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetFontFamilyNumberingXLFontFamilyNumberingValues != null))
             {
-                __result = this.SetFontFamilyNumberingXLFontFamilyNumberingValues;
-                return __result(value);
+                callback = this.SetFontFamilyNumberingXLFontFamilyNumberingValues;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetFontFamilyNumbering");
         }
@@ -400,7 +400,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetFontName(string value)
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontName);
@@ -408,8 +408,8 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetFontNameString != null))
             {
-                __result = this.SetFontNameString;
-                return __result(value);
+                callback = this.SetFontNameString;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetFontName");
         }
@@ -418,7 +418,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetFontSize(double value)
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontSize);
@@ -426,8 +426,8 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetFontSizeDouble != null))
             {
-                __result = this.SetFontSizeDouble;
-                return __result(value);
+                callback = this.SetFontSizeDouble;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetFontSize");
         }
@@ -436,7 +436,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetItalic()
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetItalic);
@@ -444,8 +444,8 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetItalic != null))
             {
-                __result = this.SetItalic;
-                return __result();
+                callback = this.SetItalic;
+                return callback();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetItalic");
         }
@@ -454,7 +454,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetItalic(bool value)
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetItalic);
@@ -462,8 +462,8 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetItalicBoolean != null))
             {
-                __result = this.SetItalicBoolean;
-                return __result(value);
+                callback = this.SetItalicBoolean;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetItalic");
         }
@@ -472,7 +472,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetShadow()
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetShadow);
@@ -480,8 +480,8 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetShadow != null))
             {
-                __result = this.SetShadow;
-                return __result();
+                callback = this.SetShadow;
+                return callback();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetShadow");
         }
@@ -490,7 +490,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetShadow(bool value)
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetShadow);
@@ -498,8 +498,8 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetShadowBoolean != null))
             {
-                __result = this.SetShadowBoolean;
-                return __result(value);
+                callback = this.SetShadowBoolean;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetShadow");
         }
@@ -508,7 +508,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetStrikethrough()
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetStrikethrough);
@@ -516,8 +516,8 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetStrikethrough != null))
             {
-                __result = this.SetStrikethrough;
-                return __result();
+                callback = this.SetStrikethrough;
+                return callback();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetStrikethrough");
         }
@@ -526,7 +526,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetStrikethrough(bool value)
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetStrikethrough);
@@ -534,8 +534,8 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetStrikethroughBoolean != null))
             {
-                __result = this.SetStrikethroughBoolean;
-                return __result(value);
+                callback = this.SetStrikethroughBoolean;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetStrikethrough");
         }
@@ -544,7 +544,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetUnderline()
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetUnderline);
@@ -552,8 +552,8 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetUnderline != null))
             {
-                __result = this.SetUnderline;
-                return __result();
+                callback = this.SetUnderline;
+                return callback();
             }
             // Both SetUnderline overloads report the same member name to the behaviour.
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetUnderline");
@@ -563,7 +563,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetUnderline(global::ClosedXML.Excel.XLFontUnderlineValues value)
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues, ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues, ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetUnderline);
@@ -571,8 +571,8 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetUnderlineXLFontUnderlineValues != null))
             {
-                __result = this.SetUnderlineXLFontUnderlineValues;
-                return __result(value);
+                callback = this.SetUnderlineXLFontUnderlineValues;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetUnderline");
         }
@@ -581,7 +581,7 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetVerticalAlignment(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues value)
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues, ClosedXML.Excel.IXLStyle> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues, ClosedXML.Excel.IXLStyle> callback;
             if ((__observer != null))
             {
                 var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetVerticalAlignment);
@@ -589,8 +589,8 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.SetVerticalAlignmentXLFontVerticalTextAlignmentValues != null))
             {
-                __result = this.SetVerticalAlignmentXLFontVerticalTextAlignmentValues;
-                return __result(value);
+                callback = this.SetVerticalAlignmentXLFontVerticalTextAlignmentValues;
+                return callback(value);
             }
             // The only fallback for this method when no delegate is set.
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetVerticalAlignment");
@@ -605,7 +605,7 @@ namespace ClosedXML.Excel.Fakes
                 // delegate is set.
                 this.AttachBackingFieldToFontColor();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", true, typeof(global::ClosedXML.Excel.XLColor))));
@@ -613,8 +613,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.FontColorGet != null))
                 {
-                    __result = this.FontColorGet;
-                    return __result();
+                    callback = this.FontColorGet;
+                    return callback();
                 }
                 // XLColor is a reference type, so what comes back here depends on the behaviour
                 // and may be null.
@@ -624,7 +624,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToFontColor();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", false, typeof(global::ClosedXML.Excel.XLColor))));
@@ -632,8 +632,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.FontColorSetXLColor != null))
                 {
-                    __result = this.FontColorSetXLColor;
-                    __result(value);
+                    callback = this.FontColorSetXLColor;
+                    callback(value);
                     return;
                 }
                 else
@@ -650,7 +650,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToFontFamilyNumbering();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", true, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues))));
@@ -658,8 +658,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.FontFamilyNumberingGet != null))
                 {
-                    __result = this.FontFamilyNumberingGet;
-                    return __result();
+                    callback = this.FontFamilyNumberingGet;
+                    return callback();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.XLFontFamilyNumberingValues>(this, "ClosedXML.Excel.IXLFontBase.get_FontFamilyNumbering");
             }
@@ -667,7 +667,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToFontFamilyNumbering();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", false, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues))));
@@ -675,8 +675,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.FontFamilyNumberingSetXLFontFamilyNumberingValues != null))
                 {
-                    __result = this.FontFamilyNumberingSetXLFontFamilyNumberingValues;
-                    __result(value);
+                    callback = this.FontFamilyNumberingSetXLFontFamilyNumberingValues;
+                    callback(value);
                     return;
                 }
                 else
@@ -695,7 +695,7 @@ namespace ClosedXML.Excel.Fakes
                 // and is stored as is.
                 this.AttachBackingFieldToFontName();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", true, typeof(string))));
@@ -703,8 +703,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.FontNameGet != null))
                 {
-                    __result = this.FontNameGet;
-                    return __result();
+                    callback = this.FontNameGet;
+                    return callback();
                 }
                 // The fallback for reading FontName when no getter delegate is set.
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, string>(this, "ClosedXML.Excel.IXLFontBase.get_FontName");
@@ -713,7 +713,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToFontName();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", false, typeof(string))));
@@ -721,8 +721,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.FontNameSetString != null))
                 {
-                    __result = this.FontNameSetString;
-                    __result(value);
+                    callback = this.FontNameSetString;
+                    callback(value);
                     return;
                 }
                 else
@@ -739,7 +739,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToFontSize();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", true, typeof(double))));
@@ -747,8 +747,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.FontSizeGet != null))
                 {
-                    __result = this.FontSizeGet;
-                    return __result();
+                    callback = this.FontSizeGet;
+                    return callback();
                 }
                 // FontSize is returned unchanged; no range is enforced on it here.
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, double>(this, "ClosedXML.Excel.IXLFontBase.get_FontSize");
@@ -757,7 +757,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToFontSize();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", false, typeof(double))));
@@ -765,10 +765,10 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.FontSizeSetDouble != null))
                 {
-                    __result = this.FontSizeSetDouble;
+                    callback = this.FontSizeSetDouble;
                     // The size is forwarded without any checks, so zero, negative or non-finite
                     // values reach the delegate unchanged.
-                    __result(value);
+                    callback(value);
                     return;
                 }
                 else
@@ -785,7 +785,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToItalic();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", true, typeof(bool))));
@@ -793,8 +793,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.ItalicGet != null))
                 {
-                    __result = this.ItalicGet;
-                    return __result();
+                    callback = this.ItalicGet;
+                    return callback();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, bool>(this, "ClosedXML.Excel.IXLFontBase.get_Italic");
             }
@@ -802,7 +802,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToItalic();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", false, typeof(bool))));
@@ -810,8 +810,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.ItalicSetBoolean != null))
                 {
-                    __result = this.ItalicSetBoolean;
-                    __result(value);
+                    callback = this.ItalicSetBoolean;
+                    callback(value);
                     return;
                 }
                 else
@@ -828,7 +828,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToShadow();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", true, typeof(bool))));
@@ -836,8 +836,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.ShadowGet != null))
                 {
-                    __result = this.ShadowGet;
-                    return __result();
+                    callback = this.ShadowGet;
+                    return callback();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, bool>(this, "ClosedXML.Excel.IXLFontBase.get_Shadow");
             }
@@ -845,7 +845,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToShadow();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", false, typeof(bool))));
@@ -853,8 +853,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.ShadowSetBoolean != null))
                 {
-                    __result = this.ShadowSetBoolean;
-                    __result(value);
+                    callback = this.ShadowSetBoolean;
+                    callback(value);
                     return;
                 }
                 else
@@ -871,7 +871,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToStrikethrough();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", true, typeof(bool))));
@@ -879,8 +879,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.StrikethroughGet != null))
                 {
-                    __result = this.StrikethroughGet;
-                    return __result();
+                    callback = this.StrikethroughGet;
+                    return callback();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, bool>(this, "ClosedXML.Excel.IXLFontBase.get_Strikethrough");
             }
@@ -888,7 +888,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToStrikethrough();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", false, typeof(bool))));
@@ -896,8 +896,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.StrikethroughSetBoolean != null))
                 {
-                    __result = this.StrikethroughSetBoolean;
-                    __result(value);
+                    callback = this.StrikethroughSetBoolean;
+                    callback(value);
                     return;
                 }
                 else
@@ -911,7 +911,7 @@ namespace ClosedXML.Excel.Fakes
         bool global::System.IEquatable<ClosedXML.Excel.IXLFont>.Equals(global::ClosedXML.Excel.IXLFont other)
         {
             var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLFont, bool> __result;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLFont, bool> callback;
             if ((__observer != null))
             {
                 // The delegate given to the observer is built from the interface method, which
@@ -922,10 +922,10 @@ namespace ClosedXML.Excel.Fakes
             }
             if ((this.EqualsIXLFont != null))
             {
-                __result = this.EqualsIXLFont;
+                callback = this.EqualsIXLFont;
                 // With a delegate set, equality is decided only by it; nothing else about the
                 // fonts is compared.
-                return __result(other);
+                return callback(other);
             }
             // Without a delegate, equality comes from the behaviour under the IEquatable member
             // name.
@@ -941,7 +941,7 @@ namespace ClosedXML.Excel.Fakes
                 // properties.
                 this.AttachBackingFieldToUnderline();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", true, typeof(global::ClosedXML.Excel.XLFontUnderlineValues))));
@@ -949,8 +949,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.UnderlineGet != null))
                 {
-                    __result = this.UnderlineGet;
-                    return __result();
+                    callback = this.UnderlineGet;
+                    return callback();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.XLFontUnderlineValues>(this, "ClosedXML.Excel.IXLFontBase.get_Underline");
             }
@@ -958,7 +958,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToUnderline();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", false, typeof(global::ClosedXML.Excel.XLFontUnderlineValues))));
@@ -966,8 +966,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.UnderlineSetXLFontUnderlineValues != null))
                 {
-                    __result = this.UnderlineSetXLFontUnderlineValues;
-                    __result(value);
+                    callback = this.UnderlineSetXLFontUnderlineValues;
+                    callback(value);
                     return;
                 }
                 else
@@ -986,7 +986,7 @@ namespace ClosedXML.Excel.Fakes
                 // the other properties.
                 this.AttachBackingFieldToVerticalAlignment();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", true, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues))));
@@ -994,8 +994,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.VerticalAlignmentGet != null))
                 {
-                    __result = this.VerticalAlignmentGet;
-                    return __result();
+                    callback = this.VerticalAlignmentGet;
+                    return callback();
                 }
                 // The fallback for reading VerticalAlignment when no getter delegate is set.
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.XLFontVerticalTextAlignmentValues>(this, "ClosedXML.Excel.IXLFontBase.get_VerticalAlignment");
@@ -1004,7 +1004,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 this.AttachBackingFieldToVerticalAlignment();
                 var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> __result;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback;
                 if ((__observer != null))
                 {
                     var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", false, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues))));
@@ -1012,8 +1012,8 @@ namespace ClosedXML.Excel.Fakes
                 }
                 if ((this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues != null))
                 {
-                    __result = this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues;
-                    __result(value);
+                    callback = this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues;
+                    callback(value);
                     // Returning here keeps the behaviour's VoidResult from also running after a
                     // delegate has handled the write.
                     return;
