@@ -267,14 +267,14 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToBold();
                 // The observer is told about the call before any delegate runs, so the call is
                 // recorded even if the delegate throws.
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
                     // The true argument marks this as the getter binding; the setter further down
                     // passes false for the same property.
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", true, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", true, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.BoldGet != null))
                 {
@@ -290,14 +290,14 @@ namespace ClosedXML.Excel.Fakes
                 // Writing also attaches the backing field first, so a write made before any read
                 // still lands in the shared holder.
                 this.AttachBackingFieldToBold();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", false, typeof(bool))));
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", false, typeof(bool))));
                     // The written value is passed on to the observer along with the setter
                     // binding.
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.BoldSetBoolean != null))
                 {
@@ -317,12 +317,12 @@ namespace ClosedXML.Excel.Fakes
         {
             // The chained setters have no backing field, so calling SetBold never changes what the
             // Bold property returns unless a test's delegate does that itself.
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetBold);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetBold);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate);
             }
             // The parameterless overload uses only the SetBold field; a delegate in SetBoldBoolean
             // is not consulted here.
@@ -339,12 +339,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetBold(Boolean value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetBold(bool value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetBold);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetBold);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             // Only SetBoldBoolean serves this overload; the parameterless SetBold field plays no
             // part.
@@ -359,14 +359,14 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetFontColor(XLColor value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetFontColor(global::ClosedXML.Excel.XLColor value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor, ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
                 // The observer receives a delegate bound to this same interface method, so
                 // replaying it goes back through the stub.
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontColor);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontColor);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetFontColorXLColor != null))
             {
@@ -381,12 +381,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetFontFamilyNumbering(XLFontFamilyNumberingValues value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetFontFamilyNumbering(global::ClosedXML.Excel.XLFontFamilyNumberingValues value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues, ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontFamilyNumbering);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontFamilyNumbering);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetFontFamilyNumberingXLFontFamilyNumberingValues != null))
             {
@@ -399,12 +399,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetFontName(String value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetFontName(string value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontName);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontName);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetFontNameString != null))
             {
@@ -417,12 +417,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetFontSize(Double value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetFontSize(double value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontSize);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontSize);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetFontSizeDouble != null))
             {
@@ -435,12 +435,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetItalic()</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetItalic()
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetItalic);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetItalic);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate);
             }
             if ((this.SetItalic != null))
             {
@@ -453,12 +453,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetItalic(Boolean value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetItalic(bool value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetItalic);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetItalic);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetItalicBoolean != null))
             {
@@ -471,12 +471,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetShadow()</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetShadow()
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetShadow);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetShadow);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate);
             }
             if ((this.SetShadow != null))
             {
@@ -489,12 +489,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetShadow(Boolean value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetShadow(bool value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetShadow);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetShadow);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetShadowBoolean != null))
             {
@@ -507,12 +507,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetStrikethrough()</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetStrikethrough()
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetStrikethrough);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetStrikethrough);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate);
             }
             if ((this.SetStrikethrough != null))
             {
@@ -525,12 +525,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetStrikethrough(Boolean value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetStrikethrough(bool value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetStrikethrough);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetStrikethrough);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetStrikethroughBoolean != null))
             {
@@ -543,12 +543,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetUnderline()</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetUnderline()
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetUnderline);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetUnderline);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate);
             }
             if ((this.SetUnderline != null))
             {
@@ -562,12 +562,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetUnderline(XLFontUnderlineValues value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetUnderline(global::ClosedXML.Excel.XLFontUnderlineValues value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues, ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetUnderline);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetUnderline);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetUnderlineXLFontUnderlineValues != null))
             {
@@ -580,12 +580,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetVerticalAlignment(XLFontVerticalTextAlignmentValues value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetVerticalAlignment(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues, ClosedXML.Excel.IXLStyle> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetVerticalAlignment);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetVerticalAlignment);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetVerticalAlignmentXLFontVerticalTextAlignmentValues != null))
             {
@@ -604,12 +604,12 @@ namespace ClosedXML.Excel.Fakes
                 // Attaching here follows the same rule as for Bold: only when neither FontColor
                 // delegate is set.
                 this.AttachBackingFieldToFontColor();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", true, typeof(global::ClosedXML.Excel.XLColor))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", true, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.FontColorGet != null))
                 {
@@ -623,12 +623,12 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToFontColor();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", false, typeof(global::ClosedXML.Excel.XLColor))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", false, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.FontColorSetXLColor != null))
                 {
@@ -649,12 +649,12 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 this.AttachBackingFieldToFontFamilyNumbering();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", true, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", true, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.FontFamilyNumberingGet != null))
                 {
@@ -666,12 +666,12 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToFontFamilyNumbering();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", false, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", false, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.FontFamilyNumberingSetXLFontFamilyNumberingValues != null))
                 {
@@ -694,12 +694,12 @@ namespace ClosedXML.Excel.Fakes
                 // FontName is a string, so a backing value obtained from the behaviour may be null
                 // and is stored as is.
                 this.AttachBackingFieldToFontName();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", true, typeof(string))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", true, typeof(string))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.FontNameGet != null))
                 {
@@ -712,12 +712,12 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToFontName();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", false, typeof(string))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", false, typeof(string))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.FontNameSetString != null))
                 {
@@ -738,12 +738,12 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 this.AttachBackingFieldToFontSize();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", true, typeof(double))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", true, typeof(double))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.FontSizeGet != null))
                 {
@@ -756,12 +756,12 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToFontSize();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", false, typeof(double))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", false, typeof(double))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.FontSizeSetDouble != null))
                 {
@@ -784,12 +784,12 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 this.AttachBackingFieldToItalic();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", true, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", true, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.ItalicGet != null))
                 {
@@ -801,12 +801,12 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToItalic();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", false, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", false, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.ItalicSetBoolean != null))
                 {
@@ -827,12 +827,12 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 this.AttachBackingFieldToShadow();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", true, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", true, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.ShadowGet != null))
                 {
@@ -844,12 +844,12 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToShadow();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", false, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", false, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.ShadowSetBoolean != null))
                 {
@@ -870,12 +870,12 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 this.AttachBackingFieldToStrikethrough();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", true, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", true, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.StrikethroughGet != null))
                 {
@@ -887,12 +887,12 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToStrikethrough();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", false, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", false, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.StrikethroughSetBoolean != null))
                 {
@@ -910,15 +910,15 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IEquatable`1.Equals(IXLFont other)</summary>
         bool global::System.IEquatable<ClosedXML.Excel.IXLFont>.Equals(global::ClosedXML.Excel.IXLFont other)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLFont, bool> callback;
-            if ((__observer != null))
+            if ((observer != null))
             {
                 // The delegate given to the observer is built from the interface method, which
                 // matches the explicit implementation.
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLFont, bool>(((System.IEquatable<ClosedXML.Excel.IXLFont>)(this)).Equals);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLFont, bool>(((System.IEquatable<ClosedXML.Excel.IXLFont>)(this)).Equals);
                 // Other is passed to the observer even when it is null.
-                __observer.Enter(typeof(global::System.IEquatable<ClosedXML.Excel.IXLFont>), __delegate, other);
+                observer.Enter(typeof(global::System.IEquatable<ClosedXML.Excel.IXLFont>), observerDelegate, other);
             }
             if ((this.EqualsIXLFont != null))
             {
@@ -940,12 +940,12 @@ namespace ClosedXML.Excel.Fakes
                 // Underline attaches its backing field under the same both-null rule as the other
                 // properties.
                 this.AttachBackingFieldToUnderline();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", true, typeof(global::ClosedXML.Excel.XLFontUnderlineValues))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", true, typeof(global::ClosedXML.Excel.XLFontUnderlineValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.UnderlineGet != null))
                 {
@@ -957,12 +957,12 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToUnderline();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", false, typeof(global::ClosedXML.Excel.XLFontUnderlineValues))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", false, typeof(global::ClosedXML.Excel.XLFontUnderlineValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.UnderlineSetXLFontUnderlineValues != null))
                 {
@@ -985,12 +985,12 @@ namespace ClosedXML.Excel.Fakes
                 // VerticalAlignment attaches its backing field under the same both-null rule as
                 // the other properties.
                 this.AttachBackingFieldToVerticalAlignment();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", true, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", true, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.VerticalAlignmentGet != null))
                 {
@@ -1003,12 +1003,12 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToVerticalAlignment();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback;
-                if ((__observer != null))
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", false, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", false, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues != null))
                 {
