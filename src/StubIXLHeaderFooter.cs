@@ -36,10 +36,10 @@ namespace ClosedXML.Excel.Fakes
                 // Properties have no method group to pass to the observer, so a getter delegate is
                 // bound through StubRuntime.BindProperty by name, with true selecting the getter.
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                // The double cast through object converts the Delegate returned by BindProperty to
-                // the typed Func that Enter receives.
+                // The cast converts the Delegate returned by BindProperty to the typed Func that
+                // Enter receives.
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLHeaderFooter), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHFItem>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHFItem>), this, typeof(global::ClosedXML.Excel.IXLHeaderFooter), "Center", true, typeof(global::ClosedXML.Excel.IXLHFItem)));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLHeaderFooter), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHFItem>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHFItem>), this, typeof(global::ClosedXML.Excel.IXLHeaderFooter), "Center", true, typeof(global::ClosedXML.Excel.IXLHFItem)));
                 
                 var func = CenterGet;
                 if (func != null)
@@ -97,7 +97,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLHeaderFooter), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHFItem>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHFItem>), this, typeof(global::ClosedXML.Excel.IXLHeaderFooter), "Left", true, typeof(global::ClosedXML.Excel.IXLHFItem)));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLHeaderFooter), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHFItem>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHFItem>), this, typeof(global::ClosedXML.Excel.IXLHeaderFooter), "Left", true, typeof(global::ClosedXML.Excel.IXLHFItem)));
                 
                 var func = LeftGet;
                 if (func != null)
@@ -118,7 +118,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLHeaderFooter), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHFItem>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHFItem>), this, typeof(global::ClosedXML.Excel.IXLHeaderFooter), "Right", true, typeof(global::ClosedXML.Excel.IXLHFItem)));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLHeaderFooter), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHFItem>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHFItem>), this, typeof(global::ClosedXML.Excel.IXLHeaderFooter), "Right", true, typeof(global::ClosedXML.Excel.IXLHFItem)));
                 
                 var func = RightGet;
                 if (func != null)
