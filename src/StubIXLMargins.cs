@@ -70,12 +70,12 @@ namespace ClosedXML.Excel.Fakes
             // null, so a delegate supplied by the test is never replaced. If just one of the two
             // is set, no backing field is attached and the other accessor falls through to the
             // instance behavior.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             double value;
             // TryGetValue lets the instance behavior decide whether a stored value should back
             // this property. When it declines, both delegates stay null and every later access
             // goes to Result or VoidResult instead.
-            if (BottomSetDouble == null && BottomGet == null && stub.TryGetValue(this, out value))
+            if (BottomSetDouble == null && BottomGet == null && behavior.TryGetValue(this, out value))
             {
                 // The getter and setter come from one holder, so they share a single stored value:
                 // once Bottom is set to 2.5, a later read returns 2.5 until the next write.
@@ -88,9 +88,9 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Attaches an auto-implemented property to the delegate.</summary>
         public void AttachBackingFieldToFooter()
         {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             double value;
-            if (FooterSetDouble == null && FooterGet == null && stub.TryGetValue(this, out value))
+            if (FooterSetDouble == null && FooterGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<double>(value);
                 this.FooterGet = holder.GetGetter();
@@ -101,9 +101,9 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Attaches an auto-implemented property to the delegate.</summary>
         public void AttachBackingFieldToHeader()
         {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             double value;
-            if (HeaderSetDouble == null && HeaderGet == null && stub.TryGetValue(this, out value))
+            if (HeaderSetDouble == null && HeaderGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<double>(value);
                 this.HeaderGet = holder.GetGetter();
@@ -114,9 +114,9 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Attaches an auto-implemented property to the delegate.</summary>
         public void AttachBackingFieldToLeft()
         {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             double value;
-            if (LeftSetDouble == null && LeftGet == null && stub.TryGetValue(this, out value))
+            if (LeftSetDouble == null && LeftGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<double>(value);
                 this.LeftGet = holder.GetGetter();
@@ -127,9 +127,9 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Attaches an auto-implemented property to the delegate.</summary>
         public void AttachBackingFieldToRight()
         {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             double value;
-            if (RightSetDouble == null && RightGet == null && stub.TryGetValue(this, out value))
+            if (RightSetDouble == null && RightGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<double>(value);
                 this.RightGet = holder.GetGetter();
@@ -140,9 +140,9 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Attaches an auto-implemented property to the delegate.</summary>
         public void AttachBackingFieldToTop()
         {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             double value;
-            if (TopSetDouble == null && TopGet == null && stub.TryGetValue(this, out value))
+            if (TopSetDouble == null && TopGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<double>(value);
                 this.TopGet = holder.GetGetter();
