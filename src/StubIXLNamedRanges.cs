@@ -49,9 +49,9 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The delegate handed to the observer points back at this same explicit interface
                 // member, so it names the overload that was called.
-                var d = new FakesDelegates.Func<string, IXLRange, global::ClosedXML.Excel.IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).Add);
+                var callback = new FakesDelegates.Func<string, IXLRange, global::ClosedXML.Excel.IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).Add);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), d, rangeName, range);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), callback, rangeName, range);
             }
 
             // The hook is copied to a local before the null check, so a test that clears the field
@@ -74,9 +74,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Func<string, IXLRanges, global::ClosedXML.Excel.IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).Add);
+                var callback = new FakesDelegates.Func<string, IXLRanges, global::ClosedXML.Excel.IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).Add);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), d, rangeName, ranges);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), callback, rangeName, ranges);
             }
 
             var hook = AddStringIXLRanges;
@@ -94,9 +94,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).Add);
+                var callback = new FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).Add);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), d, rangeName, rangeAddress);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), callback, rangeName, rangeAddress);
             }
 
             var hook = AddStringString;
@@ -114,9 +114,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Func<string, IXLRange, string, global::ClosedXML.Excel.IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).Add);
+                var callback = new FakesDelegates.Func<string, IXLRange, string, global::ClosedXML.Excel.IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).Add);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), d, rangeName, range, comment);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), callback, rangeName, range, comment);
             }
 
             var hook = AddStringIXLRangeString;
@@ -134,9 +134,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Func<string, IXLRanges, string, global::ClosedXML.Excel.IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).Add);
+                var callback = new FakesDelegates.Func<string, IXLRanges, string, global::ClosedXML.Excel.IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).Add);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), d, rangeName, ranges, comment);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), callback, rangeName, ranges, comment);
             }
 
             var hook = AddStringIXLRangesString;
@@ -154,9 +154,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Func<string, string, string, global::ClosedXML.Excel.IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).Add);
+                var callback = new FakesDelegates.Func<string, string, string, global::ClosedXML.Excel.IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).Add);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), d, rangeName, rangeAddress, comment);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), callback, rangeName, rangeAddress, comment);
             }
 
             var hook = AddStringStringString;
@@ -174,9 +174,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Func<string, bool>(((global::ClosedXML.Excel.IXLNamedRanges)this).Contains);
+                var callback = new FakesDelegates.Func<string, bool>(((global::ClosedXML.Excel.IXLNamedRanges)this).Contains);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), d, name);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), callback, name);
             }
 
             var hook = ContainsString;
@@ -194,9 +194,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Action<string>(((global::ClosedXML.Excel.IXLNamedRanges)this).Delete);
+                var callback = new FakesDelegates.Action<string>(((global::ClosedXML.Excel.IXLNamedRanges)this).Delete);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), d, rangeName);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), callback, rangeName);
             }
 
             var hook = DeleteString;
@@ -216,9 +216,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Action<int>(((global::ClosedXML.Excel.IXLNamedRanges)this).Delete);
+                var callback = new FakesDelegates.Action<int>(((global::ClosedXML.Excel.IXLNamedRanges)this).Delete);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), d, rangeIndex);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), callback, rangeIndex);
             }
 
             var hook = DeleteInt32;
@@ -236,9 +236,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Action(((global::ClosedXML.Excel.IXLNamedRanges)this).DeleteAll);
+                var callback = new FakesDelegates.Action(((global::ClosedXML.Excel.IXLNamedRanges)this).DeleteAll);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), d);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), callback);
             }
 
             var hook = DeleteAll;
@@ -256,9 +256,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Func<string, IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).NamedRange);
+                var callback = new FakesDelegates.Func<string, IXLNamedRange>(((global::ClosedXML.Excel.IXLNamedRanges)this).NamedRange);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), d, rangeName);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), callback, rangeName);
             }
 
             var hook = NamedRangeString;
@@ -280,12 +280,12 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.OutFunc<string, IXLNamedRange, bool>(((global::ClosedXML.Excel.IXLNamedRanges)this).TryGetValue);
+                var callback = new FakesDelegates.OutFunc<string, IXLNamedRange, bool>(((global::ClosedXML.Excel.IXLNamedRanges)this).TryGetValue);
 
                 // Assigned before Enter because C# will not let an unassigned out parameter be
                 // read or passed on; the observer records null for range.
                 range = default(global::ClosedXML.Excel.IXLNamedRange);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), d, name, range);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNamedRanges), callback, name, range);
             }
 
             var hook = TryGetValueStringIXLNamedRangeOut;
@@ -299,11 +299,11 @@ namespace ClosedXML.Excel.Fakes
                 // With no hook, the behavior is asked twice: once for the out value under the
                 // ".range" name, then for the bool result under the method name. Both lookups must
                 // succeed for the call to complete.
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
+                var behavior = ((IStub)this).InstanceBehavior;
                 // The ".range" suffix keeps the out value's key apart from the return value's key,
                 // so a behavior can supply the two separately.
-                ___instanceBehavior.ValueAtReturn<StubIXLNamedRanges, global::ClosedXML.Excel.IXLNamedRange>((StubIXLNamedRanges)this, @"ClosedXML.Excel.IXLNamedRanges.TryGetValue.range", out range);
-                return ___instanceBehavior.Result<StubIXLNamedRanges, bool>((StubIXLNamedRanges)this, @"ClosedXML.Excel.IXLNamedRanges.TryGetValue");
+                behavior.ValueAtReturn<StubIXLNamedRanges, global::ClosedXML.Excel.IXLNamedRange>((StubIXLNamedRanges)this, @"ClosedXML.Excel.IXLNamedRanges.TryGetValue.range", out range);
+                return behavior.Result<StubIXLNamedRanges, bool>((StubIXLNamedRanges)this, @"ClosedXML.Excel.IXLNamedRanges.TryGetValue");
             }
         }
 
@@ -316,9 +316,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<IXLNamedRange>>(((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLNamedRange>)this).GetEnumerator);
+                var callback = new FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<IXLNamedRange>>(((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLNamedRange>)this).GetEnumerator);
 
-                observer.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLNamedRange>), d);
+                observer.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLNamedRange>), callback);
             }
 
             var hook = GetEnumerator;
@@ -338,9 +338,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)this).GetEnumerator);
+                var callback = new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)this).GetEnumerator);
 
-                observer.Enter(typeof(global::System.Collections.IEnumerable), d);
+                observer.Enter(typeof(global::System.Collections.IEnumerable), callback);
             }
 
             var hook = GetEnumerator01;

@@ -25,12 +25,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Backing field for Format.</summary>
         public void AttachBackingFieldToFormat()
         {
-            var ___instanceBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string outParameter;
             // A backing field is created only when neither the getter nor the setter hook is set
             // and the behavior can supply a starting value. Once attached, both hooks are
             // non-null, so later calls to this method do nothing.
-            if ((object)FormatSetString == null && (object)FormatGet == null && ___instanceBehavior.TryGetValue<string>((StubIXLNumberFormat)this, out outParameter))
+            if ((object)FormatSetString == null && (object)FormatGet == null && behavior.TryGetValue<string>((StubIXLNumberFormat)this, out outParameter))
             {
                 // Getter and setter share one holder, so a set followed by a get round-trips: a
                 // starting value of "General" set to "0.00" then reads back "0.00".
@@ -42,11 +42,11 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Backing field for NumberFormatId.</summary>
         public void AttachBackingFieldToNumberFormatId()
         {
-            var ___instanceBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             int outParameter;
             // Same rule as for Format: an existing getter or setter hook blocks the attach, so a
             // test that set only one of the two keeps the other on the default behavior.
-            if ((object)NumberFormatIdSetInt32 == null && (object)NumberFormatIdGet == null && ___instanceBehavior.TryGetValue<int>((StubIXLNumberFormat)this, out outParameter))
+            if ((object)NumberFormatIdSetInt32 == null && (object)NumberFormatIdGet == null && behavior.TryGetValue<int>((StubIXLNumberFormat)this, out outParameter))
             {
                 // Example: if the behavior supplies 0, setting NumberFormatId to 14 makes the next
                 // get return 14 instead of asking the behavior again.
@@ -61,9 +61,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLNumberFormat)this).SetFormat);
+                var callback = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLNumberFormat)this).SetFormat);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormat), d, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormat), callback, value);
             }
 
             var hook = SetFormatString;
@@ -81,9 +81,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Func<int, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLNumberFormat)this).SetNumberFormatId);
+                var callback = new FakesDelegates.Func<int, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLNumberFormat)this).SetNumberFormatId);
 
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormat), d, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormat), callback, value);
             }
 
             var hook = SetNumberFormatIdInt32;
@@ -113,9 +113,9 @@ namespace ClosedXML.Excel.Fakes
                     {
                         // The bool argument picks the accessor: true binds the getter, false binds
                         // the setter.
-                        var d = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty( typeof(FakesDelegates.Func<string>), (object)this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "Format", true, typeof(string));
+                        var callback = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty( typeof(FakesDelegates.Func<string>), (object)this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "Format", true, typeof(string));
 
-                        observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), d);
+                        observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), callback);
                     }
                 }
 
@@ -137,9 +137,9 @@ namespace ClosedXML.Excel.Fakes
                     {
                         // Bound as the setter, so the observer receives the new value as its
                         // single argument.
-                        var d = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty( typeof(FakesDelegates.Action<string>), (object)this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "Format", false, typeof(string));
+                        var callback = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty( typeof(FakesDelegates.Action<string>), (object)this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "Format", false, typeof(string));
 
-                        observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), d, value);
+                        observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), callback, value);
                     }
                 }
 
@@ -163,9 +163,9 @@ namespace ClosedXML.Excel.Fakes
                     var observer = ((IStubObservable)this).InstanceObserver;
                     if ((object)observer != null)
                     {
-                        var d = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty( typeof(FakesDelegates.Func<int>), (object)this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "NumberFormatId", true, typeof(int));
+                        var callback = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty( typeof(FakesDelegates.Func<int>), (object)this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "NumberFormatId", true, typeof(int));
 
-                        observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), d);
+                        observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), callback);
                     }
                 }
 
@@ -185,9 +185,9 @@ namespace ClosedXML.Excel.Fakes
                     var observer = ((IStubObservable)this).InstanceObserver;
                     if ((object)observer != null)
                     {
-                        var d = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty( typeof(FakesDelegates.Action<int>), (object)this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "NumberFormatId", false, typeof(int));
+                        var callback = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty( typeof(FakesDelegates.Action<int>), (object)this, typeof(global::ClosedXML.Excel.IXLNumberFormatBase), "NumberFormatId", false, typeof(int));
 
-                        observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), d, value);
+                        observer.Enter(typeof(global::ClosedXML.Excel.IXLNumberFormatBase), callback, value);
                     }
                 }
 
@@ -211,9 +211,9 @@ namespace ClosedXML.Excel.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                var d = new FakesDelegates.Func<IXLNumberFormatBase, bool>(((System.IEquatable<IXLNumberFormatBase>)this).Equals);
+                var callback = new FakesDelegates.Func<IXLNumberFormatBase, bool>(((System.IEquatable<IXLNumberFormatBase>)this).Equals);
 
-                observer.Enter(typeof(System.IEquatable<IXLNumberFormatBase>), d, other);
+                observer.Enter(typeof(System.IEquatable<IXLNumberFormatBase>), callback, other);
             }
 
             var hook = EqualsIXLNumberFormatBase;
