@@ -14,12 +14,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Point the stub at backing field</summary>
         public void AttachBackingFieldToFormat()
         {
-            IStubBehavior instanceBehavior1 = ((IStub) this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
             string backingField;
             // Leaves a test-supplied getter or setter alone: if either delegate is already set,
             // nothing is attached, so a lone getter or setter is never replaced by the stored
             // value.
-            if (this.FormatSetString != null || this.FormatGet != null || !instanceBehavior1.TryGetValue<string>((object) this, out backingField))
+            if (this.FormatSetString != null || this.FormatGet != null || !behavior.TryGetValue<string>((object) this, out backingField))
                 return;
             // Getter and setter come from one holder, so a value written through the setter is the
             // value the next get returns.
@@ -75,9 +75,9 @@ namespace ClosedXML.Excel.Fakes
                     // argument as well as the call.
                     instanceObserver.Enter(typeof(IXLNumberFormatBase), (Delegate) action, (object) value);
                 }
-                FakesDelegates.Action<string> stringSystemString = this.FormatSetString;
-                if (stringSystemString != null)
-                    stringSystemString(value);
+                FakesDelegates.Action<string> formatSet = this.FormatSetString;
+                if (formatSet != null)
+                    formatSet(value);
                 else
                     ((IStub) this).InstanceBehavior.VoidResult<StubIXLNumberFormatBase>((IStub) this, "ClosedXML.Excel.IXLNumberFormatBase.set_Format");
             }
@@ -86,11 +86,11 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Point the stub at backing field</summary>
         public void AttachBackingFieldToNumberFormatId()
         {
-            IStubBehavior instanceBehavior1 = ((IStub) this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
             int backingField;
             // Same rule as for Format: existing delegates win, and a stored int is attached only
             // when the behaviour supplies one.
-            if (this.NumberFormatIdSetInt32 != null || this.NumberFormatIdGet != null || !instanceBehavior1.TryGetValue<int>((object) this, out backingField))
+            if (this.NumberFormatIdSetInt32 != null || this.NumberFormatIdGet != null || !behavior.TryGetValue<int>((object) this, out backingField))
                 return;
             StubValueHolder<int> stubValueHolder = new StubValueHolder<int>(backingField);
             this.NumberFormatIdGet = stubValueHolder.GetGetter();
@@ -133,9 +133,9 @@ namespace ClosedXML.Excel.Fakes
                     FakesDelegates.Action<int> action = (FakesDelegates.Action<int>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), (object) this, typeof(IXLNumberFormatBase), "NumberFormatId", false, typeof(int));
                     instanceObserver.Enter(typeof(IXLNumberFormatBase), (Delegate) action, (object) value);
                 }
-                FakesDelegates.Action<int> int32 = this.NumberFormatIdSetInt32;
-                if (int32 != null)
-                    int32(value);
+                FakesDelegates.Action<int> numberFormatIdSet = this.NumberFormatIdSetInt32;
+                if (numberFormatIdSet != null)
+                    numberFormatIdSet(value);
                 else
                     ((IStub) this).InstanceBehavior.VoidResult<StubIXLNumberFormatBase>((IStub) this, "ClosedXML.Excel.IXLNumberFormatBase.set_NumberFormatId");
             }

@@ -14,11 +14,11 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Point the stub at backing field</summary>
         public void AttachBackingFieldToSummaryHLocation()
         {
-            IStubBehavior instanceBehavior1 = ((IStub) this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
             XLOutlineSummaryHLocation backingField;
             // A setter alone or a getter alone counts as customised, so the stored value is never
             // attached over it.
-            if (this.SummaryHLocationSetXLOutlineSummaryHLocation != null || this.SummaryHLocationGet != null || !instanceBehavior1.TryGetValue<XLOutlineSummaryHLocation>((object) this, out backingField))
+            if (this.SummaryHLocationSetXLOutlineSummaryHLocation != null || this.SummaryHLocationGet != null || !behavior.TryGetValue<XLOutlineSummaryHLocation>((object) this, out backingField))
                 return;
             // One holder backs both delegates, so SummaryHLocation keeps the last assigned value
             // across gets and sets.
@@ -71,9 +71,9 @@ namespace ClosedXML.Excel.Fakes
                     FakesDelegates.Action<XLOutlineSummaryHLocation> action = (FakesDelegates.Action<XLOutlineSummaryHLocation>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<XLOutlineSummaryHLocation>), (object) this, typeof(IXLOutline), "SummaryHLocation", false, typeof(XLOutlineSummaryHLocation));
                     instanceObserver.Enter(typeof(IXLOutline), (Delegate) action, (object) value);
                 }
-                FakesDelegates.Action<XLOutlineSummaryHLocation> summaryHlocationEnum = this.SummaryHLocationSetXLOutlineSummaryHLocation;
-                if (summaryHlocationEnum != null)
-                    summaryHlocationEnum(value);
+                FakesDelegates.Action<XLOutlineSummaryHLocation> summaryHlocationSet = this.SummaryHLocationSetXLOutlineSummaryHLocation;
+                if (summaryHlocationSet != null)
+                    summaryHlocationSet(value);
                 else
                     ((IStub) this).InstanceBehavior.VoidResult<StubIXLOutline>((IStub) this, "ClosedXML.Excel.IXLOutline.set_SummaryHLocation");
             }
@@ -82,11 +82,11 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Point the stub at backing field</summary>
         public void AttachBackingFieldToSummaryVLocation()
         {
-            IStubBehavior instanceBehavior1 = ((IStub) this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
             XLOutlineSummaryVLocation backingField;
             // Same precedence as SummaryHLocation: test-supplied delegates always win over a
             // stored value.
-            if (this.SummaryVLocationSetXLOutlineSummaryVLocation != null || this.SummaryVLocationGet != null || !instanceBehavior1.TryGetValue<XLOutlineSummaryVLocation>((object) this, out backingField))
+            if (this.SummaryVLocationSetXLOutlineSummaryVLocation != null || this.SummaryVLocationGet != null || !behavior.TryGetValue<XLOutlineSummaryVLocation>((object) this, out backingField))
                 return;
             StubValueHolder<XLOutlineSummaryVLocation> stubValueHolder = new StubValueHolder<XLOutlineSummaryVLocation>(backingField);
             this.SummaryVLocationGet = stubValueHolder.GetGetter();
@@ -128,11 +128,11 @@ namespace ClosedXML.Excel.Fakes
                     FakesDelegates.Action<XLOutlineSummaryVLocation> action = (FakesDelegates.Action<XLOutlineSummaryVLocation>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<XLOutlineSummaryVLocation>), (object) this, typeof(IXLOutline), "SummaryVLocation", false, typeof(XLOutlineSummaryVLocation));
                     instanceObserver.Enter(typeof(IXLOutline), (Delegate) action, (object) value);
                 }
-                FakesDelegates.Action<XLOutlineSummaryVLocation> summaryVlocationEnum = this.SummaryVLocationSetXLOutlineSummaryVLocation;
+                FakesDelegates.Action<XLOutlineSummaryVLocation> summaryVlocationSet = this.SummaryVLocationSetXLOutlineSummaryVLocation;
                 // Calls the holder's setter if a stored value was attached, or the test's own
                 // setter otherwise.
-                if (summaryVlocationEnum != null)
-                    summaryVlocationEnum(value);
+                if (summaryVlocationSet != null)
+                    summaryVlocationSet(value);
                 else
                     ((IStub) this).InstanceBehavior.VoidResult<StubIXLOutline>((IStub) this, "ClosedXML.Excel.IXLOutline.set_SummaryVLocation");
             }
