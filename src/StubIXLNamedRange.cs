@@ -217,8 +217,8 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The delegate passed to the observer is bound to the interface method itself,
                 // which lets the observer tell the three Add overloads apart by signature.
-                FakesDelegates.Func<IXLRange, IXLRanges> CallObserver = ((IXLNamedRange)this).Add;
-                observer.Enter(typeof(IXLNamedRange), CallObserver, range);
+                FakesDelegates.Func<IXLRange, IXLRanges> callback = ((IXLNamedRange)this).Add;
+                observer.Enter(typeof(IXLNamedRange), callback, range);
             }
             // The field is copied to a local before the null check so a concurrent reassignment
             // cannot leave a null delegate between test and call.
@@ -241,8 +241,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLRanges, IXLRanges> CallObserver = ((IXLNamedRange)this).Add;
-                observer.Enter(typeof(IXLNamedRange), CallObserver, ranges);
+                FakesDelegates.Func<IXLRanges, IXLRanges> callback = ((IXLNamedRange)this).Add;
+                observer.Enter(typeof(IXLNamedRange), callback, ranges);
             }
             FakesDelegates.Func<IXLRanges, IXLRanges> hook = this.AddIXLRanges;
             if (hook != null)
@@ -262,8 +262,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<XLWorkbook, string, IXLRanges> CallObserver = ((IXLNamedRange)this).Add;
-                observer.Enter(typeof(IXLNamedRange), CallObserver, workbook, rangeAddress);
+                FakesDelegates.Func<XLWorkbook, string, IXLRanges> callback = ((IXLNamedRange)this).Add;
+                observer.Enter(typeof(IXLNamedRange), callback, workbook, rangeAddress);
             }
             FakesDelegates.Func<XLWorkbook, string, IXLRanges> hook = this.AddXLWorkbookString;
             if (hook != null)
@@ -281,8 +281,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action CallObserver = ((IXLNamedRange)this).Clear;
-                observer.Enter(typeof(IXLNamedRange), CallObserver);
+                FakesDelegates.Action callback = ((IXLNamedRange)this).Clear;
+                observer.Enter(typeof(IXLNamedRange), callback);
             }
             // A hook replaces the default completely; the early return keeps VoidResult from also
             // running.
@@ -304,8 +304,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action CallObserver = ((IXLNamedRange)this).Delete;
-                observer.Enter(typeof(IXLNamedRange), CallObserver);
+                FakesDelegates.Action callback = ((IXLNamedRange)this).Delete;
+                observer.Enter(typeof(IXLNamedRange), callback);
             }
             FakesDelegates.Action hook = this.Delete;
             if (hook != null)
@@ -326,8 +326,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<IXLRange> CallObserver = ((IXLNamedRange)this).Remove;
-                observer.Enter(typeof(IXLNamedRange), CallObserver, range);
+                FakesDelegates.Action<IXLRange> callback = ((IXLNamedRange)this).Remove;
+                observer.Enter(typeof(IXLNamedRange), callback, range);
             }
             FakesDelegates.Action<IXLRange> hook = this.RemoveIXLRange;
             if (hook != null)
@@ -347,8 +347,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<IXLRanges> CallObserver = ((IXLNamedRange)this).Remove;
-                observer.Enter(typeof(IXLNamedRange), CallObserver, ranges);
+                FakesDelegates.Action<IXLRanges> callback = ((IXLNamedRange)this).Remove;
+                observer.Enter(typeof(IXLNamedRange), callback, ranges);
             }
             FakesDelegates.Action<IXLRanges> hook = this.RemoveIXLRanges;
             if (hook != null)
@@ -368,8 +368,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<string> CallObserver = ((IXLNamedRange)this).Remove;
-                observer.Enter(typeof(IXLNamedRange), CallObserver, rangeAddress);
+                FakesDelegates.Action<string> callback = ((IXLNamedRange)this).Remove;
+                observer.Enter(typeof(IXLNamedRange), callback, rangeAddress);
             }
             FakesDelegates.Action<string> hook = this.RemoveString;
             if (hook != null)
@@ -390,8 +390,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLRangeBase, IXLNamedRange> CallObserver = ((IXLNamedRange)this).SetRefersTo;
-                observer.Enter(typeof(IXLNamedRange), CallObserver, range);
+                FakesDelegates.Func<IXLRangeBase, IXLNamedRange> callback = ((IXLNamedRange)this).SetRefersTo;
+                observer.Enter(typeof(IXLNamedRange), callback, range);
             }
             FakesDelegates.Func<IXLRangeBase, IXLNamedRange> hook = this.SetRefersToIXLRangeBase;
             if (hook != null)
@@ -409,8 +409,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<IXLRanges, IXLNamedRange> CallObserver = ((IXLNamedRange)this).SetRefersTo;
-                observer.Enter(typeof(IXLNamedRange), CallObserver, ranges);
+                FakesDelegates.Func<IXLRanges, IXLNamedRange> callback = ((IXLNamedRange)this).SetRefersTo;
+                observer.Enter(typeof(IXLNamedRange), callback, ranges);
             }
             FakesDelegates.Func<IXLRanges, IXLNamedRange> hook = this.SetRefersToIXLRanges;
             if (hook != null)
@@ -427,8 +427,8 @@ namespace ClosedXML.Excel.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<string, IXLNamedRange> CallObserver = ((IXLNamedRange)this).SetRefersTo;
-                observer.Enter(typeof(IXLNamedRange), CallObserver, range);
+                FakesDelegates.Func<string, IXLNamedRange> callback = ((IXLNamedRange)this).SetRefersTo;
+                observer.Enter(typeof(IXLNamedRange), callback, range);
             }
             FakesDelegates.Func<string, IXLNamedRange> hook = this.SetRefersToString;
             if (hook != null)
@@ -451,8 +451,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // Properties have no method group to pass, so the accessor delegate is bound
                     // by name through the runtime; true selects the getter.
-                    FakesDelegates.Func<string> CallObserver = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLNamedRange), "Comment", true, typeof(string));
-                    observer.Enter(typeof(IXLNamedRange), (Delegate)CallObserver);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLNamedRange), "Comment", true, typeof(string));
+                    observer.Enter(typeof(IXLNamedRange), (Delegate)callback);
                 }
                 FakesDelegates.Func<string> hook = this.CommentGet;
                 if (hook != null)
@@ -469,8 +469,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // false selects the setter accessor when binding the delegate for the
                     // observer.
-                    FakesDelegates.Action<string> CallObserver = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLNamedRange), "Comment", false, typeof(string));
-                    observer.Enter(typeof(IXLNamedRange), (Delegate)CallObserver, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLNamedRange), "Comment", false, typeof(string));
+                    observer.Enter(typeof(IXLNamedRange), (Delegate)callback, value);
                 }
                 FakesDelegates.Action<string> hook = this.CommentSetString;
                 if (hook != null)
@@ -495,8 +495,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<string> CallObserver = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLNamedRange), "Name", true, typeof(string));
-                    observer.Enter(typeof(IXLNamedRange), (Delegate)CallObserver);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLNamedRange), "Name", true, typeof(string));
+                    observer.Enter(typeof(IXLNamedRange), (Delegate)callback);
                 }
                 FakesDelegates.Func<string> hook = this.NameGet;
                 if (hook != null)
@@ -511,8 +511,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<string> CallObserver = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLNamedRange), "Name", false, typeof(string));
-                    observer.Enter(typeof(IXLNamedRange), (Delegate)CallObserver, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLNamedRange), "Name", false, typeof(string));
+                    observer.Enter(typeof(IXLNamedRange), (Delegate)callback, value);
                 }
                 FakesDelegates.Action<string> hook = this.NameSetString;
                 if (hook != null)
@@ -536,8 +536,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<IXLRanges> CallObserver = (FakesDelegates.Func<IXLRanges>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLRanges>), this, typeof(IXLNamedRange), "Ranges", true, typeof(IXLRanges));
-                    observer.Enter(typeof(IXLNamedRange), (Delegate)CallObserver);
+                    FakesDelegates.Func<IXLRanges> callback = (FakesDelegates.Func<IXLRanges>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IXLRanges>), this, typeof(IXLNamedRange), "Ranges", true, typeof(IXLRanges));
+                    observer.Enter(typeof(IXLNamedRange), (Delegate)callback);
                 }
                 FakesDelegates.Func<IXLRanges> hook = this.RangesGet;
                 if (hook != null)
@@ -558,8 +558,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<string> CallObserver = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLNamedRange), "RefersTo", true, typeof(string));
-                    observer.Enter(typeof(IXLNamedRange), (Delegate)CallObserver);
+                    FakesDelegates.Func<string> callback = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IXLNamedRange), "RefersTo", true, typeof(string));
+                    observer.Enter(typeof(IXLNamedRange), (Delegate)callback);
                 }
                 FakesDelegates.Func<string> hook = this.RefersToGet;
                 if (hook != null)
@@ -574,8 +574,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<string> CallObserver = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLNamedRange), "RefersTo", false, typeof(string));
-                    observer.Enter(typeof(IXLNamedRange), (Delegate)CallObserver, value);
+                    FakesDelegates.Action<string> callback = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IXLNamedRange), "RefersTo", false, typeof(string));
+                    observer.Enter(typeof(IXLNamedRange), (Delegate)callback, value);
                 }
                 FakesDelegates.Action<string> hook = this.RefersToSetString;
                 if (hook != null)
@@ -599,8 +599,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<bool> CallObserver = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLNamedRange), "Visible", true, typeof(bool));
-                    observer.Enter(typeof(IXLNamedRange), (Delegate)CallObserver);
+                    FakesDelegates.Func<bool> callback = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IXLNamedRange), "Visible", true, typeof(bool));
+                    observer.Enter(typeof(IXLNamedRange), (Delegate)callback);
                 }
                 FakesDelegates.Func<bool> hook = this.VisibleGet;
                 if (hook != null)
@@ -614,8 +614,8 @@ namespace ClosedXML.Excel.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<bool> CallObserver = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLNamedRange), "Visible", false, typeof(bool));
-                    observer.Enter(typeof(IXLNamedRange), (Delegate)CallObserver, value);
+                    FakesDelegates.Action<bool> callback = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IXLNamedRange), "Visible", false, typeof(bool));
+                    observer.Enter(typeof(IXLNamedRange), (Delegate)callback, value);
                 }
                 FakesDelegates.Action<bool> hook = this.VisibleSetBoolean;
                 if (hook != null)
