@@ -217,8 +217,7 @@ namespace ClosedXML.Excel.Fakes
             
             // This is reached only when SetFillColorXLColor is null. The value of the setting is
             // not stored anywhere on this path, so FillColor does not change as a side effect.
-            var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetFillColor");
-            return defaultResult;
+            return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetFillColor");
         }
 
         IXLDrawingStyle IXLDrawingColorsAndLines.SetFillTransparency(double value)
@@ -238,8 +237,7 @@ namespace ClosedXML.Excel.Fakes
             
             // This fallback is reached only when SetFillTransparencyDouble is null. The key must
             // match the interface method name.
-            var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetFillTransparency");
-            return defaultResult;
+            return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetFillTransparency");
         }
 
         IXLDrawingStyle IXLDrawingColorsAndLines.SetLineColor(XLColor value)
@@ -259,8 +257,7 @@ namespace ClosedXML.Excel.Fakes
             
             // This fallback is reached only when SetLineColorXLColor is null. LineColor is left
             // unchanged.
-            var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetLineColor");
-            return defaultResult;
+            return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetLineColor");
         }
 
         IXLDrawingStyle IXLDrawingColorsAndLines.SetLineDash(XLDashStyle value)
@@ -280,8 +277,7 @@ namespace ClosedXML.Excel.Fakes
             
             // This fallback is reached only when SetLineDashXLDashStyle is null. LineDash is left
             // unchanged.
-            var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetLineDash");
-            return defaultResult;
+            return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetLineDash");
         }
 
         IXLDrawingStyle IXLDrawingColorsAndLines.SetLineStyle(XLLineStyle value)
@@ -301,8 +297,7 @@ namespace ClosedXML.Excel.Fakes
             
             // This fallback is reached only when SetLineStyleXLLineStyle is null. LineStyle is
             // left unchanged.
-            var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetLineStyle");
-            return defaultResult;
+            return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetLineStyle");
         }
 
         IXLDrawingStyle IXLDrawingColorsAndLines.SetLineTransparency(double value)
@@ -322,8 +317,7 @@ namespace ClosedXML.Excel.Fakes
             
             // This fallback is reached only when SetLineTransparencyDouble is null.
             // LineTransparency is left unchanged.
-            var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetLineTransparency");
-            return defaultResult;
+            return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetLineTransparency");
         }
 
         IXLDrawingStyle IXLDrawingColorsAndLines.SetLineWeight(double value)
@@ -343,8 +337,7 @@ namespace ClosedXML.Excel.Fakes
             
             // This fallback is reached only when SetLineWeightDouble is null. LineWeight is left
             // unchanged.
-            var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetLineWeight");
-            return defaultResult;
+            return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.SetLineWeight");
         }
 
         XLColor IXLDrawingColorsAndLines.FillColor
@@ -376,8 +369,7 @@ namespace ClosedXML.Excel.Fakes
                 
                 // The behavior is keyed by the accessor name string. It must match the interface's
                 // property accessor name, or behaviors that look calls up by name will not match.
-                var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, XLColor>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_FillColor");
-                return defaultResult;
+                return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, XLColor>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_FillColor");
             }
             set
             {
@@ -428,8 +420,7 @@ namespace ClosedXML.Excel.Fakes
                 if (handlerDelegate != null)
                     return handlerDelegate();
                 
-                var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, double>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_FillTransparency");
-                return defaultResult;
+                return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, double>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_FillTransparency");
             }
             set
             {
@@ -478,8 +469,7 @@ namespace ClosedXML.Excel.Fakes
                 if (handlerDelegate != null)
                     return handlerDelegate();
                 
-                var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, XLColor>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_LineColor");
-                return defaultResult;
+                return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, XLColor>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_LineColor");
             }
             set
             {
@@ -528,8 +518,7 @@ namespace ClosedXML.Excel.Fakes
                 if (handlerDelegate != null)
                     return handlerDelegate();
                 
-                var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, XLDashStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_LineDash");
-                return defaultResult;
+                return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, XLDashStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_LineDash");
             }
             set
             {
@@ -578,8 +567,7 @@ namespace ClosedXML.Excel.Fakes
                 if (handlerDelegate != null)
                     return handlerDelegate();
                 
-                var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, XLLineStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_LineStyle");
-                return defaultResult;
+                return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, XLLineStyle>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_LineStyle");
             }
             set
             {
@@ -628,8 +616,7 @@ namespace ClosedXML.Excel.Fakes
                 if (handlerDelegate != null)
                     return handlerDelegate();
                 
-                var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, double>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_LineTransparency");
-                return defaultResult;
+                return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, double>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_LineTransparency");
             }
             set
             {
@@ -679,8 +666,7 @@ namespace ClosedXML.Excel.Fakes
                 if (handlerDelegate != null)
                     return handlerDelegate();
                 
-                var defaultResult = ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, double>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_LineWeight");
-                return defaultResult;
+                return ((IStub)this).InstanceBehavior.Result<StubIXLDrawingColorsAndLines, double>(this, "ClosedXML.Excel.IXLDrawingColorsAndLines.get_LineWeight");
             }
             set
             {
