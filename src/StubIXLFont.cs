@@ -77,7 +77,7 @@ namespace ClosedXML.Excel.Fakes
             // The whole wiring is skipped if either delegate is already set, so a test's own
             // getter or setter is never replaced; it also runs only when the instance behaviour
             // supplies a starting value through TryGetValue.
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool backingFieldValue;
             // Once both delegates are assigned, this check fails on every later call, so the
             // holder is created at most once per property unless a test clears both delegates
@@ -85,13 +85,13 @@ namespace ClosedXML.Excel.Fakes
             if (((
             this.BoldSetBoolean == null)
             && (this.BoldGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
                 // Getter and setter come from one value holder, so a value written through the
                 // setter is what the getter returns next.
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
-                this.BoldGet = fieldStub.GetGetter();
-                this.BoldSetBoolean = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
+                this.BoldGet = holder.GetGetter();
+                this.BoldSetBoolean = holder.GetSetter();
             }
         }
 
@@ -100,16 +100,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToFontColor()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::ClosedXML.Excel.XLColor backingFieldValue;
             if (((
             this.FontColorSetXLColor == null)
             && (this.FontColorGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLColor>(backingFieldValue);
-                this.FontColorGet = fieldStub.GetGetter();
-                this.FontColorSetXLColor = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLColor>(backingFieldValue);
+                this.FontColorGet = holder.GetGetter();
+                this.FontColorSetXLColor = holder.GetSetter();
             }
         }
 
@@ -118,16 +118,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToFontFamilyNumbering()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::ClosedXML.Excel.XLFontFamilyNumberingValues backingFieldValue;
             if (((
             this.FontFamilyNumberingSetXLFontFamilyNumberingValues == null)
             && (this.FontFamilyNumberingGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontFamilyNumberingValues>(backingFieldValue);
-                this.FontFamilyNumberingGet = fieldStub.GetGetter();
-                this.FontFamilyNumberingSetXLFontFamilyNumberingValues = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontFamilyNumberingValues>(backingFieldValue);
+                this.FontFamilyNumberingGet = holder.GetGetter();
+                this.FontFamilyNumberingSetXLFontFamilyNumberingValues = holder.GetSetter();
             }
         }
 
@@ -136,16 +136,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToFontName()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             string backingFieldValue;
             if (((
             this.FontNameSetString == null)
             && (this.FontNameGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
-                this.FontNameGet = fieldStub.GetGetter();
-                this.FontNameSetString = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
+                this.FontNameGet = holder.GetGetter();
+                this.FontNameSetString = holder.GetSetter();
             }
         }
 
@@ -154,16 +154,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToFontSize()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             double backingFieldValue;
             if (((
             this.FontSizeSetDouble == null)
             && (this.FontSizeGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingFieldValue);
-                this.FontSizeGet = fieldStub.GetGetter();
-                this.FontSizeSetDouble = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingFieldValue);
+                this.FontSizeGet = holder.GetGetter();
+                this.FontSizeSetDouble = holder.GetSetter();
             }
         }
 
@@ -172,16 +172,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToItalic()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool backingFieldValue;
             if (((
             this.ItalicSetBoolean == null)
             && (this.ItalicGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
-                this.ItalicGet = fieldStub.GetGetter();
-                this.ItalicSetBoolean = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
+                this.ItalicGet = holder.GetGetter();
+                this.ItalicSetBoolean = holder.GetSetter();
             }
         }
 
@@ -190,16 +190,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToShadow()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool backingFieldValue;
             if (((
             this.ShadowSetBoolean == null)
             && (this.ShadowGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
-                this.ShadowGet = fieldStub.GetGetter();
-                this.ShadowSetBoolean = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
+                this.ShadowGet = holder.GetGetter();
+                this.ShadowSetBoolean = holder.GetSetter();
             }
         }
 
@@ -208,16 +208,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToStrikethrough()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool backingFieldValue;
             if (((
             this.StrikethroughSetBoolean == null)
             && (this.StrikethroughGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
-                this.StrikethroughGet = fieldStub.GetGetter();
-                this.StrikethroughSetBoolean = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
+                this.StrikethroughGet = holder.GetGetter();
+                this.StrikethroughSetBoolean = holder.GetSetter();
             }
         }
 
@@ -226,16 +226,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToUnderline()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::ClosedXML.Excel.XLFontUnderlineValues backingFieldValue;
             if (((
             this.UnderlineSetXLFontUnderlineValues == null)
             && (this.UnderlineGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontUnderlineValues>(backingFieldValue);
-                this.UnderlineGet = fieldStub.GetGetter();
-                this.UnderlineSetXLFontUnderlineValues = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontUnderlineValues>(backingFieldValue);
+                this.UnderlineGet = holder.GetGetter();
+                this.UnderlineSetXLFontUnderlineValues = holder.GetSetter();
             }
         }
 
@@ -244,16 +244,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToVerticalAlignment()
         {
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues backingFieldValue;
             if (((
             this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues == null)
             && (this.VerticalAlignmentGet == null))
-            && stub.TryGetValue(this, out backingFieldValue))
+            && behavior.TryGetValue(this, out backingFieldValue))
             {
-                var fieldStub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>(backingFieldValue);
-                this.VerticalAlignmentGet = fieldStub.GetGetter();
-                this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues = fieldStub.GetSetter();
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>(backingFieldValue);
+                this.VerticalAlignmentGet = holder.GetGetter();
+                this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues = holder.GetSetter();
             }
         }
 
@@ -267,19 +267,19 @@ namespace ClosedXML.Excel.Fakes
                 this.AttachBackingFieldToBold();
                 // The observer is told about the call before any delegate runs, so the call is
                 // recorded even if the delegate throws.
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
+                if ((observer != null))
                 {
                     // The true argument marks this as the getter binding; the setter further down
                     // passes false for the same property.
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", true, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", true, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.BoldGet != null))
                 {
-                    __result = this.BoldGet;
-                    return __result();
+                    callback = this.BoldGet;
+                    return callback();
                 }
                 // With no delegate, the result depends entirely on the configured instance
                 // behaviour; the member name string identifies which member is being asked for.
@@ -290,19 +290,19 @@ namespace ClosedXML.Excel.Fakes
                 // Writing also attaches the backing field first, so a write made before any read
                 // still lands in the shared holder.
                 this.AttachBackingFieldToBold();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", false, typeof(bool))));
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", false, typeof(bool))));
                     // The written value is passed on to the observer along with the setter
                     // binding.
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.BoldSetBoolean != null))
                 {
-                    __result = this.BoldSetBoolean;
-                    __result(value);
+                    callback = this.BoldSetBoolean;
+                    callback(value);
                     return;
                 }
                 else
@@ -317,19 +317,19 @@ namespace ClosedXML.Excel.Fakes
         {
             // The chained setters have no backing field, so calling SetBold never changes what the
             // Bold property returns unless a test's delegate does that itself.
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetBold);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetBold);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate);
             }
             // The parameterless overload uses only the SetBold field; a delegate in SetBoldBoolean
             // is not consulted here.
             if ((this.SetBold != null))
             {
-                __result = this.SetBold;
-                return __result();
+                callback = this.SetBold;
+                return callback();
             }
             // Both SetBold overloads pass the same member name to the behaviour, so it cannot tell
             // them apart by name.
@@ -339,19 +339,19 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetBold(Boolean value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetBold(bool value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetBold);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetBold);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             // Only SetBoldBoolean serves this overload; the parameterless SetBold field plays no
             // part.
             if ((this.SetBoldBoolean != null))
             {
-                __result = this.SetBoldBoolean;
-                return __result(value);
+                callback = this.SetBoldBoolean;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetBold");
         }
@@ -359,21 +359,21 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetFontColor(XLColor value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetFontColor(global::ClosedXML.Excel.XLColor value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor, ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor, ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
                 // The observer receives a delegate bound to this same interface method, so
                 // replaying it goes back through the stub.
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontColor);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontColor);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetFontColorXLColor != null))
             {
-                __result = this.SetFontColorXLColor;
+                callback = this.SetFontColorXLColor;
                 // Whatever the delegate returns is handed back as is; the stub does not supply a
                 // style on its own.
-                return __result(value);
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetFontColor");
         }
@@ -381,17 +381,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetFontFamilyNumbering(XLFontFamilyNumberingValues value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetFontFamilyNumbering(global::ClosedXML.Excel.XLFontFamilyNumberingValues value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues, ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues, ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontFamilyNumbering);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontFamilyNumbering);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetFontFamilyNumberingXLFontFamilyNumberingValues != null))
             {
-                __result = this.SetFontFamilyNumberingXLFontFamilyNumberingValues;
-                return __result(value);
+                callback = this.SetFontFamilyNumberingXLFontFamilyNumberingValues;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetFontFamilyNumbering");
         }
@@ -399,17 +399,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetFontName(String value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetFontName(string value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontName);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontName);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetFontNameString != null))
             {
-                __result = this.SetFontNameString;
-                return __result(value);
+                callback = this.SetFontNameString;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetFontName");
         }
@@ -417,17 +417,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetFontSize(Double value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetFontSize(double value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontSize);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetFontSize);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetFontSizeDouble != null))
             {
-                __result = this.SetFontSizeDouble;
-                return __result(value);
+                callback = this.SetFontSizeDouble;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetFontSize");
         }
@@ -435,17 +435,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetItalic()</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetItalic()
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetItalic);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetItalic);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate);
             }
             if ((this.SetItalic != null))
             {
-                __result = this.SetItalic;
-                return __result();
+                callback = this.SetItalic;
+                return callback();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetItalic");
         }
@@ -453,17 +453,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetItalic(Boolean value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetItalic(bool value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetItalic);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetItalic);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetItalicBoolean != null))
             {
-                __result = this.SetItalicBoolean;
-                return __result(value);
+                callback = this.SetItalicBoolean;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetItalic");
         }
@@ -471,17 +471,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetShadow()</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetShadow()
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetShadow);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetShadow);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate);
             }
             if ((this.SetShadow != null))
             {
-                __result = this.SetShadow;
-                return __result();
+                callback = this.SetShadow;
+                return callback();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetShadow");
         }
@@ -489,17 +489,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetShadow(Boolean value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetShadow(bool value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetShadow);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetShadow);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetShadowBoolean != null))
             {
-                __result = this.SetShadowBoolean;
-                return __result(value);
+                callback = this.SetShadowBoolean;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetShadow");
         }
@@ -507,17 +507,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetStrikethrough()</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetStrikethrough()
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetStrikethrough);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetStrikethrough);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate);
             }
             if ((this.SetStrikethrough != null))
             {
-                __result = this.SetStrikethrough;
-                return __result();
+                callback = this.SetStrikethrough;
+                return callback();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetStrikethrough");
         }
@@ -525,17 +525,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetStrikethrough(Boolean value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetStrikethrough(bool value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetStrikethrough);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetStrikethrough);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetStrikethroughBoolean != null))
             {
-                __result = this.SetStrikethroughBoolean;
-                return __result(value);
+                callback = this.SetStrikethroughBoolean;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetStrikethrough");
         }
@@ -543,17 +543,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetUnderline()</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetUnderline()
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetUnderline);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetUnderline);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate);
             }
             if ((this.SetUnderline != null))
             {
-                __result = this.SetUnderline;
-                return __result();
+                callback = this.SetUnderline;
+                return callback();
             }
             // Both SetUnderline overloads report the same member name to the behaviour.
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetUnderline");
@@ -562,17 +562,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetUnderline(XLFontUnderlineValues value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetUnderline(global::ClosedXML.Excel.XLFontUnderlineValues value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues, ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues, ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetUnderline);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetUnderline);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetUnderlineXLFontUnderlineValues != null))
             {
-                __result = this.SetUnderlineXLFontUnderlineValues;
-                return __result(value);
+                callback = this.SetUnderlineXLFontUnderlineValues;
+                return callback(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetUnderline");
         }
@@ -580,17 +580,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLFont.SetVerticalAlignment(XLFontVerticalTextAlignmentValues value)</summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLFont.SetVerticalAlignment(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues value)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues, ClosedXML.Excel.IXLStyle> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues, ClosedXML.Excel.IXLStyle> callback;
+            if ((observer != null))
             {
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetVerticalAlignment);
-                __observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), __delegate, value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues, ClosedXML.Excel.IXLStyle>(((ClosedXML.Excel.IXLFont)(this)).SetVerticalAlignment);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFont), observerDelegate, value);
             }
             if ((this.SetVerticalAlignmentXLFontVerticalTextAlignmentValues != null))
             {
-                __result = this.SetVerticalAlignmentXLFontVerticalTextAlignmentValues;
-                return __result(value);
+                callback = this.SetVerticalAlignmentXLFontVerticalTextAlignmentValues;
+                return callback(value);
             }
             // The only fallback for this method when no delegate is set.
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLFont.SetVerticalAlignment");
@@ -604,17 +604,17 @@ namespace ClosedXML.Excel.Fakes
                 // Attaching here follows the same rule as for Bold: only when neither FontColor
                 // delegate is set.
                 this.AttachBackingFieldToFontColor();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLColor> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", true, typeof(global::ClosedXML.Excel.XLColor))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", true, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.FontColorGet != null))
                 {
-                    __result = this.FontColorGet;
-                    return __result();
+                    callback = this.FontColorGet;
+                    return callback();
                 }
                 // XLColor is a reference type, so what comes back here depends on the behaviour
                 // and may be null.
@@ -623,17 +623,17 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToFontColor();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", false, typeof(global::ClosedXML.Excel.XLColor))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", false, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.FontColorSetXLColor != null))
                 {
-                    __result = this.FontColorSetXLColor;
-                    __result(value);
+                    callback = this.FontColorSetXLColor;
+                    callback(value);
                     return;
                 }
                 else
@@ -649,34 +649,34 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 this.AttachBackingFieldToFontFamilyNumbering();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontFamilyNumberingValues> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", true, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", true, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.FontFamilyNumberingGet != null))
                 {
-                    __result = this.FontFamilyNumberingGet;
-                    return __result();
+                    callback = this.FontFamilyNumberingGet;
+                    return callback();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.XLFontFamilyNumberingValues>(this, "ClosedXML.Excel.IXLFontBase.get_FontFamilyNumbering");
             }
             set
             {
                 this.AttachBackingFieldToFontFamilyNumbering();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", false, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", false, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.FontFamilyNumberingSetXLFontFamilyNumberingValues != null))
                 {
-                    __result = this.FontFamilyNumberingSetXLFontFamilyNumberingValues;
-                    __result(value);
+                    callback = this.FontFamilyNumberingSetXLFontFamilyNumberingValues;
+                    callback(value);
                     return;
                 }
                 else
@@ -694,17 +694,17 @@ namespace ClosedXML.Excel.Fakes
                 // FontName is a string, so a backing value obtained from the behaviour may be null
                 // and is stored as is.
                 this.AttachBackingFieldToFontName();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", true, typeof(string))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", true, typeof(string))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.FontNameGet != null))
                 {
-                    __result = this.FontNameGet;
-                    return __result();
+                    callback = this.FontNameGet;
+                    return callback();
                 }
                 // The fallback for reading FontName when no getter delegate is set.
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, string>(this, "ClosedXML.Excel.IXLFontBase.get_FontName");
@@ -712,17 +712,17 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToFontName();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", false, typeof(string))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", false, typeof(string))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.FontNameSetString != null))
                 {
-                    __result = this.FontNameSetString;
-                    __result(value);
+                    callback = this.FontNameSetString;
+                    callback(value);
                     return;
                 }
                 else
@@ -738,17 +738,17 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 this.AttachBackingFieldToFontSize();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", true, typeof(double))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", true, typeof(double))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.FontSizeGet != null))
                 {
-                    __result = this.FontSizeGet;
-                    return __result();
+                    callback = this.FontSizeGet;
+                    return callback();
                 }
                 // FontSize is returned unchanged; no range is enforced on it here.
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, double>(this, "ClosedXML.Excel.IXLFontBase.get_FontSize");
@@ -756,19 +756,19 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToFontSize();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", false, typeof(double))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", false, typeof(double))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.FontSizeSetDouble != null))
                 {
-                    __result = this.FontSizeSetDouble;
+                    callback = this.FontSizeSetDouble;
                     // The size is forwarded without any checks, so zero, negative or non-finite
                     // values reach the delegate unchanged.
-                    __result(value);
+                    callback(value);
                     return;
                 }
                 else
@@ -784,34 +784,34 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 this.AttachBackingFieldToItalic();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", true, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", true, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.ItalicGet != null))
                 {
-                    __result = this.ItalicGet;
-                    return __result();
+                    callback = this.ItalicGet;
+                    return callback();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, bool>(this, "ClosedXML.Excel.IXLFontBase.get_Italic");
             }
             set
             {
                 this.AttachBackingFieldToItalic();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", false, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", false, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.ItalicSetBoolean != null))
                 {
-                    __result = this.ItalicSetBoolean;
-                    __result(value);
+                    callback = this.ItalicSetBoolean;
+                    callback(value);
                     return;
                 }
                 else
@@ -827,34 +827,34 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 this.AttachBackingFieldToShadow();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", true, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", true, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.ShadowGet != null))
                 {
-                    __result = this.ShadowGet;
-                    return __result();
+                    callback = this.ShadowGet;
+                    return callback();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, bool>(this, "ClosedXML.Excel.IXLFontBase.get_Shadow");
             }
             set
             {
                 this.AttachBackingFieldToShadow();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", false, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", false, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.ShadowSetBoolean != null))
                 {
-                    __result = this.ShadowSetBoolean;
-                    __result(value);
+                    callback = this.ShadowSetBoolean;
+                    callback(value);
                     return;
                 }
                 else
@@ -870,34 +870,34 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 this.AttachBackingFieldToStrikethrough();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", true, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", true, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.StrikethroughGet != null))
                 {
-                    __result = this.StrikethroughGet;
-                    return __result();
+                    callback = this.StrikethroughGet;
+                    return callback();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, bool>(this, "ClosedXML.Excel.IXLFontBase.get_Strikethrough");
             }
             set
             {
                 this.AttachBackingFieldToStrikethrough();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", false, typeof(bool))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", false, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.StrikethroughSetBoolean != null))
                 {
-                    __result = this.StrikethroughSetBoolean;
-                    __result(value);
+                    callback = this.StrikethroughSetBoolean;
+                    callback(value);
                     return;
                 }
                 else
@@ -910,22 +910,22 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IEquatable`1.Equals(IXLFont other)</summary>
         bool global::System.IEquatable<ClosedXML.Excel.IXLFont>.Equals(global::ClosedXML.Excel.IXLFont other)
         {
-            var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLFont, bool> __result;
-            if ((__observer != null))
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLFont, bool> callback;
+            if ((observer != null))
             {
                 // The delegate given to the observer is built from the interface method, which
                 // matches the explicit implementation.
-                var __delegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLFont, bool>(((System.IEquatable<ClosedXML.Excel.IXLFont>)(this)).Equals);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.IXLFont, bool>(((System.IEquatable<ClosedXML.Excel.IXLFont>)(this)).Equals);
                 // Other is passed to the observer even when it is null.
-                __observer.Enter(typeof(global::System.IEquatable<ClosedXML.Excel.IXLFont>), __delegate, other);
+                observer.Enter(typeof(global::System.IEquatable<ClosedXML.Excel.IXLFont>), observerDelegate, other);
             }
             if ((this.EqualsIXLFont != null))
             {
-                __result = this.EqualsIXLFont;
+                callback = this.EqualsIXLFont;
                 // With a delegate set, equality is decided only by it; nothing else about the
                 // fonts is compared.
-                return __result(other);
+                return callback(other);
             }
             // Without a delegate, equality comes from the behaviour under the IEquatable member
             // name.
@@ -940,34 +940,34 @@ namespace ClosedXML.Excel.Fakes
                 // Underline attaches its backing field under the same both-null rule as the other
                 // properties.
                 this.AttachBackingFieldToUnderline();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontUnderlineValues> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", true, typeof(global::ClosedXML.Excel.XLFontUnderlineValues))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", true, typeof(global::ClosedXML.Excel.XLFontUnderlineValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.UnderlineGet != null))
                 {
-                    __result = this.UnderlineGet;
-                    return __result();
+                    callback = this.UnderlineGet;
+                    return callback();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.XLFontUnderlineValues>(this, "ClosedXML.Excel.IXLFontBase.get_Underline");
             }
             set
             {
                 this.AttachBackingFieldToUnderline();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", false, typeof(global::ClosedXML.Excel.XLFontUnderlineValues))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", false, typeof(global::ClosedXML.Excel.XLFontUnderlineValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.UnderlineSetXLFontUnderlineValues != null))
                 {
-                    __result = this.UnderlineSetXLFontUnderlineValues;
-                    __result(value);
+                    callback = this.UnderlineSetXLFontUnderlineValues;
+                    callback(value);
                     return;
                 }
                 else
@@ -985,17 +985,17 @@ namespace ClosedXML.Excel.Fakes
                 // VerticalAlignment attaches its backing field under the same both-null rule as
                 // the other properties.
                 this.AttachBackingFieldToVerticalAlignment();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", true, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", true, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate);
                 }
                 if ((this.VerticalAlignmentGet != null))
                 {
-                    __result = this.VerticalAlignmentGet;
-                    return __result();
+                    callback = this.VerticalAlignmentGet;
+                    return callback();
                 }
                 // The fallback for reading VerticalAlignment when no getter delegate is set.
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::ClosedXML.Excel.Fakes.StubIXLFont, ClosedXML.Excel.XLFontVerticalTextAlignmentValues>(this, "ClosedXML.Excel.IXLFontBase.get_VerticalAlignment");
@@ -1003,17 +1003,17 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 this.AttachBackingFieldToVerticalAlignment();
-                var __observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> __result;
-                if ((__observer != null))
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback;
+                if ((observer != null))
                 {
-                    var __delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", false, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues))));
-                    __observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), __delegate, value);
+                    var observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", false, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), observerDelegate, value);
                 }
                 if ((this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues != null))
                 {
-                    __result = this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues;
-                    __result(value);
+                    callback = this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues;
+                    callback(value);
                     // Returning here keeps the behaviour's VoidResult from also running after a
                     // delegate has handled the write.
                     return;
