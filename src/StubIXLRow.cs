@@ -225,13 +225,13 @@ namespace ClosedXML.Excel.Fakes
             // The behavior is read on every call instead of being cached in a field, so a test
             // that swaps InstanceBehavior before the first Height access gets the new behavior's
             // value.
-            IStubBehavior behavior__ = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             double value;
             // The attach step runs only when both the getter and the setter are unset. If a test
             // assigns just one of them, no shared value holder is made, and the other accessor
             // keeps falling back to the behavior. If TryGetValue finds no value, nothing changes,
             // and the property keeps using the fallback on each access.
-            if (((HeightSetDouble == null) && (HeightGet == null)) && behavior__.TryGetValue(this, out value)) {
+            if (((HeightSetDouble == null) && (HeightGet == null)) && behavior.TryGetValue(this, out value)) {
                 // Both delegates below come from the same holder, so a value written through the
                 // setter is what the getter returns afterwards. For example, setting Height to
                 // 15.0 makes the next Height read return 15.0 instead of asking the behavior
@@ -248,12 +248,12 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToOutlineLevel() {
             // Same rule as for Height. The behavior is read each time, and it only matters until
             // the value holder is attached.
-            IStubBehavior behavior__ = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             int value;
             // The holder is attached only when neither OutlineLevel delegate is set and the
             // behavior yields a starting int. A test that sets only OutlineLevelGet leaves the
             // setter on the fallback path.
-            if (((OutlineLevelSetInt32 == null) && (OutlineLevelGet == null)) && behavior__.TryGetValue(this, out value)) {
+            if (((OutlineLevelSetInt32 == null) && (OutlineLevelGet == null)) && behavior.TryGetValue(this, out value)) {
                 // Getter and setter share this holder. For example, setting OutlineLevel to 2 and
                 // then reading it gives 2.
                 StubValueHolder<int> valueHolder = new StubValueHolder<int>(value);
@@ -264,11 +264,11 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Attaches logic to backing field to IXLRangeBase.Style</summary>
         public void AttachBackingFieldToStyle() {
             // Same attach rule as Height and OutlineLevel, applied to the Style reference.
-            IStubBehavior behavior__ = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::ClosedXML.Excel.IXLStyle value;
             // The style reference the behavior supplies is the one stored. Later gets return
             // whatever the setter last stored, which may be null if null was assigned.
-            if (((StyleSetIXLStyle == null) && (StyleGet == null)) && behavior__.TryGetValue(this, out value)) {
+            if (((StyleSetIXLStyle == null) && (StyleGet == null)) && behavior.TryGetValue(this, out value)) {
                 // The holder keeps the reference itself, so changes made to the returned style
                 // object show up on later gets.
                 StubValueHolder<global::ClosedXML.Excel.IXLStyle> valueHolder = new StubValueHolder<global::ClosedXML.Excel.IXLStyle>(value);
@@ -281,12 +281,12 @@ namespace ClosedXML.Excel.Fakes
             // Every member follows the same order: notify the observer, then call the test's
             // delegate, then fall back to the instance behavior. The observer is told about the
             // call before any stub runs, so calls are recorded even when the stub throws.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 // The observer gets a delegate bound to the interface member, not the public stub
                 // field. That keeps the recorded call identifiable even when no stub is assigned.
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLConditionalFormat> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).AddConditionalFormat;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLConditionalFormat> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).AddConditionalFormat;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // The field is copied to a local before the null check, so a concurrent reassignment
             // cannot turn it null between the check and the call.
@@ -302,14 +302,14 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.AddToNamed(string rangeName) {
             // The observer is read once per call, so an observer attached or removed between calls
             // affects only later calls.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 // The method group conversion picks the one-string overload, because the delegate
                 // type pins the signature.
-                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRange> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed;
+                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRange> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed;
                 // The arguments are passed on to the observer in declaration order, so recorded
                 // calls can be checked against the expected rangeName.
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, rangeName);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeName);
             }
             // Each AddToNamed overload maps to its own field, named by its parameter types.
             // Setting AddToNamedString does not affect the two- or three-argument forms.
@@ -325,11 +325,11 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.AddToNamed(string rangeName, global::ClosedXML.Excel.XLScope scope) {
             // Same dispatch as the one-argument form. The observer, then the stub, then the
             // behavior.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, global::ClosedXML.Excel.IXLRange> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, global::ClosedXML.Excel.IXLRange> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed;
                 // Both rangeName and scope are recorded, in parameter order.
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, rangeName, scope);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeName, scope);
             }
             // Only the (string, XLScope) field handles this overload.
             FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, global::ClosedXML.Excel.IXLRange> func__ = this.AddToNamedStringXLScope;
@@ -342,11 +342,11 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.AddToNamed(String rangeName, XLScope scope, String comment)</summary>
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.AddToNamed(string rangeName, global::ClosedXML.Excel.XLScope scope, string comment) {
             // Three-argument form. Its dispatch is the same as the shorter overloads.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, string, global::ClosedXML.Excel.IXLRange> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, string, global::ClosedXML.Excel.IXLRange> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed;
                 // The comment argument is recorded as well, so it can be asserted on.
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, rangeName, scope, comment);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeName, scope, comment);
             }
             // Only AddToNamedStringXLScopeString handles this overload.
             FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, string, global::ClosedXML.Excel.IXLRange> func__ = this.AddToNamedStringXLScopeString;
@@ -359,10 +359,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.AsRange()</summary>
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.AsRange() {
             // AsRange has no parameters. The observer sees an empty argument list.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).AsRange;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).AsRange;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // A null field means the behavior decides the returned range.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> func__ = this.AsRange;
@@ -376,10 +376,10 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.Cells() {
             // Parameterless Cells from IXLRangeBase. It is distinct from the IXLRow overloads
             // further down.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // This parameterless form is handled by the field named Cells alone.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> func__ = this.Cells;
@@ -394,10 +394,10 @@ namespace ClosedXML.Excel.Fakes
             // IXLRangeBase.Cells(string) and IXLRow.Cells(string) have the same signature, so they
             // are explicit implementations on different interfaces. Callers reach this one only
             // through an IXLRangeBase reference.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, cells);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, cells);
             }
             // The 01 suffix marks the field for the IXLRangeBase string overload. CellsString
             // handles the IXLRow one. Setting one does not affect the other.
@@ -412,10 +412,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.Cells(Boolean usedCellsOnly)</summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.Cells(bool usedCellsOnly) {
             // The bool overload. The observer records usedCellsOnly.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, usedCellsOnly);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, usedCellsOnly);
             }
             // Only CellsBoolean handles this overload. The parameterless Cells field is not
             // consulted.
@@ -430,10 +430,10 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.Cells(global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate) {
             // The predicate is passed to the observer and the stub as is. It is never invoked
             // here.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, predicate);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
             // A stub for this overload receives the caller's predicate and decides whether to
             // apply it.
@@ -447,10 +447,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.Cells(Boolean usedCellsOnly, Boolean includeFormats)</summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.Cells(bool usedCellsOnly, bool includeFormats) {
             // Two-bool overload. The arguments are recorded as usedCellsOnly, then includeFormats.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, bool, global::ClosedXML.Excel.IXLCells> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, usedCellsOnly, includeFormats);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, bool, global::ClosedXML.Excel.IXLCells> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, usedCellsOnly, includeFormats);
             }
             // Only CellsBooleanBoolean handles this overload.
             FakesDelegates.Func<bool, bool, global::ClosedXML.Excel.IXLCells> func__ = this.CellsBooleanBoolean;
@@ -463,10 +463,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.CellsUsed()</summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.CellsUsed() {
             // The parameterless CellsUsed. Each CellsUsed overload has its own field.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Setting CellsUsed does not cover the predicate or includeFormats forms.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> func__ = this.CellsUsed;
@@ -479,10 +479,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.CellsUsed(Func<IXLCell,Boolean> predicate)</summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.CellsUsed(global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate) {
             // The predicate is recorded but not run by the stub.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, predicate);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
             // Only the predicate-only overload uses this field.
             FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> func__ = this.CellsUsedFuncOfIXLCellBoolean;
@@ -496,10 +496,10 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.CellsUsed(bool includeFormats) {
             // The includeFormats flag is recorded so tests can tell apart calls with formats and
             // without.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, includeFormats);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
             // Only CellsUsedBoolean handles this overload.
             FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> func__ = this.CellsUsedBoolean;
@@ -512,10 +512,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.CellsUsed(Boolean includeFormats, Func<IXLCell,Boolean> predicate)</summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRangeBase.CellsUsed(bool includeFormats, global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate) {
             // Recorded in order: includeFormats, then predicate.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, includeFormats, predicate);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats, predicate);
             }
             // Only the two-argument field handles this overload.
             FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> func__ = this.CellsUsedBooleanFuncOfIXLCellBoolean;
@@ -529,10 +529,10 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLRangeBase global::ClosedXML.Excel.IXLRangeBase.Clear(global::ClosedXML.Excel.XLClearOptions clearOptions) {
             // IXLRangeBase.Clear returns IXLRangeBase, while IXLRow.Clear returns IXLRow. The two
             // need separate explicit implementations and separate fields.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Clear;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, clearOptions);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Clear;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, clearOptions);
             }
             // The 01 field serves the IXLRangeBase form only. ClearXLClearOptions serves the
             // IXLRow form.
@@ -547,10 +547,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.Contains(IXLCell cell)</summary>
         bool global::ClosedXML.Excel.IXLRangeBase.Contains(global::ClosedXML.Excel.IXLCell cell) {
             // Each Contains overload is routed by its argument type to its own field.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Contains;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, cell);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Contains;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, cell);
             }
             // Only ContainsIXLCell handles the cell overload.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool> func__ = this.ContainsIXLCell;
@@ -564,10 +564,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.Contains(IXLRangeBase range)</summary>
         bool global::ClosedXML.Excel.IXLRangeBase.Contains(global::ClosedXML.Excel.IXLRangeBase range) {
             // The range overload of Contains.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Contains;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, range);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Contains;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, range);
             }
             // Only ContainsIXLRangeBase handles this overload.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> func__ = this.ContainsIXLRangeBase;
@@ -580,10 +580,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.Contains(String rangeAddress)</summary>
         bool global::ClosedXML.Excel.IXLRangeBase.Contains(string rangeAddress) {
             // The string address is recorded as passed, including null or empty values.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<string, bool> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Contains;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, rangeAddress);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string, bool> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Contains;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeAddress);
             }
             // Only ContainsString handles the address overload.
             FakesDelegates.Func<string, bool> func__ = this.ContainsString;
@@ -596,10 +596,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.CreatePivotTable(IXLCell targetCell)</summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLRangeBase.CreatePivotTable(global::ClosedXML.Excel.IXLCell targetCell) {
             // One-argument CreatePivotTable. The targetCell is recorded.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).CreatePivotTable;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, targetCell);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).CreatePivotTable;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, targetCell);
             }
             // Only CreatePivotTableIXLCell handles this overload.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable> func__ = this.CreatePivotTableIXLCell;
@@ -612,10 +612,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.CreatePivotTable(IXLCell targetCell, String name)</summary>
         global::ClosedXML.Excel.IXLPivotTable global::ClosedXML.Excel.IXLRangeBase.CreatePivotTable(global::ClosedXML.Excel.IXLCell targetCell, string name) {
             // The named overload. Both targetCell and name are recorded.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).CreatePivotTable;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, targetCell, name);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).CreatePivotTable;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, targetCell, name);
             }
             // Only the (cell, string) field handles this overload.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable> func__ = this.CreatePivotTableIXLCellString;
@@ -629,11 +629,11 @@ namespace ClosedXML.Excel.Fakes
         void global::ClosedXML.Excel.IXLRangeBase.DeleteComments() {
             // Void members follow the same order as the others: the observer, then the stub, then
             // the behavior.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 // The delegate for a void member is an Action, with no return value to record.
-                FakesDelegates.Action d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).DeleteComments;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+                FakesDelegates.Action callback = ((global::ClosedXML.Excel.IXLRangeBase)this).DeleteComments;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // The stub field is copied to a local before the null check.
             FakesDelegates.Action func__ = this.DeleteComments;
@@ -649,10 +649,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.FirstCell()</summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.FirstCell() {
             // FirstCell has no parameters.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).FirstCell;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).FirstCell;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Only the FirstCell field handles this member.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> func__ = this.FirstCell;
@@ -666,10 +666,10 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.FirstCellUsed() {
             // Each FirstCellUsed overload has its own field. Setting one leaves the others on the
             // fallback path.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Parameterless form only.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> func__ = this.FirstCellUsed;
@@ -682,10 +682,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.FirstCellUsed(Func<IXLCell,Boolean> predicate)</summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.FirstCellUsed(global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate) {
             // The predicate is recorded but not evaluated.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, predicate);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
             // Only the predicate overload uses this field.
             FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> func__ = this.FirstCellUsedFuncOfIXLCellBoolean;
@@ -698,10 +698,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.FirstCellUsed(Boolean includeFormats)</summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.FirstCellUsed(bool includeFormats) {
             // The includeFormats flag is recorded.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, includeFormats);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
             // Only FirstCellUsedBoolean handles this overload.
             FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> func__ = this.FirstCellUsedBoolean;
@@ -714,10 +714,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.FirstCellUsed(Boolean includeFormats, Func<IXLCell,Boolean> predicate)</summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.FirstCellUsed(bool includeFormats, global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate) {
             // Two-argument form, recorded as includeFormats, then predicate.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, includeFormats, predicate);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats, predicate);
             }
             // Only the two-argument field handles this overload.
             FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> func__ = this.FirstCellUsedBooleanFuncOfIXLCellBoolean;
@@ -730,10 +730,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.Intersects(IXLRangeBase range)</summary>
         bool global::ClosedXML.Excel.IXLRangeBase.Intersects(global::ClosedXML.Excel.IXLRangeBase range) {
             // The range overload of Intersects.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Intersects;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, range);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Intersects;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, range);
             }
             // Only IntersectsIXLRangeBase handles this overload.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> func__ = this.IntersectsIXLRangeBase;
@@ -746,10 +746,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.Intersects(String rangeAddress)</summary>
         bool global::ClosedXML.Excel.IXLRangeBase.Intersects(string rangeAddress) {
             // The string overload. The address is recorded as passed.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<string, bool> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Intersects;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, rangeAddress);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string, bool> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Intersects;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeAddress);
             }
             // Only IntersectsString handles this overload.
             FakesDelegates.Func<string, bool> func__ = this.IntersectsString;
@@ -762,10 +762,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.IsEmpty()</summary>
         bool global::ClosedXML.Excel.IXLRangeBase.IsEmpty() {
             // The parameterless IsEmpty.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).IsEmpty;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).IsEmpty;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Setting IsEmpty does not cover IsEmpty(bool).
             FakesDelegates.Func<bool> func__ = this.IsEmpty;
@@ -778,10 +778,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.IsEmpty(Boolean includeFormats)</summary>
         bool global::ClosedXML.Excel.IXLRangeBase.IsEmpty(bool includeFormats) {
             // The includeFormats flag is recorded.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, bool> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).IsEmpty;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, includeFormats);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, bool> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).IsEmpty;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
             // Only IsEmptyBoolean handles this overload.
             FakesDelegates.Func<bool, bool> func__ = this.IsEmptyBoolean;
@@ -794,10 +794,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.IsMerged()</summary>
         bool global::ClosedXML.Excel.IXLRangeBase.IsMerged() {
             // IsMerged has no overloads here.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).IsMerged;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).IsMerged;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Only the IsMerged field handles this member.
             FakesDelegates.Func<bool> func__ = this.IsMerged;
@@ -810,10 +810,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.LastCell()</summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.LastCell() {
             // LastCell has no parameters.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).LastCell;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).LastCell;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Only the LastCell field handles this member.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> func__ = this.LastCell;
@@ -826,10 +826,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.LastCellUsed()</summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.LastCellUsed() {
             // The LastCellUsed overloads mirror FirstCellUsed, each with its own field.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Parameterless form only.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> func__ = this.LastCellUsed;
@@ -842,10 +842,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.LastCellUsed(Func<IXLCell,Boolean> predicate)</summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.LastCellUsed(global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate) {
             // The predicate is recorded but not evaluated.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, predicate);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
             // Only the predicate overload uses this field.
             FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> func__ = this.LastCellUsedFuncOfIXLCellBoolean;
@@ -858,10 +858,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.LastCellUsed(Boolean includeFormats)</summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.LastCellUsed(bool includeFormats) {
             // The includeFormats flag is recorded.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, includeFormats);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
             // Only LastCellUsedBoolean handles this overload.
             FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> func__ = this.LastCellUsedBoolean;
@@ -874,10 +874,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.LastCellUsed(Boolean includeFormats, Func<IXLCell,Boolean> predicate)</summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRangeBase.LastCellUsed(bool includeFormats, global::System.Func<global::ClosedXML.Excel.IXLCell, bool> predicate) {
             // Recorded as includeFormats, then predicate.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, includeFormats, predicate);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats, predicate);
             }
             // Only the two-argument field handles this overload.
             FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> func__ = this.LastCellUsedBooleanFuncOfIXLCellBoolean;
@@ -890,10 +890,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.Merge()</summary>
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.Merge() {
             // The parameterless Merge.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Merge;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Merge;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Setting Merge does not cover Merge(bool).
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> func__ = this.Merge;
@@ -906,10 +906,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.Merge(Boolean checkIntersect)</summary>
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.Merge(bool checkIntersect) {
             // The checkIntersect flag is recorded.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Merge;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, checkIntersect);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Merge;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, checkIntersect);
             }
             // Only MergeBoolean handles this overload.
             FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange> func__ = this.MergeBoolean;
@@ -922,10 +922,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.Select()</summary>
         void global::ClosedXML.Excel.IXLRangeBase.Select() {
             // Select is void and has no parameters.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Action d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Select;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Select;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // The stub field is read into a local before the check.
             FakesDelegates.Action func__ = this.Select;
@@ -940,10 +940,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.SetAutoFilter()</summary>
         global::ClosedXML.Excel.IXLAutoFilter global::ClosedXML.Excel.IXLRangeBase.SetAutoFilter() {
             // SetAutoFilter has no parameters.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).SetAutoFilter;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).SetAutoFilter;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Only the SetAutoFilter field handles this member.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter> func__ = this.SetAutoFilter;
@@ -956,10 +956,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.SetDataValidation()</summary>
         global::ClosedXML.Excel.IXLDataValidation global::ClosedXML.Excel.IXLRangeBase.SetDataValidation() {
             // SetDataValidation has no parameters.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).SetDataValidation;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).SetDataValidation;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Only the SetDataValidation field handles this member.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation> func__ = this.SetDataValidation;
@@ -973,12 +973,12 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLRangeBase global::ClosedXML.Excel.IXLRangeBase.SetValue<T>(T value) {
             // SetValue<T> cannot use a plain field, because each T needs its own delegate type.
             // Stubs are therefore looked up in the map by the closed delegate type.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 // The observer gets the interface method closed over the same T as the call.
-                FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).SetValue<T>;
+                FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).SetValue<T>;
                 // The value is recorded as passed. A value type argument is boxed here.
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
             }
             // It is declared without assignment, because TryGetValue fills it through its out
             // parameter.
@@ -1002,10 +1002,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRangeBase.Unmerge()</summary>
         global::ClosedXML.Excel.IXLRange global::ClosedXML.Excel.IXLRangeBase.Unmerge() {
             // Unmerge has no parameters.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> d__ = ((global::ClosedXML.Excel.IXLRangeBase)this).Unmerge;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> callback = ((global::ClosedXML.Excel.IXLRangeBase)this).Unmerge;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Only the Unmerge field handles this member.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> func__ = this.Unmerge;
@@ -1019,10 +1019,10 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.AddHorizontalPageBreak() {
             // IXLRow members start here. The observer is told the IXLRow interface type instead of
             // IXLRangeBase.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).AddHorizontalPageBreak;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).AddHorizontalPageBreak;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the AddHorizontalPageBreak field handles this member.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.AddHorizontalPageBreak;
@@ -1035,10 +1035,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.AdjustToContents()</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.AdjustToContents() {
             // AdjustToContents has five overloads, and each has its own field.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).AdjustToContents;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).AdjustToContents;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // The parameterless form only. The other overloads do not fall back to this field.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.AdjustToContents;
@@ -1051,10 +1051,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.AdjustToContents(Int32 startColumn)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.AdjustToContents(int startColumn) {
             // The startColumn is recorded.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).AdjustToContents;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, startColumn);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).AdjustToContents;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, startColumn);
             }
             // Only AdjustToContentsInt32 handles this overload.
             FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> func__ = this.AdjustToContentsInt32;
@@ -1067,10 +1067,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.AdjustToContents(Double minHeight, Double maxHeight)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.AdjustToContents(double minHeight, double maxHeight) {
             // The height bounds are recorded in the order minHeight, then maxHeight.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<double, double, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).AdjustToContents;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, minHeight, maxHeight);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<double, double, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).AdjustToContents;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, minHeight, maxHeight);
             }
             // Only the (double, double) field handles this overload.
             FakesDelegates.Func<double, double, global::ClosedXML.Excel.IXLRow> func__ = this.AdjustToContentsDoubleDouble;
@@ -1083,10 +1083,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.AdjustToContents(Int32 startColumn, Int32 endColumn)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.AdjustToContents(int startColumn, int endColumn) {
             // The column bounds are recorded in the order startColumn, then endColumn.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).AdjustToContents;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, startColumn, endColumn);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).AdjustToContents;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, startColumn, endColumn);
             }
             // Only the (int, int) field handles this overload.
             FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRow> func__ = this.AdjustToContentsInt32Int32;
@@ -1099,10 +1099,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.AdjustToContents(Int32 startColumn, Double minHeight, Double maxHeight)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.AdjustToContents(int startColumn, double minHeight, double maxHeight) {
             // Three arguments are recorded in parameter order.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, double, double, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).AdjustToContents;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, startColumn, minHeight, maxHeight);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, double, double, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).AdjustToContents;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, startColumn, minHeight, maxHeight);
             }
             // Only the (int, double, double) field handles this overload.
             FakesDelegates.Func<int, double, double, global::ClosedXML.Excel.IXLRow> func__ = this.AdjustToContentsInt32DoubleDouble;
@@ -1115,12 +1115,12 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.AdjustToContents(Int32 startColumn, Int32 endColumn, Double minHeight, Double maxHeight)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.AdjustToContents(int startColumn, int endColumn, double minHeight, double maxHeight) {
             // This overload has four arguments.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, int, double, double, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).AdjustToContents;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, int, double, double, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).AdjustToContents;
                 // With four arguments, an explicit object array is passed. The ints and doubles
                 // are boxed into it in parameter order.
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, new object[4] {
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, new object[4] {
                         startColumn,
                         endColumn,
                         minHeight,
@@ -1137,10 +1137,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Cell(Int32 columnNumber)</summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRow.Cell(int columnNumber) {
             // The Cell overloads differ only by argument type: a column number or a column letter.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCell> d__ = ((global::ClosedXML.Excel.IXLRow)this).Cell;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, columnNumber);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCell> callback = ((global::ClosedXML.Excel.IXLRow)this).Cell;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, columnNumber);
             }
             // Only CellInt32 handles the numeric overload.
             FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCell> func__ = this.CellInt32;
@@ -1153,10 +1153,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Cell(String columnLetter)</summary>
         global::ClosedXML.Excel.IXLCell global::ClosedXML.Excel.IXLRow.Cell(string columnLetter) {
             // The column letter is recorded as passed. It is not parsed here.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCell> d__ = ((global::ClosedXML.Excel.IXLRow)this).Cell;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, columnLetter);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCell> callback = ((global::ClosedXML.Excel.IXLRow)this).Cell;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, columnLetter);
             }
             // Only CellString handles the letter overload.
             FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCell> func__ = this.CellString;
@@ -1169,10 +1169,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.CellCount()</summary>
         int global::ClosedXML.Excel.IXLRow.CellCount() {
             // CellCount returns an int.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int> d__ = ((global::ClosedXML.Excel.IXLRow)this).CellCount;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int> callback = ((global::ClosedXML.Excel.IXLRow)this).CellCount;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the CellCount field handles this member.
             FakesDelegates.Func<int> func__ = this.CellCount;
@@ -1186,10 +1186,10 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRow.Cells(string cellsInRow) {
             // This is the IXLRow string overload. It is separate from IXLRangeBase.Cells(string)
             // above.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> d__ = ((global::ClosedXML.Excel.IXLRow)this).Cells;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, cellsInRow);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> callback = ((global::ClosedXML.Excel.IXLRow)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, cellsInRow);
             }
             // CellsString has no 01 suffix. It serves this IXLRow form only.
             FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> func__ = this.CellsString;
@@ -1202,10 +1202,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Cells(String firstColumn, String lastColumn)</summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRow.Cells(string firstColumn, string lastColumn) {
             // The column letters are recorded in the order first, then last.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLCells> d__ = ((global::ClosedXML.Excel.IXLRow)this).Cells;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, firstColumn, lastColumn);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLCells> callback = ((global::ClosedXML.Excel.IXLRow)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, firstColumn, lastColumn);
             }
             // Only CellsStringString handles this overload.
             FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLCells> func__ = this.CellsStringString;
@@ -1218,10 +1218,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Cells(Int32 firstColumn, Int32 lastColumn)</summary>
         global::ClosedXML.Excel.IXLCells global::ClosedXML.Excel.IXLRow.Cells(int firstColumn, int lastColumn) {
             // The column numbers are recorded in the order first, then last.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLCells> d__ = ((global::ClosedXML.Excel.IXLRow)this).Cells;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, firstColumn, lastColumn);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLCells> callback = ((global::ClosedXML.Excel.IXLRow)this).Cells;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, firstColumn, lastColumn);
             }
             // Only CellsInt32Int32 handles this overload.
             FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLCells> func__ = this.CellsInt32Int32;
@@ -1234,10 +1234,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Clear(XLClearOptions clearOptions)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.Clear(global::ClosedXML.Excel.XLClearOptions clearOptions) {
             // IXLRow.Clear returns IXLRow. Its field has no suffix, unlike the IXLRangeBase form.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Clear;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, clearOptions);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Clear;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, clearOptions);
             }
             // Setting ClearXLClearOptions does not affect calls made through IXLRangeBase.
             FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRow> func__ = this.ClearXLClearOptions;
@@ -1250,10 +1250,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Collapse()</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.Collapse() {
             // Collapse has no parameters.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Collapse;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Collapse;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the Collapse field handles this member.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Collapse;
@@ -1267,10 +1267,10 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLRangeRow global::ClosedXML.Excel.IXLRow.CopyTo(global::ClosedXML.Excel.IXLCell cell) {
             // The three CopyTo overloads are chosen by argument type. Two of them return
             // IXLRangeRow and one returns IXLRow.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).CopyTo;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, cell);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> callback = ((global::ClosedXML.Excel.IXLRow)this).CopyTo;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, cell);
             }
             // Only CopyToIXLCell handles the cell target.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> func__ = this.CopyToIXLCell;
@@ -1283,10 +1283,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.CopyTo(IXLRangeBase range)</summary>
         global::ClosedXML.Excel.IXLRangeRow global::ClosedXML.Excel.IXLRow.CopyTo(global::ClosedXML.Excel.IXLRangeBase range) {
             // The range target overload.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, global::ClosedXML.Excel.IXLRangeRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).CopyTo;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, range);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, global::ClosedXML.Excel.IXLRangeRow> callback = ((global::ClosedXML.Excel.IXLRow)this).CopyTo;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, range);
             }
             // Only CopyToIXLRangeBase handles this overload.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, global::ClosedXML.Excel.IXLRangeRow> func__ = this.CopyToIXLRangeBase;
@@ -1299,10 +1299,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.CopyTo(IXLRow row)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.CopyTo(global::ClosedXML.Excel.IXLRow row) {
             // The row target overload returns IXLRow.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).CopyTo;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, row);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).CopyTo;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, row);
             }
             // Only CopyToIXLRow handles this overload.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRow, global::ClosedXML.Excel.IXLRow> func__ = this.CopyToIXLRow;
@@ -1315,10 +1315,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Delete()</summary>
         void global::ClosedXML.Excel.IXLRow.Delete() {
             // Delete is void.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Action d__ = ((global::ClosedXML.Excel.IXLRow)this).Delete;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action callback = ((global::ClosedXML.Excel.IXLRow)this).Delete;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // The field is read into a local before the null check.
             FakesDelegates.Action func__ = this.Delete;
@@ -1333,10 +1333,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Expand()</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.Expand() {
             // Expand has no parameters.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Expand;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Expand;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the Expand field handles this member.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Expand;
@@ -1349,10 +1349,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Group()</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.Group() {
             // Group has four overloads, each with its own field.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Group;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Group;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // The parameterless form only.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Group;
@@ -1365,10 +1365,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Group(Boolean collapse)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.Group(bool collapse) {
             // The collapse flag is recorded.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Group;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, collapse);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Group;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, collapse);
             }
             // Only GroupBoolean handles this overload.
             FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRow> func__ = this.GroupBoolean;
@@ -1381,10 +1381,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Group(Int32 outlineLevel)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.Group(int outlineLevel) {
             // The outlineLevel is recorded as passed. It is not range-checked here.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Group;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, outlineLevel);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Group;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, outlineLevel);
             }
             // Only GroupInt32 handles this overload.
             FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> func__ = this.GroupInt32;
@@ -1397,10 +1397,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Group(Int32 outlineLevel, Boolean collapse)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.Group(int outlineLevel, bool collapse) {
             // Recorded in the order outlineLevel, then collapse.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Group;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, outlineLevel, collapse);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Group;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, outlineLevel, collapse);
             }
             // Only GroupInt32Boolean handles this overload.
             FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRow> func__ = this.GroupInt32Boolean;
@@ -1418,12 +1418,12 @@ namespace ClosedXML.Excel.Fakes
                 // This must run before HeightGet is read below. Otherwise the first access would
                 // skip the holder the attach step may have just installed.
                 this.AttachBackingFieldToHeight();
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // Properties have no method group to convert, so BindProperty builds the
                     // getter delegate for the observer. The true argument selects the getter.
-                    FakesDelegates.Func<double> d__ = ((FakesDelegates.Func<double>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLRow), "Height", true, typeof(double))));
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+                    FakesDelegates.Func<double> callback = ((FakesDelegates.Func<double>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLRow), "Height", true, typeof(double))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
                 }
                 // This can be the holder's getter set up by the attach step, or the test's own
                 // delegate.
@@ -1440,12 +1440,12 @@ namespace ClosedXML.Excel.Fakes
                 // This must come before HeightSetDouble is read, for the same reason as in the
                 // getter.
                 this.AttachBackingFieldToHeight();
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The false argument selects the setter for the observer's delegate.
-                    FakesDelegates.Action<double> d__ = ((FakesDelegates.Action<double>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLRow), "Height", false, typeof(double))));
+                    FakesDelegates.Action<double> callback = ((FakesDelegates.Action<double>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLRow), "Height", false, typeof(double))));
                     // The new height is recorded before it is stored or passed on.
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, value);
                 }
                 // Once attached, this stores the value, and the getter returns it afterwards.
                 FakesDelegates.Action<double> func__ = this.HeightSetDouble;
@@ -1463,11 +1463,11 @@ namespace ClosedXML.Excel.Fakes
             // Hyperlinks is get-only and has no backing field attach step. Each read goes to the
             // stub or the behavior.
             get {
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The getter delegate is built through BindProperty for the observer.
-                    FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks> d__ = ((FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Hyperlinks", true, typeof(global::ClosedXML.Excel.IXLHyperlinks))));
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+                    FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Hyperlinks", true, typeof(global::ClosedXML.Excel.IXLHyperlinks))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
                 }
                 // Only HyperlinksGet handles this getter.
                 FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks> func__ = this.HyperlinksGet;
@@ -1481,10 +1481,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Hide()</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.Hide() {
             // Hide has no parameters.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Hide;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Hide;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the Hide field handles this member.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Hide;
@@ -1498,10 +1498,10 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLRows global::ClosedXML.Excel.IXLRow.InsertRowsAbove(int numberOfRows) {
             // The numberOfRows value is recorded as passed. Zero or negative counts are not
             // rejected here.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRows> d__ = ((global::ClosedXML.Excel.IXLRow)this).InsertRowsAbove;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, numberOfRows);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRows> callback = ((global::ClosedXML.Excel.IXLRow)this).InsertRowsAbove;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, numberOfRows);
             }
             // Only InsertRowsAboveInt32 handles this member.
             FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRows> func__ = this.InsertRowsAboveInt32;
@@ -1514,10 +1514,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.InsertRowsBelow(Int32 numberOfRows)</summary>
         global::ClosedXML.Excel.IXLRows global::ClosedXML.Excel.IXLRow.InsertRowsBelow(int numberOfRows) {
             // The count is recorded as passed. It is not checked.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRows> d__ = ((global::ClosedXML.Excel.IXLRow)this).InsertRowsBelow;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, numberOfRows);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRows> callback = ((global::ClosedXML.Excel.IXLRow)this).InsertRowsBelow;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, numberOfRows);
             }
             // Only InsertRowsBelowInt32 handles this member.
             FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRows> func__ = this.InsertRowsBelowInt32;
@@ -1532,11 +1532,11 @@ namespace ClosedXML.Excel.Fakes
             // IsHidden is get-only with no attach step. Hide and Unhide do not change it unless
             // their stubs do.
             get {
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The getter delegate is built for the observer.
-                    FakesDelegates.Func<bool> d__ = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLRow), "IsHidden", true, typeof(bool))));
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+                    FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLRow), "IsHidden", true, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
                 }
                 // Only IsHiddenGet handles this getter.
                 FakesDelegates.Func<bool> func__ = this.IsHiddenGet;
@@ -1553,11 +1553,11 @@ namespace ClosedXML.Excel.Fakes
             get {
                 // The attach step must run before OutlineLevelGet is read.
                 this.AttachBackingFieldToOutlineLevel();
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The getter delegate is built for the observer.
-                    FakesDelegates.Func<int> d__ = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLRow), "OutlineLevel", true, typeof(int))));
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+                    FakesDelegates.Func<int> callback = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLRow), "OutlineLevel", true, typeof(int))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
                 }
                 // This is either the holder's getter or the test's stub.
                 FakesDelegates.Func<int> func__ = this.OutlineLevelGet;
@@ -1571,12 +1571,12 @@ namespace ClosedXML.Excel.Fakes
             set {
                 // The attach step runs before OutlineLevelSetInt32 is read.
                 this.AttachBackingFieldToOutlineLevel();
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The setter delegate is built for the observer.
-                    FakesDelegates.Action<int> d__ = ((FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLRow), "OutlineLevel", false, typeof(int))));
+                    FakesDelegates.Action<int> callback = ((FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLRow), "OutlineLevel", false, typeof(int))));
                     // The value is recorded as passed. It is not range-checked.
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, value);
                 }
                 // Once attached, a written level is returned by later gets. For example, writing 3
                 // means the next get returns 3.
@@ -1594,11 +1594,11 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLRangeAddress global::ClosedXML.Excel.IXLRangeBase.RangeAddress {
             // RangeAddress is get-only with no backing field.
             get {
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The getter delegate is built for the observer.
-                    FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress> d__ = ((FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "RangeAddress", true, typeof(global::ClosedXML.Excel.IXLRangeAddress))));
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+                    FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "RangeAddress", true, typeof(global::ClosedXML.Excel.IXLRangeAddress))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
                 }
                 // Only RangeAddressGet handles this getter.
                 FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress> func__ = this.RangeAddressGet;
@@ -1612,10 +1612,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Row(IXLCell start, IXLCell end)</summary>
         global::ClosedXML.Excel.IXLRangeRow global::ClosedXML.Excel.IXLRow.Row(global::ClosedXML.Excel.IXLCell start, global::ClosedXML.Excel.IXLCell end) {
             // The two Row overloads differ by argument type: cells or column numbers.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Row;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, start, end);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Row;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, start, end);
             }
             // Only RowIXLCellIXLCell handles the cell overload.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> func__ = this.RowIXLCellIXLCell;
@@ -1628,10 +1628,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Row(Int32 start, Int32 end)</summary>
         global::ClosedXML.Excel.IXLRangeRow global::ClosedXML.Excel.IXLRow.Row(int start, int end) {
             // The start and end are recorded in that order. They are not validated.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRangeRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Row;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, start, end);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRangeRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Row;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, start, end);
             }
             // Only RowInt32Int32 handles this overload.
             FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRangeRow> func__ = this.RowInt32Int32;
@@ -1644,10 +1644,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.RowAbove()</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.RowAbove() {
             // The parameterless RowAbove.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).RowAbove;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).RowAbove;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Setting RowAbove does not cover RowAbove(int).
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.RowAbove;
@@ -1660,10 +1660,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.RowAbove(Int32 step)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.RowAbove(int step) {
             // The step is recorded as passed. Zero or negative steps are not rejected.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).RowAbove;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, step);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).RowAbove;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, step);
             }
             // Only RowAboveInt32 handles this overload.
             FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> func__ = this.RowAboveInt32;
@@ -1676,10 +1676,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.RowBelow()</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.RowBelow() {
             // The parameterless RowBelow.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).RowBelow;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).RowBelow;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Setting RowBelow does not cover RowBelow(int).
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.RowBelow;
@@ -1692,10 +1692,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.RowBelow(Int32 step)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.RowBelow(int step) {
             // The step is recorded as passed.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).RowBelow;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, step);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).RowBelow;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, step);
             }
             // Only RowBelowInt32 handles this overload.
             FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> func__ = this.RowBelowInt32;
@@ -1708,10 +1708,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.RowNumber()</summary>
         int global::ClosedXML.Excel.IXLRow.RowNumber() {
             // RowNumber returns an int. It is not tied to RowAbove or RowBelow stubs.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<int> d__ = ((global::ClosedXML.Excel.IXLRow)this).RowNumber;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int> callback = ((global::ClosedXML.Excel.IXLRow)this).RowNumber;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the RowNumber field handles this member.
             FakesDelegates.Func<int> func__ = this.RowNumber;
@@ -1724,10 +1724,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.RowUsed(Boolean includeFormats)</summary>
         global::ClosedXML.Excel.IXLRangeRow global::ClosedXML.Excel.IXLRow.RowUsed(bool includeFormats) {
             // The includeFormats flag is recorded.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRangeRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).RowUsed;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, includeFormats);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRangeRow> callback = ((global::ClosedXML.Excel.IXLRow)this).RowUsed;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, includeFormats);
             }
             // Only RowUsedBoolean handles this member.
             FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRangeRow> func__ = this.RowUsedBoolean;
@@ -1740,10 +1740,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Rows(String columns)</summary>
         global::ClosedXML.Excel.IXLRangeRows global::ClosedXML.Excel.IXLRow.Rows(string columns) {
             // The columns string is recorded as passed. It is not parsed.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRangeRows> d__ = ((global::ClosedXML.Excel.IXLRow)this).Rows;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, columns);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRangeRows> callback = ((global::ClosedXML.Excel.IXLRow)this).Rows;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, columns);
             }
             // Only RowsString handles this member.
             FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRangeRows> func__ = this.RowsString;
@@ -1756,10 +1756,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.SetDataType(XLCellValues dataType)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.SetDataType(global::ClosedXML.Excel.XLCellValues dataType) {
             // SetDataType is the method form. The DataType setter below uses a separate field.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).SetDataType;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, dataType);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).SetDataType;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, dataType);
             }
             // Setting SetDataTypeXLCellValues does not affect assignments to DataType.
             FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLRow> func__ = this.SetDataTypeXLCellValues;
@@ -1773,11 +1773,11 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.XLCellValues global::ClosedXML.Excel.IXLRangeBase.DataType {
             // DataType is set-only here. No getter exists to read back a stored value.
             set {
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The setter delegate is built for the observer.
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues> d__ = ((FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "DataType", false, typeof(global::ClosedXML.Excel.XLCellValues))));
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "DataType", false, typeof(global::ClosedXML.Excel.XLCellValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
                 // Only DataTypeSetXLCellValues handles this setter.
                 FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues> func__ = this.DataTypeSetXLCellValues;
@@ -1793,10 +1793,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Sort()</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.Sort() {
             // The parameterless Sort.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Sort;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Sort;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the Sort field handles this member.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Sort;
@@ -1809,10 +1809,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.SortLeftToRight(XLSortOrder sortOrder, Boolean matchCase, Boolean ignoreBlanks)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.SortLeftToRight(global::ClosedXML.Excel.XLSortOrder sortOrder, bool matchCase, bool ignoreBlanks) {
             // Recorded in the order sortOrder, matchCase, ignoreBlanks.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder, bool, bool, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).SortLeftToRight;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, sortOrder, matchCase, ignoreBlanks);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder, bool, bool, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).SortLeftToRight;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, sortOrder, matchCase, ignoreBlanks);
             }
             // Only the three-argument field handles this member.
             FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder, bool, bool, global::ClosedXML.Excel.IXLRow> func__ = this.SortLeftToRightXLSortOrderBooleanBoolean;
@@ -1826,11 +1826,11 @@ namespace ClosedXML.Excel.Fakes
         bool global::ClosedXML.Excel.IXLRangeBase.ShareString {
             // ShareString is set-only. Nothing stores the value unless a stub does.
             set {
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The setter delegate is built for the observer.
-                    FakesDelegates.Action<bool> d__ = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "ShareString", false, typeof(bool))));
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, value);
+                    FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "ShareString", false, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
                 // Only ShareStringSetBoolean handles this setter.
                 FakesDelegates.Action<bool> func__ = this.ShareStringSetBoolean;
@@ -1849,11 +1849,11 @@ namespace ClosedXML.Excel.Fakes
             get {
                 // The attach step must run before StyleGet is read.
                 this.AttachBackingFieldToStyle();
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The getter delegate is built for the observer.
-                    FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> d__ = ((FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Style", true, typeof(global::ClosedXML.Excel.IXLStyle))));
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+                    FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Style", true, typeof(global::ClosedXML.Excel.IXLStyle))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
                 }
                 // This is either the holder's getter or the test's stub.
                 FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> func__ = this.StyleGet;
@@ -1867,12 +1867,12 @@ namespace ClosedXML.Excel.Fakes
             set {
                 // The attach step runs before StyleSetIXLStyle is read.
                 this.AttachBackingFieldToStyle();
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The setter delegate is built for the observer.
-                    FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> d__ = ((FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Style", false, typeof(global::ClosedXML.Excel.IXLStyle))));
+                    FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Style", false, typeof(global::ClosedXML.Excel.IXLStyle))));
                     // The style reference is recorded as passed, null included.
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
                 // Once attached, the stored reference is what later gets return.
                 FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> func__ = this.StyleSetIXLStyle;
@@ -1888,10 +1888,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Ungroup()</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.Ungroup() {
             // The parameterless Ungroup.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Ungroup;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Ungroup;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Setting Ungroup does not cover Ungroup(bool).
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Ungroup;
@@ -1904,10 +1904,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Ungroup(Boolean fromAll)</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.Ungroup(bool fromAll) {
             // The fromAll flag is recorded.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Ungroup;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__, fromAll);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Ungroup;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, fromAll);
             }
             // Only UngroupBoolean handles this overload.
             FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRow> func__ = this.UngroupBoolean;
@@ -1920,10 +1920,10 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLRow.Unhide()</summary>
         global::ClosedXML.Excel.IXLRow global::ClosedXML.Excel.IXLRow.Unhide() {
             // Unhide has no parameters. It does not change IsHidden.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> d__ = ((global::ClosedXML.Excel.IXLRow)this).Unhide;
-                observer__.Enter(typeof(global::ClosedXML.Excel.IXLRow), d__);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback = ((global::ClosedXML.Excel.IXLRow)this).Unhide;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the Unhide field handles this member.
             FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Unhide;
@@ -1937,11 +1937,11 @@ namespace ClosedXML.Excel.Fakes
         string global::ClosedXML.Excel.IXLRangeBase.FormulaA1 {
             // FormulaA1 is set-only here.
             set {
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The setter delegate is built for the observer.
-                    FakesDelegates.Action<string> d__ = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "FormulaA1", false, typeof(string))));
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, value);
+                    FakesDelegates.Action<string> callback = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "FormulaA1", false, typeof(string))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
                 // Only FormulaA1SetString handles this setter. It is separate from FormulaR1C1.
                 FakesDelegates.Action<string> func__ = this.FormulaA1SetString;
@@ -1958,11 +1958,11 @@ namespace ClosedXML.Excel.Fakes
         string global::ClosedXML.Excel.IXLRangeBase.FormulaR1C1 {
             // FormulaR1C1 is set-only here.
             set {
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The setter delegate is built for the observer.
-                    FakesDelegates.Action<string> d__ = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "FormulaR1C1", false, typeof(string))));
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, value);
+                    FakesDelegates.Action<string> callback = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "FormulaR1C1", false, typeof(string))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
                 // Only FormulaR1C1SetString handles this setter.
                 FakesDelegates.Action<string> func__ = this.FormulaR1C1SetString;
@@ -1979,12 +1979,12 @@ namespace ClosedXML.Excel.Fakes
         void global::System.IDisposable.Dispose() {
             // Dispose follows the same dispatch as other void members. The observer is told the
             // IDisposable type.
-            IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-            if ((observer__ != null)) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 // The cast selects the interface method, not the public Dispose field of the same
                 // name.
-                FakesDelegates.Action d__ = ((global::System.IDisposable)this).Dispose;
-                observer__.Enter(typeof(global::System.IDisposable), d__);
+                FakesDelegates.Action callback = ((global::System.IDisposable)this).Dispose;
+                observer.Enter(typeof(global::System.IDisposable), callback);
             }
             // This reads the public field. A null field means the behavior handles the call.
             FakesDelegates.Action func__ = this.Dispose;
@@ -2000,12 +2000,12 @@ namespace ClosedXML.Excel.Fakes
         object global::ClosedXML.Excel.IXLRangeBase.Value {
             // Value is set-only here.
             set {
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The setter delegate is built for the observer.
-                    FakesDelegates.Action<object> d__ = ((FakesDelegates.Action<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Value", false, typeof(object))));
+                    FakesDelegates.Action<object> callback = ((FakesDelegates.Action<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Value", false, typeof(object))));
                     // The object is recorded as passed, null included.
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
                 // Only ValueSetObject handles this setter. SetValue<T> uses the separate map.
                 FakesDelegates.Action<object> func__ = this.ValueSetObject;
@@ -2022,11 +2022,11 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLWorksheet global::ClosedXML.Excel.IXLRangeBase.Worksheet {
             // Worksheet is get-only with no backing field.
             get {
-                IStubObserver observer__ = ((IStubObservable)this).InstanceObserver;
-                if ((observer__ != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The getter delegate is built for the observer.
-                    FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> d__ = ((FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Worksheet", true, typeof(global::ClosedXML.Excel.IXLWorksheet))));
-                    observer__.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), d__);
+                    FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Worksheet", true, typeof(global::ClosedXML.Excel.IXLWorksheet))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
                 }
                 // Only WorksheetGet handles this getter.
                 FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> func__ = this.WorksheetGet;
