@@ -25,8 +25,8 @@ namespace ClosedXML.Excel.Fakes
                 AttachBackingFieldToTopBottomPart();
                 // The observer is read once into a local, so the null check and the Enter call see
                 // the same instance even if the observer is replaced in between.
-                var behavior = ((IStubObservable)this).InstanceObserver;
-                if (behavior != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The final argument to BindProperty, true, asks for the getter. The bound
                     // delegate goes to the observer so a recorded call can be replayed against
@@ -36,13 +36,13 @@ namespace ClosedXML.Excel.Fakes
                     
                     // The call is recorded before any delegate runs. An observed call therefore
                     // shows up even when the delegate or the default behaviour later throws.
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
                 }
                 
                 // The field is copied to a local so a test that clears the delegate on another
                 // thread cannot turn the null check into a null dereference.
-                var handler2 = TopBottomPartGet;
-                if (handler2 != null) { return handler2(); }
+                var func = TopBottomPartGet;
+                if (func != null) { return func(); }
                 // This is reached only when no delegate is set and no backing field was attached.
                 // What comes back, or whether it throws, is decided entirely by the instance
                 // behaviour.
@@ -53,21 +53,21 @@ namespace ClosedXML.Excel.Fakes
                 // The setter attaches too. A write made before any read then lands in the stored
                 // value rather than going to VoidResult, and a later read returns it.
                 AttachBackingFieldToTopBottomPart();
-                var behavior = ((IStubObservable)this).InstanceObserver;
-                if (behavior != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The BindProperty flag is false here, which selects the setter. The assigned
                     // value is passed to Enter separately so the observer records it.
                     FakesDelegates.Action<global::ClosedXML.Excel.XLTopBottomPart> handler = (FakesDelegates.Action<global::ClosedXML.Excel.XLTopBottomPart>)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLTopBottomPart>), this, typeof(global::ClosedXML.Excel.IXLFilterColumn), "TopBottomPart", false, typeof(global::ClosedXML.Excel.XLTopBottomPart));
                     
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
                 }
                 
-                var handler2 = TopBottomPartSetXLTopBottomPart;
+                var action = TopBottomPartSetXLTopBottomPart;
                 // When a setter delegate exists, the default behaviour is never consulted for this
                 // write.
-                if (handler2 != null) { handler2(value); return ; }
+                if (action != null) { action(value); return ; }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.set_TopBottomPart");
             }
         }
@@ -80,17 +80,17 @@ namespace ClosedXML.Excel.Fakes
                 // This follows the same order as TopBottomPart: attach the backing field, then
                 // notify the observer, then call the delegate, then fall back to the behaviour.
                 AttachBackingFieldToTopBottomType();
-                var behavior = ((IStubObservable)this).InstanceObserver;
-                if (behavior != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<global::ClosedXML.Excel.XLTopBottomType> handler = (FakesDelegates.Func<global::ClosedXML.Excel.XLTopBottomType>)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLTopBottomType>), this, typeof(global::ClosedXML.Excel.IXLFilterColumn), "TopBottomType", true, typeof(global::ClosedXML.Excel.XLTopBottomType));
                     
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
                 }
                 
-                var handler2 = TopBottomTypeGet;
-                if (handler2 != null) { return handler2(); }
+                var func = TopBottomTypeGet;
+                if (func != null) { return func(); }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.XLTopBottomType>(this, "ClosedXML.Excel.IXLFilterColumn.get_TopBottomType");
             }
             set
@@ -98,17 +98,17 @@ namespace ClosedXML.Excel.Fakes
                 // Attaching on write keeps a write followed by a read consistent for
                 // TopBottomType.
                 AttachBackingFieldToTopBottomType();
-                var behavior = ((IStubObservable)this).InstanceObserver;
-                if (behavior != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<global::ClosedXML.Excel.XLTopBottomType> handler = (FakesDelegates.Action<global::ClosedXML.Excel.XLTopBottomType>)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLTopBottomType>), this, typeof(global::ClosedXML.Excel.IXLFilterColumn), "TopBottomType", false, typeof(global::ClosedXML.Excel.XLTopBottomType));
                     
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
                 }
                 
-                var handler2 = TopBottomTypeSetXLTopBottomType;
-                if (handler2 != null) { handler2(value); return ; }
+                var action = TopBottomTypeSetXLTopBottomType;
+                if (action != null) { action(value); return ; }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.set_TopBottomType");
             }
         }
@@ -121,19 +121,19 @@ namespace ClosedXML.Excel.Fakes
                 // For an int property, the stored default is whatever the instance behaviour hands
                 // out for int.
                 AttachBackingFieldToTopBottomValue();
-                var behavior = ((IStubObservable)this).InstanceObserver;
-                if (behavior != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The return type passed to BindProperty must match the property type, int, or
                     // the bound delegate will not match the property.
                     FakesDelegates.Func<int> handler = (FakesDelegates.Func<int>)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLFilterColumn), "TopBottomValue", true, typeof(int));
                     
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
                 }
                 
-                var handler2 = TopBottomValueGet;
-                if (handler2 != null) { return handler2(); }
+                var func = TopBottomValueGet;
+                if (func != null) { return func(); }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, int>(this, "ClosedXML.Excel.IXLFilterColumn.get_TopBottomValue");
             }
             set
@@ -141,17 +141,17 @@ namespace ClosedXML.Excel.Fakes
                 // Attaches on write so that a write followed by a read round-trips when no
                 // delegate is set.
                 AttachBackingFieldToTopBottomValue();
-                var behavior = ((IStubObservable)this).InstanceObserver;
-                if (behavior != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<int> handler = (FakesDelegates.Action<int>)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLFilterColumn), "TopBottomValue", false, typeof(int));
                     
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
                 }
                 
-                var handler2 = TopBottomValueSetInt32;
-                if (handler2 != null) { handler2(value); return ; }
+                var action = TopBottomValueSetInt32;
+                if (action != null) { action(value); return ; }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.set_TopBottomValue");
             }
         }
@@ -164,33 +164,33 @@ namespace ClosedXML.Excel.Fakes
                 // This follows the same attach, observe, delegate, default order as the other
                 // properties.
                 AttachBackingFieldToDynamicType();
-                var behavior = ((IStubObservable)this).InstanceObserver;
-                if (behavior != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<global::ClosedXML.Excel.XLFilterDynamicType> handler = (FakesDelegates.Func<global::ClosedXML.Excel.XLFilterDynamicType>)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLFilterDynamicType>), this, typeof(global::ClosedXML.Excel.IXLFilterColumn), "DynamicType", true, typeof(global::ClosedXML.Excel.XLFilterDynamicType));
                     
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
                 }
                 
-                var handler2 = DynamicTypeGet;
-                if (handler2 != null) { return handler2(); }
+                var func = DynamicTypeGet;
+                if (func != null) { return func(); }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.XLFilterDynamicType>(this, "ClosedXML.Excel.IXLFilterColumn.get_DynamicType");
             }
             set
             {
                 AttachBackingFieldToDynamicType();
-                var behavior = ((IStubObservable)this).InstanceObserver;
-                if (behavior != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<global::ClosedXML.Excel.XLFilterDynamicType> handler = (FakesDelegates.Action<global::ClosedXML.Excel.XLFilterDynamicType>)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLFilterDynamicType>), this, typeof(global::ClosedXML.Excel.IXLFilterColumn), "DynamicType", false, typeof(global::ClosedXML.Excel.XLFilterDynamicType));
                     
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
                 }
                 
-                var handler2 = DynamicTypeSetXLFilterDynamicType;
-                if (handler2 != null) { handler2(value); return ; }
+                var action = DynamicTypeSetXLFilterDynamicType;
+                if (action != null) { action(value); return ; }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.set_DynamicType");
             }
         }
@@ -203,34 +203,34 @@ namespace ClosedXML.Excel.Fakes
                 // The stored default for this double property comes from the instance behaviour's
                 // value for double.
                 AttachBackingFieldToDynamicValue();
-                var behavior = ((IStubObservable)this).InstanceObserver;
-                if (behavior != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<double> handler = (FakesDelegates.Func<double>)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLFilterColumn), "DynamicValue", true, typeof(double));
                     
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
                 }
                 
-                var handler2 = DynamicValueGet;
-                if (handler2 != null) { return handler2(); }
+                var func = DynamicValueGet;
+                if (func != null) { return func(); }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, double>(this, "ClosedXML.Excel.IXLFilterColumn.get_DynamicValue");
             }
             set
             {
                 // Attaches on write so a written DynamicValue can be read back without a delegate.
                 AttachBackingFieldToDynamicValue();
-                var behavior = ((IStubObservable)this).InstanceObserver;
-                if (behavior != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<double> handler = (FakesDelegates.Action<double>)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLFilterColumn), "DynamicValue", false, typeof(double));
                     
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
                 }
                 
-                var handler2 = DynamicValueSetDouble;
-                if (handler2 != null) { handler2(value); return ; }
+                var action = DynamicValueSetDouble;
+                if (action != null) { action(value); return ; }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.set_DynamicValue");
             }
         }
@@ -243,34 +243,34 @@ namespace ClosedXML.Excel.Fakes
                 // This follows the same attach, observe, delegate, default order as the other
                 // properties.
                 AttachBackingFieldToFilterType();
-                var behavior = ((IStubObservable)this).InstanceObserver;
-                if (behavior != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Func<global::ClosedXML.Excel.XLFilterType> handler = (FakesDelegates.Func<global::ClosedXML.Excel.XLFilterType>)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLFilterType>), this, typeof(global::ClosedXML.Excel.IXLFilterColumn), "FilterType", true, typeof(global::ClosedXML.Excel.XLFilterType));
                     
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
                 }
                 
-                var handler2 = FilterTypeGet;
-                if (handler2 != null) { return handler2(); }
+                var func = FilterTypeGet;
+                if (func != null) { return func(); }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.XLFilterType>(this, "ClosedXML.Excel.IXLFilterColumn.get_FilterType");
             }
             set
             {
                 // Attaches on write so a written FilterType can be read back without a delegate.
                 AttachBackingFieldToFilterType();
-                var behavior = ((IStubObservable)this).InstanceObserver;
-                if (behavior != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     FakesDelegates.Action<global::ClosedXML.Excel.XLFilterType> handler = (FakesDelegates.Action<global::ClosedXML.Excel.XLFilterType>)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLFilterType>), this, typeof(global::ClosedXML.Excel.IXLFilterColumn), "FilterType", false, typeof(global::ClosedXML.Excel.XLFilterType));
                     
-                    behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
                 }
                 
-                var handler2 = FilterTypeSetXLFilterType;
-                if (handler2 != null) { handler2(value); return ; }
+                var action = FilterTypeSetXLFilterType;
+                if (action != null) { action(value); return ; }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.set_FilterType");
             }
         }
@@ -488,18 +488,18 @@ namespace ClosedXML.Excel.Fakes
         {
             // The observer gets a delegate bound to this explicit interface member, so a replay
             // goes back through the stub and its current delegate.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The cast to the interface is needed because the member is implemented explicitly
                 // and has no public name on the class.
                 var handler = new FakesDelegates.Action(((global::ClosedXML.Excel.IXLFilterColumn)this).AboveAverage);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
             }
             
-            var handler2 = AboveAverage;
+            var action = AboveAverage;
             // When a delegate is set, it replaces the default behaviour completely for this call.
-            if (handler2 != null) { handler2(); return ; }
+            if (action != null) { action(); return ; }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.AboveAverage");
             return ;
         }
@@ -509,18 +509,18 @@ namespace ClosedXML.Excel.Fakes
         {
             // For generic members, the observer delegate is built over the caller's closed T, so
             // calls recorded with different T are told apart.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>(((global::ClosedXML.Excel.IXLFilterColumn)this).EqualOrGreaterThan<T>);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
             // The lookup matches the exact closed delegate type. A delegate registered for int is
             // not found when the method is called with double, and that call goes to the default
             // behaviour.
-            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> handler2;
-            if (___equalOrGreaterThanOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>>(out handler2)) { return handler2(value); }
+            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> func;
+            if (___equalOrGreaterThanOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>>(out func)) { return func(value); }
             // Used when nothing is registered for this T.
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterConnector>(this, "ClosedXML.Excel.IXLFilterColumn.EqualOrGreaterThan");
         }
@@ -538,16 +538,16 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterConnector global::ClosedXML.Excel.IXLFilterColumn.EqualOrLessThan<T>(T value)
         {
             // This is the same generic dispatch as EqualOrGreaterThan, keyed by the closed T.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>(((global::ClosedXML.Excel.IXLFilterColumn)this).EqualOrLessThan<T>);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
-            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> handler2;
+            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> func;
             // The lookup is per T. A missing registration falls back to the behaviour.
-            if (___equalOrLessThanOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>>(out handler2)) { return handler2(value); }
+            if (___equalOrLessThanOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>>(out func)) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterConnector>(this, "ClosedXML.Excel.IXLFilterColumn.EqualOrLessThan");
         }
         /// <summary>Sets an arbitrary implementation of IXLFilterColumn.EqualOrLessThan</summary>
@@ -563,16 +563,16 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterConnector global::ClosedXML.Excel.IXLFilterColumn.EqualTo<T>(T value)
         {
             // The call is recorded with its T before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>(((global::ClosedXML.Excel.IXLFilterColumn)this).EqualTo<T>);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
-            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> handler2;
+            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> func;
             // The lookup is per T. A missing registration falls back to the behaviour.
-            if (___equalToOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>>(out handler2)) { return handler2(value); }
+            if (___equalToOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>>(out func)) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterConnector>(this, "ClosedXML.Excel.IXLFilterColumn.EqualTo");
         }
         /// <summary>Sets an arbitrary implementation of IXLFilterColumn.EqualTo</summary>
@@ -588,16 +588,16 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterConnector global::ClosedXML.Excel.IXLFilterColumn.GreaterThan<T>(T value)
         {
             // The call is recorded with its T before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>(((global::ClosedXML.Excel.IXLFilterColumn)this).GreaterThan<T>);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
-            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> handler2;
+            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> func;
             // The lookup is per T. A missing registration falls back to the behaviour.
-            if (___greaterThanOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>>(out handler2)) { return handler2(value); }
+            if (___greaterThanOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>>(out func)) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterConnector>(this, "ClosedXML.Excel.IXLFilterColumn.GreaterThan");
         }
         /// <summary>Sets an arbitrary implementation of IXLFilterColumn.GreaterThan</summary>
@@ -613,17 +613,17 @@ namespace ClosedXML.Excel.Fakes
         void global::ClosedXML.Excel.IXLFilterColumn.Bottom(int value, global::ClosedXML.Excel.XLTopBottomType type)
         {
             // Both arguments go to the observer in parameter order, value then type.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Action<int, global::ClosedXML.Excel.XLTopBottomType>(((global::ClosedXML.Excel.IXLFilterColumn)this).Bottom);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value, type);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value, type);
             }
             
             // This reads only the Bottom field. A delegate assigned to TopInt32XLTopBottomType has
             // no effect here.
-            var handler2 = BottomInt32XLTopBottomType;
-            if (handler2 != null) { handler2(value, type); return ; }
+            var action = BottomInt32XLTopBottomType;
+            if (action != null) { action(value, type); return ; }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.Bottom");
             return ;
         }
@@ -632,17 +632,17 @@ namespace ClosedXML.Excel.Fakes
         void global::ClosedXML.Excel.IXLFilterColumn.Clear()
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Action(((global::ClosedXML.Excel.IXLFilterColumn)this).Clear);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
             }
             
             // The copy to a local guards against the field being cleared between the check and the
             // call.
-            var handler2 = Clear;
-            if (handler2 != null) { handler2(); return ; }
+            var action = Clear;
+            if (action != null) { action(); return ; }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.Clear");
             return ;
         }
@@ -652,15 +652,15 @@ namespace ClosedXML.Excel.Fakes
         {
             // The string goes to the delegate and the observer as given, so a null or empty value
             // reaches the delegate unchanged.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFilterConnector>(((global::ClosedXML.Excel.IXLFilterColumn)this).Contains);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
-            var handler2 = ContainsString;
-            if (handler2 != null) { return handler2(value); }
+            var func = ContainsString;
+            if (func != null) { return func(value); }
             // Used when ContainsString is null.
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterConnector>(this, "ClosedXML.Excel.IXLFilterColumn.Contains");
         }
@@ -669,16 +669,16 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterColumn global::ClosedXML.Excel.IXLFilterColumn.SetDynamicType(global::ClosedXML.Excel.XLFilterDynamicType value)
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<global::ClosedXML.Excel.XLFilterDynamicType, global::ClosedXML.Excel.IXLFilterColumn>(((global::ClosedXML.Excel.IXLFilterColumn)this).SetDynamicType);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
             // This delegate is separate from the DynamicType property's delegates.
-            var handler2 = SetDynamicTypeXLFilterDynamicType;
-            if (handler2 != null) { return handler2(value); }
+            var func = SetDynamicTypeXLFilterDynamicType;
+            if (func != null) { return func(value); }
             // What this returns is left to the instance behaviour. It is not necessarily this
             // stub.
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.SetDynamicType");
@@ -688,16 +688,16 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterColumn global::ClosedXML.Excel.IXLFilterColumn.SetDynamicValue(double value)
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<double, global::ClosedXML.Excel.IXLFilterColumn>(((global::ClosedXML.Excel.IXLFilterColumn)this).SetDynamicValue);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
             // This delegate is separate from the DynamicValue property's delegates.
-            var handler2 = SetDynamicValueDouble;
-            if (handler2 != null) { return handler2(value); }
+            var func = SetDynamicValueDouble;
+            if (func != null) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.SetDynamicValue");
         }
         
@@ -705,16 +705,16 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterColumn global::ClosedXML.Excel.IXLFilterColumn.SetFilterType(global::ClosedXML.Excel.XLFilterType value)
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<global::ClosedXML.Excel.XLFilterType, global::ClosedXML.Excel.IXLFilterColumn>(((global::ClosedXML.Excel.IXLFilterColumn)this).SetFilterType);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
             // This delegate is separate from the FilterType property's delegates.
-            var handler2 = SetFilterTypeXLFilterType;
-            if (handler2 != null) { return handler2(value); }
+            var func = SetFilterTypeXLFilterType;
+            if (func != null) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.SetFilterType");
         }
         
@@ -722,16 +722,16 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterColumn global::ClosedXML.Excel.IXLFilterColumn.SetTopBottomPart(global::ClosedXML.Excel.XLTopBottomPart value)
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<global::ClosedXML.Excel.XLTopBottomPart, global::ClosedXML.Excel.IXLFilterColumn>(((global::ClosedXML.Excel.IXLFilterColumn)this).SetTopBottomPart);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
             // This delegate is separate from the TopBottomPart property's delegates.
-            var handler2 = SetTopBottomPartXLTopBottomPart;
-            if (handler2 != null) { return handler2(value); }
+            var func = SetTopBottomPartXLTopBottomPart;
+            if (func != null) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.SetTopBottomPart");
         }
         
@@ -739,16 +739,16 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterColumn global::ClosedXML.Excel.IXLFilterColumn.SetTopBottomType(global::ClosedXML.Excel.XLTopBottomType value)
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<global::ClosedXML.Excel.XLTopBottomType, global::ClosedXML.Excel.IXLFilterColumn>(((global::ClosedXML.Excel.IXLFilterColumn)this).SetTopBottomType);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
             // This delegate is separate from the TopBottomType property's delegates.
-            var handler2 = SetTopBottomTypeXLTopBottomType;
-            if (handler2 != null) { return handler2(value); }
+            var func = SetTopBottomTypeXLTopBottomType;
+            if (func != null) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.SetTopBottomType");
         }
         
@@ -756,16 +756,16 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterColumn global::ClosedXML.Excel.IXLFilterColumn.SetTopBottomValue(int value)
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<int, global::ClosedXML.Excel.IXLFilterColumn>(((global::ClosedXML.Excel.IXLFilterColumn)this).SetTopBottomValue);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
             // This delegate is separate from the TopBottomValue property's delegates.
-            var handler2 = SetTopBottomValueInt32;
-            if (handler2 != null) { return handler2(value); }
+            var func = SetTopBottomValueInt32;
+            if (func != null) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.SetTopBottomValue");
         }
         
@@ -773,16 +773,16 @@ namespace ClosedXML.Excel.Fakes
         void global::ClosedXML.Excel.IXLFilterColumn.Top(int value, global::ClosedXML.Excel.XLTopBottomType type)
         {
             // Both arguments go to the observer in parameter order, value then type.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Action<int, global::ClosedXML.Excel.XLTopBottomType>(((global::ClosedXML.Excel.IXLFilterColumn)this).Top);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value, type);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value, type);
             }
             
             // This reads only the Top field, independent of Bottom.
-            var handler2 = TopInt32XLTopBottomType;
-            if (handler2 != null) { handler2(value, type); return ; }
+            var action = TopInt32XLTopBottomType;
+            if (action != null) { action(value, type); return ; }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.Top");
             return ;
         }
@@ -792,17 +792,17 @@ namespace ClosedXML.Excel.Fakes
         {
             // minValue and maxValue are passed on in that order and are not checked or swapped.
             // For example, 10 then 1 reaches the delegate as 10 then 1.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Action<T, T>(((global::ClosedXML.Excel.IXLFilterColumn)this).Between<T>);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, minValue, maxValue);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, minValue, maxValue);
             }
             
-            FakesDelegates.Action<T, T> handler2;
+            FakesDelegates.Action<T, T> action;
             // The lookup matches Action over the closed T. A delegate registered for another T is
             // not used.
-            if (___betweenOf1M0M0s.TryGetValue<FakesDelegates.Action<T, T>>(out handler2)) { handler2(minValue, maxValue); return ; }
+            if (___betweenOf1M0M0s.TryGetValue<FakesDelegates.Action<T, T>>(out action)) { action(minValue, maxValue); return ; }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.Between");
             return ;
         }
@@ -819,16 +819,16 @@ namespace ClosedXML.Excel.Fakes
         void global::ClosedXML.Excel.IXLFilterColumn.NotBetween<T>(T minValue, T maxValue)
         {
             // Both bounds are passed on in the given order, as in Between.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Action<T, T>(((global::ClosedXML.Excel.IXLFilterColumn)this).NotBetween<T>);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, minValue, maxValue);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, minValue, maxValue);
             }
             
-            FakesDelegates.Action<T, T> handler2;
+            FakesDelegates.Action<T, T> action;
             // The lookup is per T. A missing registration falls back to the behaviour.
-            if (___notBetweenOf1M0M0s.TryGetValue<FakesDelegates.Action<T, T>>(out handler2)) { handler2(minValue, maxValue); return ; }
+            if (___notBetweenOf1M0M0s.TryGetValue<FakesDelegates.Action<T, T>>(out action)) { action(minValue, maxValue); return ; }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.NotBetween");
             return ;
         }
@@ -845,16 +845,16 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterConnector global::ClosedXML.Excel.IXLFilterColumn.NotEqualTo<T>(T value)
         {
             // The call is recorded with its T before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>(((global::ClosedXML.Excel.IXLFilterColumn)this).NotEqualTo<T>);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
-            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> handler2;
+            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> func;
             // The lookup is per T. A missing registration falls back to the behaviour.
-            if (___notEqualToOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>>(out handler2)) { return handler2(value); }
+            if (___notEqualToOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>>(out func)) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterConnector>(this, "ClosedXML.Excel.IXLFilterColumn.NotEqualTo");
         }
         /// <summary>Sets an arbitrary implementation of IXLFilterColumn.NotEqualTo</summary>
@@ -870,16 +870,16 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterConnector global::ClosedXML.Excel.IXLFilterColumn.LessThan<T>(T value)
         {
             // The call is recorded with its T before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>(((global::ClosedXML.Excel.IXLFilterColumn)this).LessThan<T>);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
-            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> handler2;
+            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> func;
             // The lookup is per T. A missing registration falls back to the behaviour.
-            if (___lessThanOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>>(out handler2)) { return handler2(value); }
+            if (___lessThanOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector>>(out func)) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterConnector>(this, "ClosedXML.Excel.IXLFilterColumn.LessThan");
         }
         /// <summary>Sets an arbitrary implementation of IXLFilterColumn.LessThan</summary>
@@ -896,16 +896,16 @@ namespace ClosedXML.Excel.Fakes
         {
             // Unlike the comparison methods, this returns IXLFilteredColumn, so its map stores
             // delegates of a different result type.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilteredColumn>(((global::ClosedXML.Excel.IXLFilterColumn)this).AddFilter<T>);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
-            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilteredColumn> handler2;
+            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilteredColumn> func;
             // This map is searched only for Func over T returning IXLFilteredColumn.
-            if (___addFilterOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilteredColumn>>(out handler2)) { return handler2(value); }
+            if (___addFilterOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilteredColumn>>(out func)) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilteredColumn>(this, "ClosedXML.Excel.IXLFilterColumn.AddFilter");
         }
         /// <summary>Sets an arbitrary implementation of IXLFilterColumn.AddFilter</summary>
@@ -921,17 +921,17 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterConnector global::ClosedXML.Excel.IXLFilterColumn.EndsWith(string value)
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFilterConnector>(((global::ClosedXML.Excel.IXLFilterColumn)this).EndsWith);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
             // The copy to a local guards against the field being cleared between the check and the
             // call.
-            var handler2 = EndsWithString;
-            if (handler2 != null) { return handler2(value); }
+            var func = EndsWithString;
+            if (func != null) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterConnector>(this, "ClosedXML.Excel.IXLFilterColumn.EndsWith");
         }
         
@@ -939,17 +939,17 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterConnector global::ClosedXML.Excel.IXLFilterColumn.NotEndsWith(string value)
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFilterConnector>(((global::ClosedXML.Excel.IXLFilterColumn)this).NotEndsWith);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
             // The copy to a local guards against the field being cleared between the check and the
             // call.
-            var handler2 = NotEndsWithString;
-            if (handler2 != null) { return handler2(value); }
+            var func = NotEndsWithString;
+            if (func != null) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterConnector>(this, "ClosedXML.Excel.IXLFilterColumn.NotEndsWith");
         }
         
@@ -957,17 +957,17 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterConnector global::ClosedXML.Excel.IXLFilterColumn.BeginsWith(string value)
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFilterConnector>(((global::ClosedXML.Excel.IXLFilterColumn)this).BeginsWith);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
             // The copy to a local guards against the field being cleared between the check and the
             // call.
-            var handler2 = BeginsWithString;
-            if (handler2 != null) { return handler2(value); }
+            var func = BeginsWithString;
+            if (func != null) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterConnector>(this, "ClosedXML.Excel.IXLFilterColumn.BeginsWith");
         }
         
@@ -975,17 +975,17 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterConnector global::ClosedXML.Excel.IXLFilterColumn.NotBeginsWith(string value)
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFilterConnector>(((global::ClosedXML.Excel.IXLFilterColumn)this).NotBeginsWith);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
             // The copy to a local guards against the field being cleared between the check and the
             // call.
-            var handler2 = NotBeginsWithString;
-            if (handler2 != null) { return handler2(value); }
+            var func = NotBeginsWithString;
+            if (func != null) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterConnector>(this, "ClosedXML.Excel.IXLFilterColumn.NotBeginsWith");
         }
         
@@ -993,17 +993,17 @@ namespace ClosedXML.Excel.Fakes
         global::ClosedXML.Excel.IXLFilterConnector global::ClosedXML.Excel.IXLFilterColumn.NotContains(string value)
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Func<string, global::ClosedXML.Excel.IXLFilterConnector>(((global::ClosedXML.Excel.IXLFilterColumn)this).NotContains);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler, value);
             }
             
             // The copy to a local guards against the field being cleared between the check and the
             // call.
-            var handler2 = NotContainsString;
-            if (handler2 != null) { return handler2(value); }
+            var func = NotContainsString;
+            if (func != null) { return func(value); }
             return ((IStub)this).InstanceBehavior.Result<StubIXLFilterColumn, global::ClosedXML.Excel.IXLFilterConnector>(this, "ClosedXML.Excel.IXLFilterColumn.NotContains");
         }
         
@@ -1011,16 +1011,16 @@ namespace ClosedXML.Excel.Fakes
         void global::ClosedXML.Excel.IXLFilterColumn.BelowAverage()
         {
             // The call is recorded before dispatch.
-            var behavior = ((IStubObservable)this).InstanceObserver;
-            if (behavior != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var handler = new FakesDelegates.Action(((global::ClosedXML.Excel.IXLFilterColumn)this).BelowAverage);
-                behavior.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLFilterColumn), handler);
             }
             
             // This is independent of AboveAverage's delegate.
-            var handler2 = BelowAverage;
-            if (handler2 != null) { handler2(); return ; }
+            var action = BelowAverage;
+            if (action != null) { action(); return ; }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLFilterColumn>(this, "ClosedXML.Excel.IXLFilterColumn.BelowAverage");
             return ;
         }
