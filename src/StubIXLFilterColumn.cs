@@ -530,8 +530,7 @@ namespace ClosedXML.Excel.Fakes
         {
             // Concat yields a map that is stored back into the field. Registering for several T,
             // such as int and string, keeps all of them.
-            var delegateMap = ___equalOrGreaterThanOf1M0s;
-            ___equalOrGreaterThanOf1M0s = StubDelegateMap.Concat(delegateMap, stub);
+            ___equalOrGreaterThanOf1M0s = StubDelegateMap.Concat(___equalOrGreaterThanOf1M0s, stub);
         }
         
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Code is machine generated")]
@@ -555,8 +554,7 @@ namespace ClosedXML.Excel.Fakes
         public void EqualOrLessThanOf1M0<T>(FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> stub) where T : System.IComparable<T>
         {
             // Registrations for different T accumulate in the map.
-            var delegateMap = ___equalOrLessThanOf1M0s;
-            ___equalOrLessThanOf1M0s = StubDelegateMap.Concat(delegateMap, stub);
+            ___equalOrLessThanOf1M0s = StubDelegateMap.Concat(___equalOrLessThanOf1M0s, stub);
         }
         
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Code is machine generated")]
@@ -580,8 +578,7 @@ namespace ClosedXML.Excel.Fakes
         public void EqualToOf1M0<T>(FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> stub) where T : System.IComparable<T>
         {
             // Registrations for different T accumulate in the map.
-            var delegateMap = ___equalToOf1M0s;
-            ___equalToOf1M0s = StubDelegateMap.Concat(delegateMap, stub);
+            ___equalToOf1M0s = StubDelegateMap.Concat(___equalToOf1M0s, stub);
         }
         
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Code is machine generated")]
@@ -605,8 +602,7 @@ namespace ClosedXML.Excel.Fakes
         public void GreaterThanOf1M0<T>(FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> stub) where T : System.IComparable<T>
         {
             // Registrations for different T accumulate in the map.
-            var delegateMap = ___greaterThanOf1M0s;
-            ___greaterThanOf1M0s = StubDelegateMap.Concat(delegateMap, stub);
+            ___greaterThanOf1M0s = StubDelegateMap.Concat(___greaterThanOf1M0s, stub);
         }
         
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Code is machine generated")]
@@ -811,8 +807,7 @@ namespace ClosedXML.Excel.Fakes
         public void BetweenOf1M0M0<T>(FakesDelegates.Action<T, T> stub) where T : System.IComparable<T>
         {
             // Registrations for different T accumulate in the map.
-            var delegateMap = ___betweenOf1M0M0s;
-            ___betweenOf1M0M0s = StubDelegateMap.Concat(delegateMap, stub);
+            ___betweenOf1M0M0s = StubDelegateMap.Concat(___betweenOf1M0M0s, stub);
         }
         
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Code is machine generated")]
@@ -837,8 +832,7 @@ namespace ClosedXML.Excel.Fakes
         public void NotBetweenOf1M0M0<T>(FakesDelegates.Action<T, T> stub) where T : System.IComparable<T>
         {
             // Registrations for different T accumulate in the map.
-            var delegateMap = ___notBetweenOf1M0M0s;
-            ___notBetweenOf1M0M0s = StubDelegateMap.Concat(delegateMap, stub);
+            ___notBetweenOf1M0M0s = StubDelegateMap.Concat(___notBetweenOf1M0M0s, stub);
         }
         
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Code is machine generated")]
@@ -862,8 +856,7 @@ namespace ClosedXML.Excel.Fakes
         public void NotEqualToOf1M0<T>(FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> stub) where T : System.IComparable<T>
         {
             // Registrations for different T accumulate in the map.
-            var delegateMap = ___notEqualToOf1M0s;
-            ___notEqualToOf1M0s = StubDelegateMap.Concat(delegateMap, stub);
+            ___notEqualToOf1M0s = StubDelegateMap.Concat(___notEqualToOf1M0s, stub);
         }
         
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Code is machine generated")]
@@ -887,8 +880,7 @@ namespace ClosedXML.Excel.Fakes
         public void LessThanOf1M0<T>(FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilterConnector> stub) where T : System.IComparable<T>
         {
             // Registrations for different T accumulate in the map.
-            var delegateMap = ___lessThanOf1M0s;
-            ___lessThanOf1M0s = StubDelegateMap.Concat(delegateMap, stub);
+            ___lessThanOf1M0s = StubDelegateMap.Concat(___lessThanOf1M0s, stub);
         }
         
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Code is machine generated")]
@@ -913,8 +905,7 @@ namespace ClosedXML.Excel.Fakes
         public void AddFilterOf1M0<T>(FakesDelegates.Func<T, global::ClosedXML.Excel.IXLFilteredColumn> stub) where T : System.IComparable<T>
         {
             // Registrations for different T accumulate in the map.
-            var delegateMap = ___addFilterOf1M0s;
-            ___addFilterOf1M0s = StubDelegateMap.Concat(delegateMap, stub);
+            ___addFilterOf1M0s = StubDelegateMap.Concat(___addFilterOf1M0s, stub);
         }
         
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Code is machine generated")]
