@@ -75,13 +75,13 @@ namespace ClosedXML.Excel.Fakes
         {
             // Order in every member: report to the observer, then the test's hook, then the
             // default behaviour; only one of the last two runs.
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The cast to IXLAlignment picks the interface method, not the same-named field,
                 // so the observer records the member that was called.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetJustifyLastLine = ((global::ClosedXML.Excel.IXLAlignment)this).SetJustifyLastLine;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetJustifyLastLine);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetJustifyLastLine;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
             }
             if (SetJustifyLastLine != null)
             {
@@ -97,15 +97,15 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetJustifyLastLine(bool value)
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The Func<bool, IXLStyle> type is what chooses the bool overload from the method
                 // group.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetJustifyLastLine = ((global::ClosedXML.Excel.IXLAlignment)this).SetJustifyLastLine;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetJustifyLastLine;
                 // The argument goes to the observer too, so recorded calls keep what value was
                 // passed.
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetJustifyLastLine, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
             }
             if (SetJustifyLastLineBoolean != null)
             {
@@ -119,12 +119,12 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         bool IEquatable<global::ClosedXML.Excel.IXLAlignment>.Equals(global::ClosedXML.Excel.IXLAlignment other)
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The cast to IEquatable picks this typed Equals rather than object.Equals.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLAlignment, bool> inst_EqualsIXLAlignment = ((global::System.IEquatable<global::ClosedXML.Excel.IXLAlignment>)this).Equals;
-                stub.Enter(typeof(global::System.IEquatable<global::ClosedXML.Excel.IXLAlignment>), inst_EqualsIXLAlignment, other);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLAlignment, bool> callback = ((global::System.IEquatable<global::ClosedXML.Excel.IXLAlignment>)this).Equals;
+                observer.Enter(typeof(global::System.IEquatable<global::ClosedXML.Excel.IXLAlignment>), callback, other);
             }
             if (EqualsIXLAlignment != null)
             {
@@ -137,11 +137,11 @@ namespace ClosedXML.Excel.Fakes
 
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetHorizontal(global::ClosedXML.Excel.XLAlignmentHorizontalValues value)
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLAlignmentHorizontalValues, global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetHorizontal = ((global::ClosedXML.Excel.IXLAlignment)this).SetHorizontal;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetHorizontal, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLAlignmentHorizontalValues, global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetHorizontal;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
             }
             if (SetHorizontalXLAlignmentHorizontalValues != null)
             {
@@ -152,11 +152,11 @@ namespace ClosedXML.Excel.Fakes
 
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetIndent(int value)
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetIndent = ((global::ClosedXML.Excel.IXLAlignment)this).SetIndent;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetIndent, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetIndent;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
             }
             if (SetIndentInt32 != null)
             {
@@ -167,11 +167,11 @@ namespace ClosedXML.Excel.Fakes
 
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetReadingOrder(global::ClosedXML.Excel.XLAlignmentReadingOrderValues value)
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLAlignmentReadingOrderValues, global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetReadingOrder = ((global::ClosedXML.Excel.IXLAlignment)this).SetReadingOrder;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetReadingOrder, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLAlignmentReadingOrderValues, global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetReadingOrder;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
             }
             if (SetReadingOrderXLAlignmentReadingOrderValues != null)
             {
@@ -182,11 +182,11 @@ namespace ClosedXML.Excel.Fakes
 
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetRelativeIndent(int value)
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetRelativeIndent = ((global::ClosedXML.Excel.IXLAlignment)this).SetRelativeIndent;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetRelativeIndent, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetRelativeIndent;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
             }
             if (SetRelativeIndentInt32 != null)
             {
@@ -197,11 +197,11 @@ namespace ClosedXML.Excel.Fakes
 
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetShrinkToFit()
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetShrinkToFit = ((global::ClosedXML.Excel.IXLAlignment)this).SetShrinkToFit;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetShrinkToFit);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetShrinkToFit;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
             }
             if (SetShrinkToFit != null)
             {
@@ -215,11 +215,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetShrinkToFit(bool value)
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetShrinkToFit = ((global::ClosedXML.Excel.IXLAlignment)this).SetShrinkToFit;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetShrinkToFit, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetShrinkToFit;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
             }
             if (SetShrinkToFitBoolean != null)
             {
@@ -230,11 +230,11 @@ namespace ClosedXML.Excel.Fakes
 
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetTextRotation(int value)
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetTextRotation = ((global::ClosedXML.Excel.IXLAlignment)this).SetTextRotation;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetTextRotation, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetTextRotation;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
             }
             if (SetTextRotationInt32 != null)
             {
@@ -245,11 +245,11 @@ namespace ClosedXML.Excel.Fakes
 
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetTopToBottom()
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetTopToBottom = ((global::ClosedXML.Excel.IXLAlignment)this).SetTopToBottom;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetTopToBottom);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetTopToBottom;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
             }
             if (SetTopToBottom != null)
             {
@@ -263,11 +263,11 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetTopToBottom(bool value)
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetTopToBottom = ((global::ClosedXML.Excel.IXLAlignment)this).SetTopToBottom;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetTopToBottom, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetTopToBottom;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
             }
             if (SetTopToBottomBoolean != null)
             {
@@ -278,11 +278,11 @@ namespace ClosedXML.Excel.Fakes
 
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetVertical(global::ClosedXML.Excel.XLAlignmentVerticalValues value)
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLAlignmentVerticalValues, global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetVertical = ((global::ClosedXML.Excel.IXLAlignment)this).SetVertical;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetVertical, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLAlignmentVerticalValues, global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetVertical;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
             }
             if (SetVerticalXLAlignmentVerticalValues != null)
             {
@@ -293,11 +293,11 @@ namespace ClosedXML.Excel.Fakes
 
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetWrapText()
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetWrapText = ((global::ClosedXML.Excel.IXLAlignment)this).SetWrapText;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetWrapText);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetWrapText;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
             }
             if (SetWrapText != null)
             {
@@ -307,11 +307,11 @@ namespace ClosedXML.Excel.Fakes
         }
         global::ClosedXML.Excel.IXLStyle ClosedXML.Excel.IXLAlignment.SetWrapText(bool value)
         {
-            var stub = ((IStubObservable)this).InstanceObserver;
-            if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> inst_ClosedXML_Excel_IXLAlignment_SetWrapText = ((global::ClosedXML.Excel.IXLAlignment)this).SetWrapText;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ClosedXML_Excel_IXLAlignment_SetWrapText, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> callback = ((global::ClosedXML.Excel.IXLAlignment)this).SetWrapText;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
             }
             if (SetWrapTextBoolean != null)
             {
@@ -355,10 +355,10 @@ namespace ClosedXML.Excel.Fakes
                     // BindProperty builds a delegate naming the accessor itself (true for get), so
                     // the observer records which member ran rather than the hook the test
                     // assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentHorizontalValues> inst_HorizontalGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentHorizontalValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentHorizontalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Horizontal", true, typeof(ClosedXML.Excel.XLAlignmentHorizontalValues));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentHorizontalValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentHorizontalValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentHorizontalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Horizontal", true, typeof(ClosedXML.Excel.XLAlignmentHorizontalValues));
                     // The observer is told before the hook runs, so a call is recorded even when
                     // the hook or the default behaviour throws.
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_HorizontalGet);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (HorizontalGet != null)
                 {
@@ -378,8 +378,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // False selects the set accessor, giving the observer an Action that matches
                     // the setter's signature.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentHorizontalValues> inst_HorizontalSetXLAlignmentHorizontalValues = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentHorizontalValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentHorizontalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Horizontal", false, typeof(ClosedXML.Excel.XLAlignmentHorizontalValues));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_HorizontalSetXLAlignmentHorizontalValues, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentHorizontalValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentHorizontalValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentHorizontalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Horizontal", false, typeof(ClosedXML.Excel.XLAlignmentHorizontalValues));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (HorizontalSetXLAlignmentHorizontalValues != null)
                 {
@@ -420,8 +420,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> inst_IndentGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Indent", true, typeof(int));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_IndentGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Indent", true, typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (IndentGet != null)
                 {
@@ -435,8 +435,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> inst_IndentSetInt32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Indent", false, typeof(int));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_IndentSetInt32, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Indent", false, typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (IndentSetInt32 != null)
                 {
@@ -471,8 +471,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst_JustifyLastLineGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "JustifyLastLine", true, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_JustifyLastLineGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "JustifyLastLine", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (JustifyLastLineGet != null)
                 {
@@ -486,8 +486,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst_JustifyLastLineSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "JustifyLastLine", false, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_JustifyLastLineSetBoolean, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "JustifyLastLine", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (JustifyLastLineSetBoolean != null)
                 {
@@ -523,8 +523,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentReadingOrderValues> inst_ReadingOrderGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentReadingOrderValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentReadingOrderValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ReadingOrder", true, typeof(ClosedXML.Excel.XLAlignmentReadingOrderValues));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ReadingOrderGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentReadingOrderValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentReadingOrderValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentReadingOrderValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ReadingOrder", true, typeof(ClosedXML.Excel.XLAlignmentReadingOrderValues));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (ReadingOrderGet != null)
                 {
@@ -538,8 +538,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentReadingOrderValues> inst_ReadingOrderSetXLAlignmentReadingOrderValues = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentReadingOrderValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentReadingOrderValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ReadingOrder", false, typeof(ClosedXML.Excel.XLAlignmentReadingOrderValues));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ReadingOrderSetXLAlignmentReadingOrderValues, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentReadingOrderValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentReadingOrderValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentReadingOrderValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ReadingOrder", false, typeof(ClosedXML.Excel.XLAlignmentReadingOrderValues));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (ReadingOrderSetXLAlignmentReadingOrderValues != null)
                 {
@@ -575,8 +575,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> inst_RelativeIndentGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "RelativeIndent", true, typeof(int));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_RelativeIndentGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "RelativeIndent", true, typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (RelativeIndentGet != null)
                 {
@@ -590,8 +590,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> inst_RelativeIndentSetInt32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "RelativeIndent", false, typeof(int));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_RelativeIndentSetInt32, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "RelativeIndent", false, typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (RelativeIndentSetInt32 != null)
                 {
@@ -626,8 +626,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst_ShrinkToFitGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ShrinkToFit", true, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ShrinkToFitGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ShrinkToFit", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (ShrinkToFitGet != null)
                 {
@@ -641,8 +641,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst_ShrinkToFitSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ShrinkToFit", false, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_ShrinkToFitSetBoolean, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ShrinkToFit", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (ShrinkToFitSetBoolean != null)
                 {
@@ -678,8 +678,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> inst_TextRotationGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TextRotation", true, typeof(int));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_TextRotationGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TextRotation", true, typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (TextRotationGet != null)
                 {
@@ -693,8 +693,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> inst_TextRotationSetInt32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TextRotation", false, typeof(int));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_TextRotationSetInt32, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TextRotation", false, typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (TextRotationSetInt32 != null)
                 {
@@ -728,8 +728,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst_TopToBottomGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TopToBottom", true, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_TopToBottomGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TopToBottom", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (TopToBottomGet != null)
                 {
@@ -743,8 +743,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst_TopToBottomSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TopToBottom", false, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_TopToBottomSetBoolean, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TopToBottom", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (TopToBottomSetBoolean != null)
                 {
@@ -779,8 +779,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentVerticalValues> inst_VerticalGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentVerticalValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentVerticalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Vertical", true, typeof(ClosedXML.Excel.XLAlignmentVerticalValues));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_VerticalGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentVerticalValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentVerticalValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentVerticalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Vertical", true, typeof(ClosedXML.Excel.XLAlignmentVerticalValues));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (VerticalGet != null)
                 {
@@ -794,8 +794,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentVerticalValues> inst_VerticalSetXLAlignmentVerticalValues = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentVerticalValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentVerticalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Vertical", false, typeof(ClosedXML.Excel.XLAlignmentVerticalValues));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_VerticalSetXLAlignmentVerticalValues, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentVerticalValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentVerticalValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentVerticalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Vertical", false, typeof(ClosedXML.Excel.XLAlignmentVerticalValues));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (VerticalSetXLAlignmentVerticalValues != null)
                 {
@@ -830,8 +830,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst_WrapTextGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "WrapText", true, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_WrapTextGet);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "WrapText", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (WrapTextGet != null)
                 {
@@ -845,8 +845,8 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst_WrapTextSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "WrapText", false, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), inst_WrapTextSetBoolean, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "WrapText", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (WrapTextSetBoolean != null)
                 {
