@@ -355,7 +355,7 @@ namespace ClosedXML.Excel.Fakes
                     // BindProperty builds a delegate naming the accessor itself (true for get), so
                     // the observer records which member ran rather than the hook the test
                     // assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentHorizontalValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentHorizontalValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentHorizontalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Horizontal", true, typeof(ClosedXML.Excel.XLAlignmentHorizontalValues));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentHorizontalValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentHorizontalValues>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentHorizontalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Horizontal", true, typeof(ClosedXML.Excel.XLAlignmentHorizontalValues));
                     // The observer is told before the hook runs, so a call is recorded even when
                     // the hook or the default behaviour throws.
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
@@ -378,7 +378,7 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // False selects the set accessor, giving the observer an Action that matches
                     // the setter's signature.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentHorizontalValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentHorizontalValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentHorizontalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Horizontal", false, typeof(ClosedXML.Excel.XLAlignmentHorizontalValues));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentHorizontalValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentHorizontalValues>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentHorizontalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Horizontal", false, typeof(ClosedXML.Excel.XLAlignmentHorizontalValues));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (HorizontalSetXLAlignmentHorizontalValues != null)
@@ -420,7 +420,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Indent", true, typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Indent", true, typeof(int));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (IndentGet != null)
@@ -435,7 +435,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Indent", false, typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Indent", false, typeof(int));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (IndentSetInt32 != null)
@@ -471,7 +471,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "JustifyLastLine", true, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "JustifyLastLine", true, typeof(bool));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (JustifyLastLineGet != null)
@@ -486,7 +486,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "JustifyLastLine", false, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "JustifyLastLine", false, typeof(bool));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (JustifyLastLineSetBoolean != null)
@@ -523,7 +523,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentReadingOrderValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentReadingOrderValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentReadingOrderValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ReadingOrder", true, typeof(ClosedXML.Excel.XLAlignmentReadingOrderValues));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentReadingOrderValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentReadingOrderValues>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentReadingOrderValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ReadingOrder", true, typeof(ClosedXML.Excel.XLAlignmentReadingOrderValues));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (ReadingOrderGet != null)
@@ -538,7 +538,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentReadingOrderValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentReadingOrderValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentReadingOrderValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ReadingOrder", false, typeof(ClosedXML.Excel.XLAlignmentReadingOrderValues));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentReadingOrderValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentReadingOrderValues>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentReadingOrderValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ReadingOrder", false, typeof(ClosedXML.Excel.XLAlignmentReadingOrderValues));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (ReadingOrderSetXLAlignmentReadingOrderValues != null)
@@ -575,7 +575,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "RelativeIndent", true, typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "RelativeIndent", true, typeof(int));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (RelativeIndentGet != null)
@@ -590,7 +590,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "RelativeIndent", false, typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "RelativeIndent", false, typeof(int));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (RelativeIndentSetInt32 != null)
@@ -626,7 +626,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ShrinkToFit", true, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ShrinkToFit", true, typeof(bool));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (ShrinkToFitGet != null)
@@ -641,7 +641,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ShrinkToFit", false, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "ShrinkToFit", false, typeof(bool));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (ShrinkToFitSetBoolean != null)
@@ -678,7 +678,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TextRotation", true, typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TextRotation", true, typeof(int));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (TextRotationGet != null)
@@ -693,7 +693,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TextRotation", false, typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TextRotation", false, typeof(int));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (TextRotationSetInt32 != null)
@@ -728,7 +728,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TopToBottom", true, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TopToBottom", true, typeof(bool));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (TopToBottomGet != null)
@@ -743,7 +743,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TopToBottom", false, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "TopToBottom", false, typeof(bool));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (TopToBottomSetBoolean != null)
@@ -779,7 +779,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentVerticalValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentVerticalValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentVerticalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Vertical", true, typeof(ClosedXML.Excel.XLAlignmentVerticalValues));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentVerticalValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentVerticalValues>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ClosedXML.Excel.XLAlignmentVerticalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Vertical", true, typeof(ClosedXML.Excel.XLAlignmentVerticalValues));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (VerticalGet != null)
@@ -794,7 +794,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentVerticalValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentVerticalValues>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentVerticalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Vertical", false, typeof(ClosedXML.Excel.XLAlignmentVerticalValues));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentVerticalValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentVerticalValues>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ClosedXML.Excel.XLAlignmentVerticalValues>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "Vertical", false, typeof(ClosedXML.Excel.XLAlignmentVerticalValues));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (VerticalSetXLAlignmentVerticalValues != null)
@@ -830,7 +830,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "WrapText", true, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "WrapText", true, typeof(bool));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback);
                 }
                 if (WrapTextGet != null)
@@ -845,7 +845,7 @@ namespace ClosedXML.Excel.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "WrapText", false, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLAlignment), "WrapText", false, typeof(bool));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLAlignment), callback, value);
                 }
                 if (WrapTextSetBoolean != null)
