@@ -27,13 +27,13 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         public void AttachBackingFieldToAllowedValues()
         {
-            var stub = this.InstanceBehavior;
-            XLAllowedValues val_;
+            var behavior = this.InstanceBehavior;
+            XLAllowedValues value;
             // Both delegates must be null. Otherwise a delegate the test assigned would be
             // overwritten by the holder.
-            if (AllowedValuesSetXLAllowedValues == null && AllowedValuesGet == null && stub.TryGetValue(this, out val_))
+            if (AllowedValuesSetXLAllowedValues == null && AllowedValuesGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<XLAllowedValues>(val_);
+                var holder = new StubValueHolder<XLAllowedValues>(value);
                 AllowedValuesGet = holder.GetGetter();
                 AllowedValuesSetXLAllowedValues = holder.GetSetter();
             }
@@ -64,11 +64,11 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
+                IStubBehavior behavior = this.InstanceBehavior;
                 // This is reached only when no delegate is set and no backing field could be
                 // attached. The string names the accessor for the behavior and must match the
                 // interface member.
-                return stub.Result<StubIXLDataValidation, XLAllowedValues>(this, "ClosedXML.Excel.IXLDataValidation.get_AllowedValues");
+                return behavior.Result<StubIXLDataValidation, XLAllowedValues>(this, "ClosedXML.Excel.IXLDataValidation.get_AllowedValues");
             }
             set
             {
@@ -91,10 +91,10 @@ namespace ClosedXML.Excel.Fakes
                     // has handled the call.
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
+                IStubBehavior behavior = this.InstanceBehavior;
                 // VoidResult decides what happens to an unhandled set. What it does is up to the
                 // behavior in use.
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_AllowedValues");
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_AllowedValues");
             }
         }
 
@@ -120,8 +120,8 @@ namespace ClosedXML.Excel.Fakes
                 fakesDelegate();
                 return;
             }
-            IStubBehavior stub = this.InstanceBehavior;
-            stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.Clear");
+            IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.Clear");
         }
 
         /// <summary>
@@ -143,8 +143,8 @@ namespace ClosedXML.Excel.Fakes
                 fakesDelegate(customValidation);
                 return;
             }
-            IStubBehavior stub = this.InstanceBehavior;
-            stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.Custom");
+            IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.Custom");
         }
 
         /// <summary>
@@ -167,8 +167,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, XLDateCriteria>(this, "ClosedXML.Excel.IXLDataValidation.get_Date");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, XLDateCriteria>(this, "ClosedXML.Excel.IXLDataValidation.get_Date");
             }
         }
 
@@ -191,8 +191,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, XLDecimalCriteria>(this, "ClosedXML.Excel.IXLDataValidation.get_Decimal");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, XLDecimalCriteria>(this, "ClosedXML.Excel.IXLDataValidation.get_Decimal");
             }
         }
 
@@ -203,13 +203,13 @@ namespace ClosedXML.Excel.Fakes
         public Action<string> ErrorMessageSetString;
         public void AttachBackingFieldToErrorMessage()
         {
-            var stub = this.InstanceBehavior;
-            string val_;
+            var behavior = this.InstanceBehavior;
+            string value;
             // Both ErrorMessage delegates must be unset before the holder is attached. Otherwise a
             // delegate the test assigned would be overwritten.
-            if (ErrorMessageSetString == null && ErrorMessageGet == null && stub.TryGetValue(this, out val_))
+            if (ErrorMessageSetString == null && ErrorMessageGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<string>(val_);
+                var holder = new StubValueHolder<string>(value);
                 ErrorMessageGet = holder.GetGetter();
                 ErrorMessageSetString = holder.GetSetter();
             }
@@ -231,8 +231,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_ErrorMessage");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_ErrorMessage");
             }
             set
             {
@@ -249,8 +249,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_ErrorMessage");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_ErrorMessage");
             }
         }
 
@@ -261,11 +261,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<XLErrorStyle> ErrorStyleSetXLErrorStyle;
         public void AttachBackingFieldToErrorStyle()
         {
-            var stub = this.InstanceBehavior;
-            XLErrorStyle val_;
-            if (ErrorStyleSetXLErrorStyle == null && ErrorStyleGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            XLErrorStyle value;
+            if (ErrorStyleSetXLErrorStyle == null && ErrorStyleGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<XLErrorStyle>(val_);
+                var holder = new StubValueHolder<XLErrorStyle>(value);
                 ErrorStyleGet = holder.GetGetter();
                 ErrorStyleSetXLErrorStyle = holder.GetSetter();
             }
@@ -287,8 +287,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, XLErrorStyle>(this, "ClosedXML.Excel.IXLDataValidation.get_ErrorStyle");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, XLErrorStyle>(this, "ClosedXML.Excel.IXLDataValidation.get_ErrorStyle");
             }
             set
             {
@@ -305,8 +305,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_ErrorStyle");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_ErrorStyle");
             }
         }
 
@@ -317,11 +317,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<string> ErrorTitleSetString;
         public void AttachBackingFieldToErrorTitle()
         {
-            var stub = this.InstanceBehavior;
-            string val_;
-            if (ErrorTitleSetString == null && ErrorTitleGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            string value;
+            if (ErrorTitleSetString == null && ErrorTitleGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<string>(val_);
+                var holder = new StubValueHolder<string>(value);
                 ErrorTitleGet = holder.GetGetter();
                 ErrorTitleSetString = holder.GetSetter();
             }
@@ -343,8 +343,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_ErrorTitle");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_ErrorTitle");
             }
             set
             {
@@ -361,8 +361,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_ErrorTitle");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_ErrorTitle");
             }
         }
 
@@ -374,11 +374,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<bool> IgnoreBlanksSetBoolean;
         public void AttachBackingFieldToIgnoreBlanks()
         {
-            var stub = this.InstanceBehavior;
-            bool val_;
-            if (IgnoreBlanksSetBoolean == null && IgnoreBlanksGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            bool value;
+            if (IgnoreBlanksSetBoolean == null && IgnoreBlanksGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<bool>(val_);
+                var holder = new StubValueHolder<bool>(value);
                 IgnoreBlanksGet = holder.GetGetter();
                 IgnoreBlanksSetBoolean = holder.GetSetter();
             }
@@ -400,8 +400,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, bool>(this, "ClosedXML.Excel.IXLDataValidation.get_IgnoreBlanks");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, bool>(this, "ClosedXML.Excel.IXLDataValidation.get_IgnoreBlanks");
             }
             set
             {
@@ -418,8 +418,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_IgnoreBlanks");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_IgnoreBlanks");
             }
         }
 
@@ -431,11 +431,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<bool> InCellDropdownSetBoolean;
         public void AttachBackingFieldToInCellDropdown()
         {
-            var stub = this.InstanceBehavior;
-            bool val_;
-            if (InCellDropdownSetBoolean == null && InCellDropdownGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            bool value;
+            if (InCellDropdownSetBoolean == null && InCellDropdownGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<bool>(val_);
+                var holder = new StubValueHolder<bool>(value);
                 InCellDropdownGet = holder.GetGetter();
                 InCellDropdownSetBoolean = holder.GetSetter();
             }
@@ -457,8 +457,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, bool>(this, "ClosedXML.Excel.IXLDataValidation.get_InCellDropdown");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, bool>(this, "ClosedXML.Excel.IXLDataValidation.get_InCellDropdown");
             }
             set
             {
@@ -475,8 +475,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_InCellDropdown");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_InCellDropdown");
             }
         }
 
@@ -487,11 +487,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<string> InputMessageSetString;
         public void AttachBackingFieldToInputMessage()
         {
-            var stub = this.InstanceBehavior;
-            string val_;
-            if (InputMessageSetString == null && InputMessageGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            string value;
+            if (InputMessageSetString == null && InputMessageGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<string>(val_);
+                var holder = new StubValueHolder<string>(value);
                 InputMessageGet = holder.GetGetter();
                 InputMessageSetString = holder.GetSetter();
             }
@@ -513,8 +513,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_InputMessage");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_InputMessage");
             }
             set
             {
@@ -531,8 +531,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_InputMessage");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_InputMessage");
             }
         }
 
@@ -543,11 +543,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<string> InputTitleSetString;
         public void AttachBackingFieldToInputTitle()
         {
-            var stub = this.InstanceBehavior;
-            string val_;
-            if (InputTitleSetString == null && InputTitleGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            string value;
+            if (InputTitleSetString == null && InputTitleGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<string>(val_);
+                var holder = new StubValueHolder<string>(value);
                 InputTitleGet = holder.GetGetter();
                 InputTitleSetString = holder.GetSetter();
             }
@@ -569,8 +569,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_InputTitle");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_InputTitle");
             }
             set
             {
@@ -587,8 +587,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_InputTitle");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_InputTitle");
             }
         }
 
@@ -599,11 +599,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<string> MaxValueSetString;
         public void AttachBackingFieldToMaxValue()
         {
-            var stub = this.InstanceBehavior;
-            string val_;
-            if (MaxValueSetString == null && MaxValueGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            string value;
+            if (MaxValueSetString == null && MaxValueGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<string>(val_);
+                var holder = new StubValueHolder<string>(value);
                 MaxValueGet = holder.GetGetter();
                 MaxValueSetString = holder.GetSetter();
             }
@@ -625,8 +625,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_MaxValue");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_MaxValue");
             }
             set
             {
@@ -643,8 +643,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_MaxValue");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_MaxValue");
             }
         }
 
@@ -655,11 +655,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<string> MinValueSetString;
         public void AttachBackingFieldToMinValue()
         {
-            var stub = this.InstanceBehavior;
-            string val_;
-            if (MinValueSetString == null && MinValueGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            string value;
+            if (MinValueSetString == null && MinValueGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<string>(val_);
+                var holder = new StubValueHolder<string>(value);
                 MinValueGet = holder.GetGetter();
                 MinValueSetString = holder.GetSetter();
             }
@@ -681,8 +681,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_MinValue");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_MinValue");
             }
             set
             {
@@ -699,8 +699,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_MinValue");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_MinValue");
             }
         }
 
@@ -711,11 +711,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<XLOperator> OperatorSetXLOperator;
         public void AttachBackingFieldToOperator()
         {
-            var stub = this.InstanceBehavior;
-            XLOperator val_;
-            if (OperatorSetXLOperator == null && OperatorGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            XLOperator value;
+            if (OperatorSetXLOperator == null && OperatorGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<XLOperator>(val_);
+                var holder = new StubValueHolder<XLOperator>(value);
                 OperatorGet = holder.GetGetter();
                 OperatorSetXLOperator = holder.GetSetter();
             }
@@ -737,8 +737,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, XLOperator>(this, "ClosedXML.Excel.IXLDataValidation.get_Operator");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, XLOperator>(this, "ClosedXML.Excel.IXLDataValidation.get_Operator");
             }
             set
             {
@@ -755,8 +755,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_Operator");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_Operator");
             }
         }
 
@@ -767,11 +767,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<IXLRanges> RangesSetIXLRanges;
         public void AttachBackingFieldToRanges()
         {
-            var stub = this.InstanceBehavior;
-            IXLRanges val_;
-            if (RangesSetIXLRanges == null && RangesGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            IXLRanges value;
+            if (RangesSetIXLRanges == null && RangesGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<IXLRanges>(val_);
+                var holder = new StubValueHolder<IXLRanges>(value);
                 RangesGet = holder.GetGetter();
                 RangesSetIXLRanges = holder.GetSetter();
             }
@@ -793,8 +793,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, IXLRanges>(this, "ClosedXML.Excel.IXLDataValidation.get_Ranges");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, IXLRanges>(this, "ClosedXML.Excel.IXLDataValidation.get_Ranges");
             }
             set
             {
@@ -811,8 +811,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_Ranges");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_Ranges");
             }
         }
 
@@ -823,11 +823,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<bool> ShowErrorMessageSetBoolean;
         public void AttachBackingFieldToShowErrorMessage()
         {
-            var stub = this.InstanceBehavior;
-            bool val_;
-            if (ShowErrorMessageSetBoolean == null && ShowErrorMessageGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            bool value;
+            if (ShowErrorMessageSetBoolean == null && ShowErrorMessageGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<bool>(val_);
+                var holder = new StubValueHolder<bool>(value);
                 ShowErrorMessageGet = holder.GetGetter();
                 ShowErrorMessageSetBoolean = holder.GetSetter();
             }
@@ -849,8 +849,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, bool>(this, "ClosedXML.Excel.IXLDataValidation.get_ShowErrorMessage");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, bool>(this, "ClosedXML.Excel.IXLDataValidation.get_ShowErrorMessage");
             }
             set
             {
@@ -867,8 +867,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_ShowErrorMessage");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_ShowErrorMessage");
             }
         }
 
@@ -879,11 +879,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<bool> ShowInputMessageSetBoolean;
         public void AttachBackingFieldToShowInputMessage()
         {
-            var stub = this.InstanceBehavior;
-            bool val_;
-            if (ShowInputMessageSetBoolean == null && ShowInputMessageGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            bool value;
+            if (ShowInputMessageSetBoolean == null && ShowInputMessageGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<bool>(val_);
+                var holder = new StubValueHolder<bool>(value);
                 ShowInputMessageGet = holder.GetGetter();
                 ShowInputMessageSetBoolean = holder.GetSetter();
             }
@@ -905,8 +905,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, bool>(this, "ClosedXML.Excel.IXLDataValidation.get_ShowInputMessage");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, bool>(this, "ClosedXML.Excel.IXLDataValidation.get_ShowInputMessage");
             }
             set
             {
@@ -923,8 +923,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_ShowInputMessage");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_ShowInputMessage");
             }
         }
 
@@ -947,8 +947,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, XLTextLengthCriteria>(this, "ClosedXML.Excel.IXLDataValidation.get_TextLength");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, XLTextLengthCriteria>(this, "ClosedXML.Excel.IXLDataValidation.get_TextLength");
             }
         }
 
@@ -971,8 +971,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, XLTimeCriteria>(this, "ClosedXML.Excel.IXLDataValidation.get_Time");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, XLTimeCriteria>(this, "ClosedXML.Excel.IXLDataValidation.get_Time");
             }
         }
 
@@ -983,11 +983,11 @@ namespace ClosedXML.Excel.Fakes
         public Action<string> ValueSetString;
         public void AttachBackingFieldToValue()
         {
-            var stub = this.InstanceBehavior;
-            string val_;
-            if (ValueSetString == null && ValueGet == null && stub.TryGetValue(this, out val_))
+            var behavior = this.InstanceBehavior;
+            string value;
+            if (ValueSetString == null && ValueGet == null && behavior.TryGetValue(this, out value))
             {
-                var holder = new StubValueHolder<string>(val_);
+                var holder = new StubValueHolder<string>(value);
                 ValueGet = holder.GetGetter();
                 ValueSetString = holder.GetSetter();
             }
@@ -1009,8 +1009,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_Value");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, string>(this, "ClosedXML.Excel.IXLDataValidation.get_Value");
             }
             set
             {
@@ -1027,8 +1027,8 @@ namespace ClosedXML.Excel.Fakes
                     fakesDelegate(value);
                     return;
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_Value");
+                IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.set_Value");
             }
         }
 
@@ -1053,10 +1053,10 @@ namespace ClosedXML.Excel.Fakes
                 fakesDelegate(range);
                 return;
             }
-            IStubBehavior stub = this.InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             // All four List overloads pass the same name to the behavior. The behavior cannot tell
             // them apart; only the delegate fields can.
-            stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.List");
+            behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.List");
         }
 
         public Action<string> ListString;
@@ -1074,8 +1074,8 @@ namespace ClosedXML.Excel.Fakes
                 fakesDelegate(list);
                 return;
             }
-            IStubBehavior stub = this.InstanceBehavior;
-            stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.List");
+            IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.List");
         }
 
         /// <summary>
@@ -1097,8 +1097,8 @@ namespace ClosedXML.Excel.Fakes
                 fakesDelegate(range, inCellDropdown);
                 return;
             }
-            IStubBehavior stub = this.InstanceBehavior;
-            stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.List");
+            IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.List");
         }
 
         public Action<string, bool> ListStringBoolean;
@@ -1116,8 +1116,8 @@ namespace ClosedXML.Excel.Fakes
                 fakesDelegate(list, inCellDropdown);
                 return;
             }
-            IStubBehavior stub = this.InstanceBehavior;
-            stub.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.List");
+            IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubIXLDataValidation>(this, "ClosedXML.Excel.IXLDataValidation.List");
         }
 
         /// <summary>
@@ -1138,8 +1138,8 @@ namespace ClosedXML.Excel.Fakes
             {
                 return fakesDelegate();
             }
-            IStubBehavior stub = this.InstanceBehavior;
-            return stub.Result<StubIXLDataValidation, bool>(this, "ClosedXML.Excel.IXLDataValidation.IsDirty");
+            IStubBehavior behavior = this.InstanceBehavior;
+            return behavior.Result<StubIXLDataValidation, bool>(this, "ClosedXML.Excel.IXLDataValidation.IsDirty");
         }
 
         /// <summary>
@@ -1161,8 +1161,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     return fakesDelegate();
                 }
-                IStubBehavior stub = this.InstanceBehavior;
-                return stub.Result<StubIXLDataValidation, XLWholeNumberCriteria>(this, "ClosedXML.Excel.IXLDataValidation.get_WholeNumber");
+                IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubIXLDataValidation, XLWholeNumberCriteria>(this, "ClosedXML.Excel.IXLDataValidation.get_WholeNumber");
             }
         }
     }
