@@ -33,19 +33,19 @@ namespace ClosedXML.Excel.Fakes
         {
             // The observer is read once into a local so the null check and the Enter call see the
             // same instance even if the test swaps observers meanwhile.
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                // The token is the interface method itself, so an observer records the call as
+                // The callback is the interface method itself, so an observer records the call as
                 // IXLDataValidations.Add rather than as a member of this stub type.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLDataValidation> __mtok = ((global::ClosedXML.Excel.IXLDataValidations)this).Add;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLDataValidations), __mtok, dataValidation);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLDataValidation> callback = ((global::ClosedXML.Excel.IXLDataValidations)this).Add;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDataValidations), callback, dataValidation);
             }
             // Copying the delegate field first keeps a concurrent reset to null from causing a
             // null call between the check and the invocation.
-            var inst = AddIXLDataValidation;
-            if ((object)inst != null)
-                inst(dataValidation);
+            var action = AddIXLDataValidation;
+            if ((object)action != null)
+                action(dataValidation);
             else
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLDataValidations>(this, "ClosedXML.Excel.IXLDataValidations.Add");
         }
@@ -55,17 +55,17 @@ namespace ClosedXML.Excel.Fakes
         {
             // An observer, when attached, sees the call before any configured delegate runs, so it
             // records the call even if the delegate throws.
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange, bool> __mtok = ((global::ClosedXML.Excel.IXLDataValidations)this).ContainsSingle;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLDataValidations), __mtok, range);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange, bool> callback = ((global::ClosedXML.Excel.IXLDataValidations)this).ContainsSingle;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDataValidations), callback, range);
             }
             // With no delegate set, the result comes from the instance behaviour, which may return
             // a default value or throw, depending on what the test chose.
-            var inst = ContainsSingleIXLRange;
-            if ((object)inst != null)
-                return inst(range);
+            var func = ContainsSingleIXLRange;
+            if ((object)func != null)
+                return func(range);
             else
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLDataValidations, bool>(this, "ClosedXML.Excel.IXLDataValidations.ContainsSingle");
         }
@@ -76,17 +76,17 @@ namespace ClosedXML.Excel.Fakes
             // The generic and the non-generic GetEnumerator are stubbed by separate fields;
             // setting only GetEnumerator leaves a foreach over the non-generic interface to the
             // instance behaviour.
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLDataValidation>> __mtok = ((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLDataValidation>)this).GetEnumerator;
-                stub.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLDataValidation>), __mtok);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLDataValidation>> callback = ((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLDataValidation>)this).GetEnumerator;
+                observer.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLDataValidation>), callback);
             }
             // The returned enumerator is used as given; a test that stubs it must supply a fresh
             // enumerator on each call if the sequence is read more than once.
-            var inst = GetEnumerator;
-            if ((object)inst != null)
-                return inst();
+            var func = GetEnumerator;
+            if ((object)func != null)
+                return func();
             else
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLDataValidations, global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLDataValidation>>(this, "System.Collections.Generic.IEnumerable`1<ClosedXML.Excel.IXLDataValidation>.GetEnumerator");
         }
@@ -96,17 +96,17 @@ namespace ClosedXML.Excel.Fakes
         {
             // This is the non-generic enumerator, configured through GetEnumerator01, not
             // GetEnumerator.
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> __mtok = ((global::System.Collections.IEnumerable)this).GetEnumerator;
-                stub.Enter(typeof(global::System.Collections.IEnumerable), __mtok);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> callback = ((global::System.Collections.IEnumerable)this).GetEnumerator;
+                observer.Enter(typeof(global::System.Collections.IEnumerable), callback);
             }
             // GetEnumerator01 is independent of GetEnumerator; neither falls back to the other
             // when null.
-            var inst = GetEnumerator01;
-            if ((object)inst != null)
-                return inst();
+            var func = GetEnumerator01;
+            if ((object)func != null)
+                return func();
             else
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLDataValidations, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
