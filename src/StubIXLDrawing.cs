@@ -82,17 +82,17 @@ namespace ClosedXML.Excel.Fakes
         {
             // SetVisible() and SetVisible(bool) share one result name for the behaviour, but each
             // has its own delegate field.
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 // The method-group conversion to Func<T> picks the parameterless overload, which
                 // identifies this call to the observer.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T> __mtok = ((global::ClosedXML.Excel.IXLDrawing<T>)this).SetVisible;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), __mtok);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T> callback = ((global::ClosedXML.Excel.IXLDrawing<T>)this).SetVisible;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), callback);
             }
-            var inst = SetVisible;
-            if ((object)inst != null)
-                return inst();
+            var func = SetVisible;
+            if ((object)func != null)
+                return func();
             else
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLDrawing<T>, T>(this, "ClosedXML.Excel.IXLDrawing`1<!0>.SetVisible");
         }
@@ -100,19 +100,19 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLDrawing`1.SetVisible(Boolean hidden)</summary>
         T global::ClosedXML.Excel.IXLDrawing< T>.SetVisible(bool hidden)
         {
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 // Here the conversion to Func<bool, T> picks the overload taking a bool,
                 // separating it from SetVisible().
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, T> __mtok = ((global::ClosedXML.Excel.IXLDrawing<T>)this).SetVisible;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), __mtok, hidden);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, T> callback = ((global::ClosedXML.Excel.IXLDrawing<T>)this).SetVisible;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), callback, hidden);
             }
             // SetVisibleBoolean is independent of VisibleSetBoolean; calling this method does not
             // change the Visible property.
-            var inst = SetVisibleBoolean;
-            if ((object)inst != null)
-                return inst(hidden);
+            var func = SetVisibleBoolean;
+            if ((object)func != null)
+                return func(hidden);
             else
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLDrawing<T>, T>(this, "ClosedXML.Excel.IXLDrawing`1<!0>.SetVisible");
         }
@@ -120,17 +120,17 @@ namespace ClosedXML.Excel.Fakes
         /// <summary>Sets the stub of IXLDrawing`1.SetZOrder(Int32 zOrder)</summary>
         T global::ClosedXML.Excel.IXLDrawing< T>.SetZOrder(int zOrder)
         {
-            var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)stub != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, T> __mtok = ((global::ClosedXML.Excel.IXLDrawing<T>)this).SetZOrder;
-                stub.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), __mtok, zOrder);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, T> callback = ((global::ClosedXML.Excel.IXLDrawing<T>)this).SetZOrder;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), callback, zOrder);
             }
             // SetZOrder does not write through the ZOrder backing field; tests expecting ZOrder to
             // follow must wire this delegate themselves.
-            var inst = SetZOrderInt32;
-            if ((object)inst != null)
-                return inst(zOrder);
+            var func = SetZOrderInt32;
+            if ((object)func != null)
+                return func(zOrder);
             else
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLDrawing<T>, T>(this, "ClosedXML.Excel.IXLDrawing`1<!0>.SetZOrder");
         }
@@ -140,17 +140,17 @@ namespace ClosedXML.Excel.Fakes
         {
             get
             {
-                var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)stub != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     // Properties have no method group to convert, so the accessor delegate is
                     // bound at run time by name and getter flag for the observer.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingPosition> __mtok = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingPosition>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingPosition>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "Position", /*IsGet=*/true, /*PropertyType*/typeof(global::ClosedXML.Excel.IXLDrawingPosition));
-                    stub.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), __mtok);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingPosition> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingPosition>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingPosition>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "Position", /*IsGet=*/true, /*PropertyType*/typeof(global::ClosedXML.Excel.IXLDrawingPosition));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), callback);
                 }
-                var inst = PositionGet;
-                if ((object)inst != null)
-                    return inst();
+                var func = PositionGet;
+                if ((object)func != null)
+                    return func();
                 else
                     return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLDrawing<T>, global::ClosedXML.Excel.IXLDrawingPosition>(this, "ClosedXML.Excel.IXLDrawing`1<!0>.get_Position");
             }
@@ -161,17 +161,17 @@ namespace ClosedXML.Excel.Fakes
         {
             get
             {
-                var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)stub != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __mtok = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "ShapeId", /*IsGet=*/true, /*PropertyType*/typeof(int));
-                    stub.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), __mtok);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "ShapeId", /*IsGet=*/true, /*PropertyType*/typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), callback);
                 }
                 // With no delegate, ShapeId comes from the instance behaviour, so a default-value
                 // behaviour returns 0.
-                var inst = ShapeIdGet;
-                if ((object)inst != null)
-                    return inst();
+                var func = ShapeIdGet;
+                if ((object)func != null)
+                    return func();
                 else
                     return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLDrawing<T>, int>(this, "ClosedXML.Excel.IXLDrawing`1<!0>.get_ShapeId");
             }
@@ -182,15 +182,15 @@ namespace ClosedXML.Excel.Fakes
         {
             get
             {
-                var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)stub != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle> __mtok = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "Style", /*IsGet=*/true, /*PropertyType*/typeof(global::ClosedXML.Excel.IXLDrawingStyle));
-                    stub.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), __mtok);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "Style", /*IsGet=*/true, /*PropertyType*/typeof(global::ClosedXML.Excel.IXLDrawingStyle));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), callback);
                 }
-                var inst = StyleGet;
-                if ((object)inst != null)
-                    return inst();
+                var func = StyleGet;
+                if ((object)func != null)
+                    return func();
                 else
                     return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLDrawing<T>, global::ClosedXML.Excel.IXLDrawingStyle>(this, "ClosedXML.Excel.IXLDrawing`1<!0>.get_Style");
             }
@@ -204,17 +204,17 @@ namespace ClosedXML.Excel.Fakes
                 // Attaching before the observer and delegate lookup lets the first access, get or
                 // set, already use the backing field when the behaviour allows it.
                 AttachBackingFieldToVisible();
-                var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)stub != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __mtok = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "Visible", /*IsGet=*/true, /*PropertyType*/typeof(bool));
-                    stub.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), __mtok);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "Visible", /*IsGet=*/true, /*PropertyType*/typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), callback);
                 }
                 // After a successful attach, VisibleGet is the holder's getter, so this returns
                 // the last value set.
-                var inst = VisibleGet;
-                if ((object)inst != null)
-                    return inst();
+                var func = VisibleGet;
+                if ((object)func != null)
+                    return func();
                 else
                     return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLDrawing<T>, bool>(this, "ClosedXML.Excel.IXLDrawing`1<!0>.get_Visible");
             }
@@ -224,17 +224,17 @@ namespace ClosedXML.Excel.Fakes
                 // Attaching on set too means writing before any read still stores the value in the
                 // backing field.
                 AttachBackingFieldToVisible();
-                var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)stub != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __mtok = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "Visible", /*IsGet=*/false, /*PropertyType*/typeof(bool));
-                    stub.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), __mtok, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "Visible", /*IsGet=*/false, /*PropertyType*/typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), callback, value);
                 }
                 // When the backing field is attached, this stores value in the holder; otherwise
                 // the configured setter or the instance behaviour handles it.
-                var inst = VisibleSetBoolean;
-                if ((object)inst != null)
-                    inst(value);
+                var action = VisibleSetBoolean;
+                if ((object)action != null)
+                    action(value);
                 else
                     ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLDrawing<T>>(this, "ClosedXML.Excel.IXLDrawing`1<!0>.set_Visible");
             }
@@ -248,15 +248,15 @@ namespace ClosedXML.Excel.Fakes
                 // First access to ZOrder may attach the backing field; later calls find the
                 // delegates set and leave them as they are.
                 AttachBackingFieldToZOrder();
-                var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)stub != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __mtok = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "ZOrder", /*IsGet=*/true, /*PropertyType*/typeof(int));
-                    stub.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), __mtok);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "ZOrder", /*IsGet=*/true, /*PropertyType*/typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), callback);
                 }
-                var inst = ZOrderGet;
-                if ((object)inst != null)
-                    return inst();
+                var func = ZOrderGet;
+                if ((object)func != null)
+                    return func();
                 else
                     return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLDrawing<T>, int>(this, "ClosedXML.Excel.IXLDrawing`1<!0>.get_ZOrder");
             }
@@ -266,17 +266,17 @@ namespace ClosedXML.Excel.Fakes
                 // A set before any get attaches the holder with the behaviour's value, then
                 // overwrites it with value.
                 AttachBackingFieldToZOrder();
-                var stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)stub != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __mtok = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "ZOrder", /*IsGet=*/false, /*PropertyType*/typeof(int));
-                    stub.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), __mtok, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::ClosedXML.Excel.IXLDrawing<T>), "ZOrder", /*IsGet=*/false, /*PropertyType*/typeof(int));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawing<T>), callback, value);
                 }
                 // Without a delegate and with no backing field, the set goes to the instance
                 // behaviour's VoidResult, which may ignore it or throw.
-                var inst = ZOrderSetInt32;
-                if ((object)inst != null)
-                    inst(value);
+                var action = ZOrderSetInt32;
+                if ((object)action != null)
+                    action(value);
                 else
                     ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLDrawing<T>>(this, "ClosedXML.Excel.IXLDrawing`1<!0>.set_ZOrder");
             }
