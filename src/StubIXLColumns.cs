@@ -324,9 +324,9 @@ namespace ClosedXML.Excel.Fakes {
             }
             // For void members the plug-in result ends the call; the explicit return keeps the
             // default behaviour from also running.
-            FakesDelegates.Action action01 = this.Collapse;
-            if ((action01 != null)) {
-                action01();
+            FakesDelegates.Action handler = this.Collapse;
+            if ((handler != null)) {
+                handler();
                 return;
             }
             // Reached only when no plug-in is set, so the behaviour decides whether an unplugged
@@ -343,9 +343,9 @@ namespace ClosedXML.Excel.Fakes {
                 FakesDelegates.Action action = new FakesDelegates.Action(((IXLColumns)(this)).Delete);
                 observer.Enter(typeof(IXLColumns), action);
             }
-            FakesDelegates.Action action01 = this.Delete;
-            if ((action01 != null)) {
-                action01();
+            FakesDelegates.Action handler = this.Delete;
+            if ((handler != null)) {
+                handler();
                 return;
             }
             this.InstanceBehavior.VoidResult<StubIXLColumns>(this, "ClosedXML.Excel.IXLColumns.Delete");
@@ -360,9 +360,9 @@ namespace ClosedXML.Excel.Fakes {
                 FakesDelegates.Action action = new FakesDelegates.Action(((IXLColumns)(this)).Expand);
                 observer.Enter(typeof(IXLColumns), action);
             }
-            FakesDelegates.Action action01 = this.Expand;
-            if ((action01 != null)) {
-                action01();
+            FakesDelegates.Action handler = this.Expand;
+            if ((handler != null)) {
+                handler();
                 return;
             }
             this.InstanceBehavior.VoidResult<StubIXLColumns>(this, "ClosedXML.Excel.IXLColumns.Expand");
@@ -377,9 +377,9 @@ namespace ClosedXML.Excel.Fakes {
                 FakesDelegates.Action action = new FakesDelegates.Action(((IXLColumns)(this)).Group);
                 observer.Enter(typeof(IXLColumns), action);
             }
-            FakesDelegates.Action action01 = this.Group;
-            if ((action01 != null)) {
-                action01();
+            FakesDelegates.Action handler = this.Group;
+            if ((handler != null)) {
+                handler();
                 return;
             }
             // All four Group overloads share this member name in the default path, so a behaviour
@@ -398,9 +398,9 @@ namespace ClosedXML.Excel.Fakes {
             }
             // Group with a bool and Group with an int use separate fields; setting GroupBoolean
             // does not affect calls to Group with an outline level.
-            FakesDelegates.Action<bool> action01 = this.GroupBoolean;
-            if ((action01 != null)) {
-                action01(collapse);
+            FakesDelegates.Action<bool> handler = this.GroupBoolean;
+            if ((handler != null)) {
+                handler(collapse);
                 return;
             }
             this.InstanceBehavior.VoidResult<StubIXLColumns>(this, "ClosedXML.Excel.IXLColumns.Group");
@@ -415,9 +415,9 @@ namespace ClosedXML.Excel.Fakes {
                 FakesDelegates.Action<int> action = new FakesDelegates.Action<int>(((IXLColumns)(this)).Group);
                 observer.Enter(typeof(IXLColumns), action, outlineLevel);
             }
-            FakesDelegates.Action<int> action01 = this.GroupInt32;
-            if ((action01 != null)) {
-                action01(outlineLevel);
+            FakesDelegates.Action<int> handler = this.GroupInt32;
+            if ((handler != null)) {
+                handler(outlineLevel);
                 return;
             }
             this.InstanceBehavior.VoidResult<StubIXLColumns>(this, "ClosedXML.Excel.IXLColumns.Group");
@@ -432,9 +432,9 @@ namespace ClosedXML.Excel.Fakes {
                 FakesDelegates.Action<int, bool> action = new FakesDelegates.Action<int, bool>(((IXLColumns)(this)).Group);
                 observer.Enter(typeof(IXLColumns), action, outlineLevel, collapse);
             }
-            FakesDelegates.Action<int, bool> action01 = this.GroupInt32Boolean;
-            if ((action01 != null)) {
-                action01(outlineLevel, collapse);
+            FakesDelegates.Action<int, bool> handler = this.GroupInt32Boolean;
+            if ((handler != null)) {
+                handler(outlineLevel, collapse);
                 return;
             }
             this.InstanceBehavior.VoidResult<StubIXLColumns>(this, "ClosedXML.Excel.IXLColumns.Group");
@@ -449,9 +449,9 @@ namespace ClosedXML.Excel.Fakes {
                 FakesDelegates.Action action = new FakesDelegates.Action(((IXLColumns)(this)).Hide);
                 observer.Enter(typeof(IXLColumns), action);
             }
-            FakesDelegates.Action action01 = this.Hide;
-            if ((action01 != null)) {
-                action01();
+            FakesDelegates.Action handler = this.Hide;
+            if ((handler != null)) {
+                handler();
                 return;
             }
             this.InstanceBehavior.VoidResult<StubIXLColumns>(this, "ClosedXML.Excel.IXLColumns.Hide");
@@ -466,9 +466,9 @@ namespace ClosedXML.Excel.Fakes {
                 FakesDelegates.Action action = new FakesDelegates.Action(((IXLColumns)(this)).Select);
                 observer.Enter(typeof(IXLColumns), action);
             }
-            FakesDelegates.Action action01 = this.Select;
-            if ((action01 != null)) {
-                action01();
+            FakesDelegates.Action handler = this.Select;
+            if ((handler != null)) {
+                handler();
                 return;
             }
             this.InstanceBehavior.VoidResult<StubIXLColumns>(this, "ClosedXML.Excel.IXLColumns.Select");
@@ -503,9 +503,9 @@ namespace ClosedXML.Excel.Fakes {
                 FakesDelegates.Action action = new FakesDelegates.Action(((IXLColumns)(this)).Ungroup);
                 observer.Enter(typeof(IXLColumns), action);
             }
-            FakesDelegates.Action action01 = this.Ungroup;
-            if ((action01 != null)) {
-                action01();
+            FakesDelegates.Action handler = this.Ungroup;
+            if ((handler != null)) {
+                handler();
                 return;
             }
             // Both Ungroup overloads share this member name in the default path.
@@ -521,9 +521,9 @@ namespace ClosedXML.Excel.Fakes {
                 FakesDelegates.Action<bool> action = new FakesDelegates.Action<bool>(((IXLColumns)(this)).Ungroup);
                 observer.Enter(typeof(IXLColumns), action, fromAll);
             }
-            FakesDelegates.Action<bool> action01 = this.UngroupBoolean;
-            if ((action01 != null)) {
-                action01(fromAll);
+            FakesDelegates.Action<bool> handler = this.UngroupBoolean;
+            if ((handler != null)) {
+                handler(fromAll);
                 return;
             }
             this.InstanceBehavior.VoidResult<StubIXLColumns>(this, "ClosedXML.Excel.IXLColumns.Ungroup");
@@ -538,9 +538,9 @@ namespace ClosedXML.Excel.Fakes {
                 FakesDelegates.Action action = new FakesDelegates.Action(((IXLColumns)(this)).Unhide);
                 observer.Enter(typeof(IXLColumns), action);
             }
-            FakesDelegates.Action action01 = this.Unhide;
-            if ((action01 != null)) {
-                action01();
+            FakesDelegates.Action handler = this.Unhide;
+            if ((handler != null)) {
+                handler();
                 return;
             }
             this.InstanceBehavior.VoidResult<StubIXLColumns>(this, "ClosedXML.Excel.IXLColumns.Unhide");
@@ -586,9 +586,9 @@ namespace ClosedXML.Excel.Fakes {
                     // setter's signature.
                     observer.Enter(typeof(IXLColumns), action, value);
                 }
-                FakesDelegates.Action<IXLStyle> action01 = this.StyleSetIXLStyle;
-                if ((action01 != null)) {
-                    action01(value);
+                FakesDelegates.Action<IXLStyle> handler = this.StyleSetIXLStyle;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 // Reached only when no setter was plugged in and no backing field could be
@@ -610,9 +610,9 @@ namespace ClosedXML.Excel.Fakes {
                     FakesDelegates.Action<double> action = ((FakesDelegates.Action<double>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(IXLColumns), "Width", false, typeof(double))));
                     observer.Enter(typeof(IXLColumns), action, value);
                 }
-                FakesDelegates.Action<double> action01 = this.WidthSetDouble;
-                if ((action01 != null)) {
-                    action01(value);
+                FakesDelegates.Action<double> handler = this.WidthSetDouble;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 // With no plug-in the written width is not stored, since there is no getter to
@@ -707,9 +707,9 @@ namespace ClosedXML.Excel.Fakes {
             }
             // Dispose does nothing beyond the plug-in or the default behaviour; calling it more
             // than once repeats the same path each time.
-            FakesDelegates.Action action01 = this.Dispose;
-            if ((action01 != null)) {
-                action01();
+            FakesDelegates.Action handler = this.Dispose;
+            if ((handler != null)) {
+                handler();
                 return;
             }
             this.InstanceBehavior.VoidResult<StubIXLColumns>(this, "System.IDisposable.Dispose");
