@@ -79,10 +79,10 @@ namespace ClosedXML.Excel.Fakes
                     // The observer is handed a delegate bound to the property getter rather than
                     // to BoldGet. A recorded call then names IXLFontBase.Bold even when the test
                     // replaced the delegate. The true flag selects the getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", true, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", true, typeof(bool));
                     // Reads are reported with no argument. Writes further down pass the assigned
                     // value as well.
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ);
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback);
                 }
                 
                 // The field is copied to a local before the null check, so a concurrent
@@ -108,8 +108,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // The false flag binds the setter accessor, so the observer can tell a write
                     // from a read of the same property.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", false, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Bold", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback, value);
                 }
                 
                 // A test-supplied setter takes the write in full. The early return keeps the
@@ -140,10 +140,10 @@ namespace ClosedXML.Excel.Fakes
                 // The cast to the interface is what makes this name the interface method. Without
                 // it, SetBold resolves to the public delegate field of the same name, and the
                 // observer would be given the test's delegate or null instead of the call site.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetBold;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetBold;
                 // The parameterless overload reports no arguments. Only the overloads that take a
                 // value pass it on.
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback);
             }
             
             // Here the unqualified name does mean the public field, the delegate a test assigns
@@ -175,10 +175,10 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The target delegate type takes a bool, which picks the one-argument SetBold
                 // overload out of the two on the interface.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetBold;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetBold;
                 // The argument is passed to the observer before any stub runs, so recorded values
                 // stay available even if the stub throws.
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ, value);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback, value);
             }
             
             // This method has no backing store. A value passed here does not change the Bold
@@ -206,8 +206,8 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The interface cast selects the method, because SetFontColorXLColor is the only
                 // field with a related name and it is not this method.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetFontColor;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetFontColor;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback, value);
             }
             
             // This method and the FontColor property are independent. Calling it does not update
@@ -234,8 +234,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues, global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetFontFamilyNumbering;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues, global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetFontFamilyNumbering;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback, value);
             }
             
             // The field name appends the parameter type, which keeps it apart from the interface
@@ -261,8 +261,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetFontName;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetFontName;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback, value);
             }
             
             // SetFontNameString handles only this method. The FontName property setter uses
@@ -288,8 +288,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetFontSize;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetFontSize;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback, value);
             }
             
             // Assigning this delegate does not affect the FontSize property delegates.
@@ -315,8 +315,8 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The interface cast is needed because SetItalic is also a public delegate field
                 // on this class.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetItalic;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetItalic;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback);
             }
             
             // The unqualified name means the field that a test assigns for the parameterless
@@ -341,8 +341,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetItalic;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetItalic;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback, value);
             }
             
             // Stubbing SetItalicBoolean leaves parameterless SetItalic and the Italic property
@@ -368,8 +368,8 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 // The cast picks the interface method over the public SetShadow field.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetShadow;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetShadow;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback);
             }
             
             // The public field the test sets for the parameterless overload.
@@ -393,8 +393,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetShadow;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetShadow;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback, value);
             }
             
             // Routes only through SetShadowBoolean.
@@ -419,8 +419,8 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 // The cast chooses the interface method rather than the SetStrikethrough field.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetStrikethrough;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetStrikethrough;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback);
             }
             
             // The field a test assigns for the parameterless overload.
@@ -444,8 +444,8 @@ namespace ClosedXML.Excel.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetStrikethrough;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetStrikethrough;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback, value);
             }
             
             // Only SetStrikethroughBoolean serves this overload.
@@ -470,8 +470,8 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 // The interface cast is needed because SetUnderline is also a field name.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetUnderline;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetUnderline;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback);
             }
             
             // The field for the parameterless overload. The enum overload uses
@@ -497,8 +497,8 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 // The delegate type with an enum parameter selects this overload.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues, global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetUnderline;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues, global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetUnderline;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback, value);
             }
             
             // Independent of the Underline property delegates.
@@ -524,8 +524,8 @@ namespace ClosedXML.Excel.Fakes
             {
                 // There is a single overload, but the cast is still the way the interface member
                 // is named from inside the class.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues, global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLRichString)this).SetVerticalAlignment;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues, global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLRichString)this).SetVerticalAlignment;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback, value);
             }
             
             // Independent of the VerticalAlignment property delegates.
@@ -664,8 +664,8 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The cast names the interface method, because the public AddNewLine field shares
                 // the name.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLWithRichString)this).AddNewLine;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLWithRichString), ⅆ);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLWithRichString)this).AddNewLine;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLWithRichString), callback);
             }
             
             // The field a test assigns for AddNewLine.
@@ -691,8 +691,8 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 // Bound to IXLWithRichString.AddText, so recorded calls name that interface.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRichString> ⅆ = ((global::ClosedXML.Excel.IXLWithRichString)this).AddText;
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLWithRichString), ⅆ, text);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRichString> callback = ((global::ClosedXML.Excel.IXLWithRichString)this).AddText;
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLWithRichString), callback, text);
             }
             
             // The stub for AddText is the AddTextString field. It does not append to Text; any
@@ -751,8 +751,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // The true flag binds the getter of FontColor for the observer.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", true, typeof(global::ClosedXML.Excel.XLColor));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", true, typeof(global::ClosedXML.Excel.XLColor));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback);
                 }
                 
                 // A delegate set by the test or by the attach step serves the read.
@@ -773,8 +773,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // The false flag binds the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", false, typeof(global::ClosedXML.Excel.XLColor));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontColor", false, typeof(global::ClosedXML.Excel.XLColor));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback, value);
                 }
                 
                 // The setter delegate consumes the write and the method returns.
@@ -831,8 +831,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the getter of FontFamilyNumbering.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", true, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", true, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback);
                 }
                 
                 // Served by the delegate when one is present.
@@ -853,8 +853,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the setter for observation.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", false, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontFamilyNumberingValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontFamilyNumbering", false, typeof(global::ClosedXML.Excel.XLFontFamilyNumberingValues));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback, value);
                 }
                 
                 // The setter delegate takes the write.
@@ -912,8 +912,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the getter of FontName.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", true, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", true, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback);
                 }
                 
                 // The assigned or attached getter serves the read.
@@ -934,8 +934,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontName", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback, value);
                 }
                 
                 // The setter delegate takes the write and the method returns.
@@ -992,8 +992,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the FontSize getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", true, typeof(double));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", true, typeof(double));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback);
                 }
                 
                 // The delegate serves the read when present.
@@ -1014,8 +1014,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", false, typeof(double));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "FontSize", false, typeof(double));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback, value);
                 }
                 
                 // The setter delegate consumes the write.
@@ -1072,8 +1072,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the Italic getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", true, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback);
                 }
                 
                 // Served by the delegate when set.
@@ -1094,8 +1094,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", false, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Italic", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback, value);
                 }
                 
                 // The setter delegate takes the write.
@@ -1152,8 +1152,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the Shadow getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", true, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback);
                 }
                 
                 // The delegate serves the read.
@@ -1174,8 +1174,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", false, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Shadow", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback, value);
                 }
                 
                 // The setter delegate takes the write.
@@ -1232,8 +1232,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", true, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback);
                 }
                 
                 // The delegate serves the read.
@@ -1254,8 +1254,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", false, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Strikethrough", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback, value);
                 }
                 
                 // The setter delegate takes the write.
@@ -1282,9 +1282,9 @@ namespace ClosedXML.Excel.Fakes
             if (observer != null)
             {
                 // The cast binds the IEquatable method for the observer.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString, bool> ⅆ = ((global::System.IEquatable<global::ClosedXML.Excel.IXLRichString>)this).Equals;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString, bool> callback = ((global::System.IEquatable<global::ClosedXML.Excel.IXLRichString>)this).Equals;
                 // The compared instance is reported, null included.
-                observer.Enter(typeof(global::System.IEquatable<global::ClosedXML.Excel.IXLRichString>), ⅆ, other);
+                observer.Enter(typeof(global::System.IEquatable<global::ClosedXML.Excel.IXLRichString>), callback, other);
             }
             
             // EqualsIXLRichString decides equality when set. There is no default comparison of
@@ -1351,8 +1351,8 @@ namespace ClosedXML.Excel.Fakes
                 {
                     // Bound to the getter, and reported against IXLRichString rather than
                     // IXLFontBase.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLRichString), "Text", true, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLRichString), "Text", true, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback);
                 }
                 
                 // The delegate serves the read.
@@ -1373,8 +1373,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLRichString), "Text", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), ⅆ, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLRichString), "Text", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLRichString), callback, value);
                 }
                 
                 // The setter delegate takes the write.
@@ -1431,8 +1431,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", true, typeof(global::ClosedXML.Excel.XLFontUnderlineValues));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", true, typeof(global::ClosedXML.Excel.XLFontUnderlineValues));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback);
                 }
                 
                 // The delegate serves the read.
@@ -1453,8 +1453,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", false, typeof(global::ClosedXML.Excel.XLFontUnderlineValues));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontUnderlineValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "Underline", false, typeof(global::ClosedXML.Excel.XLFontUnderlineValues));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback, value);
                 }
                 
                 // The setter delegate takes the write.
@@ -1511,8 +1511,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", true, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", true, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback);
                 }
                 
                 // The delegate serves the read.
@@ -1533,8 +1533,8 @@ namespace ClosedXML.Excel.Fakes
                 if (observer != null)
                 {
                     // Bound to the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> ⅆ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", false, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), ⅆ, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>), this, typeof(global::ClosedXML.Excel.IXLFontBase), "VerticalAlignment", false, typeof(global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLFontBase), callback, value);
                 }
                 
                 // The setter delegate takes the write.
