@@ -87,8 +87,8 @@ namespace ClosedXML.Excel.Fakes {
                 // The observer receives a delegate bound to this explicit interface method, not to
                 // the ClearXLClearOptions field, so it records which interface member was called
                 // whether or not a test delegate is set.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLCells> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLCells)this).Clear);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), d, clearOptions);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLCells)this).Clear);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), callback, clearOptions);
             }
             // The field is copied into a local before the null check, so the null test and the
             // invocation use the same delegate even if the field is reassigned in between.
@@ -108,8 +108,8 @@ namespace ClosedXML.Excel.Fakes {
             {
                 // Observer delegate bound to the interface method; DeleteComments takes no
                 // arguments, so Enter is called with only the interface type and the delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLCells)this).DeleteComments);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLCells)this).DeleteComments);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.DeleteComments;
             if (action != null)
@@ -127,8 +127,8 @@ namespace ClosedXML.Excel.Fakes {
             {
                 // Observer delegate bound to the interface method, not to the public Select field
                 // that shares its name.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLCells)this).Select);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLCells)this).Select);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Select;
             if (action != null)
@@ -144,10 +144,10 @@ namespace ClosedXML.Excel.Fakes {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLCells> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLCells)this).SetDataType);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLCells)this).SetDataType);
                 // The data type argument is passed to the observer so a test can check which value
                 // was requested.
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), d, dataType);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), callback, dataType);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLCells> func = this.SetDataTypeXLCellValues;
             if (func != null)
@@ -168,8 +168,8 @@ namespace ClosedXML.Excel.Fakes {
                     // A property setter cannot be turned into a delegate by method-group
                     // conversion, so StubRuntime.BindProperty builds one for the DataType setter;
                     // false picks the setter, true would pick the getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues>), this, typeof(global::ClosedXML.Excel.IXLCells), "DataType", false, typeof(global::ClosedXML.Excel.XLCellValues));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues>), this, typeof(global::ClosedXML.Excel.IXLCells), "DataType", false, typeof(global::ClosedXML.Excel.XLCellValues));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues> action = this.DataTypeSetXLCellValues;
                 if (action != null)
@@ -190,8 +190,8 @@ namespace ClosedXML.Excel.Fakes {
                 {
                     // Delegate for the FormulaA1 setter built by BindProperty, with false
                     // selecting the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLCells), "FormulaA1", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLCells), "FormulaA1", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action = this.FormulaA1SetString;
                 if (action != null)
@@ -212,8 +212,8 @@ namespace ClosedXML.Excel.Fakes {
                 {
                     // Delegate for the FormulaR1C1 setter built by BindProperty, with false
                     // selecting the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLCells), "FormulaR1C1", false, typeof(string));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLCells), "FormulaR1C1", false, typeof(string));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action = this.FormulaR1C1SetString;
                 if (action != null)
@@ -232,8 +232,8 @@ namespace ClosedXML.Excel.Fakes {
             {
                 // The observer is told about IEnumerable<IXLCell>, not IXLCells, because this is
                 // the generic enumerable's GetEnumerator.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLCell>> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLCell>>(((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLCell>)this).GetEnumerator);
-                observer.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLCell>), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLCell>> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLCell>>(((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLCell>)this).GetEnumerator);
+                observer.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLCell>), callback);
             }
             // The generic and non-generic enumerators come from separate fields, GetEnumerator and
             // GetEnumerator01. Setting one does not feed the other, so a test that enumerates
@@ -252,8 +252,8 @@ namespace ClosedXML.Excel.Fakes {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)this).GetEnumerator);
-                observer.Enter(typeof(global::System.Collections.IEnumerable), d);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)this).GetEnumerator);
+                observer.Enter(typeof(global::System.Collections.IEnumerable), callback);
             }
             // Backs only the non-generic IEnumerable.GetEnumerator; this method never falls back
             // to the generic GetEnumerator field.
@@ -278,8 +278,8 @@ namespace ClosedXML.Excel.Fakes {
                 if (observer != null)
                 {
                     // BindProperty with true builds the Style getter delegate for the observer.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLCells), "Style", true, typeof(global::ClosedXML.Excel.IXLStyle));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLCells), "Style", true, typeof(global::ClosedXML.Excel.IXLStyle));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> func = this.StyleGet;
                 if (func != null)
@@ -297,8 +297,8 @@ namespace ClosedXML.Excel.Fakes {
                 if (observer != null)
                 {
                     // BindProperty with false builds the Style setter delegate for the observer.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLCells), "Style", false, typeof(global::ClosedXML.Excel.IXLStyle));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLCells), "Style", false, typeof(global::ClosedXML.Excel.IXLStyle));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> action = this.StyleSetIXLStyle;
                 if (action != null)
@@ -319,8 +319,8 @@ namespace ClosedXML.Excel.Fakes {
                 {
                     // Value has only a setter here. The object is passed to the observer
                     // unchanged, so it may be null or of any type.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::ClosedXML.Excel.IXLCells), "Value", false, typeof(object));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::ClosedXML.Excel.IXLCells), "Value", false, typeof(object));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLCells), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> action = this.ValueSetObject;
                 if (action != null)
