@@ -126,22 +126,22 @@ namespace ClosedXML.Excel.Fakes
             // instance between calls is used by the next attach attempt, as long as no delegate
             // has been set yet.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool backingField;
+            bool value;
             // The backing store is attached only when neither the getter nor the setter delegate
             // is set and the instance behavior supplies a starting value. Any delegate a test
             // assigned first wins, and this method then leaves both delegates as they are.
             if ((((this.BoldSetBoolean == null) && (this.BoldGet == null))
-                        && behavior.TryGetValue(this, out backingField)))
+                        && behavior.TryGetValue(this, out value)))
             {
                 // The holder starts with the value the behavior produced. Later writes through
                 // BoldSetBoolean change what BoldGet returns, so reads and writes stay paired on
                 // one stored bool.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> stubValue = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingField);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
                 // After these two assignments both delegates are non-null, so later calls to this
                 // method skip the block. The stored value is never reset by reading or writing the
                 // property again.
-                this.BoldGet = stubValue.GetGetter();
-                this.BoldSetBoolean = stubValue.GetSetter();
+                this.BoldGet = holder.GetGetter();
+                this.BoldSetBoolean = holder.GetSetter();
             }
         }
         
@@ -149,17 +149,17 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToFontColor()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.XLColor backingField;
+            global::ClosedXML.Excel.XLColor value;
             // Same rule as for Bold: both FontColor delegates must be null and the behavior must
             // yield an XLColor, or nothing is attached.
             if ((((this.FontColorSetXLColor == null) && (this.FontColorGet == null))
-                        && behavior.TryGetValue(this, out backingField)))
+                        && behavior.TryGetValue(this, out value)))
             {
                 // The holder keeps whatever reference the behavior returned, which may be null.
                 // The getter returns that same reference until the setter replaces it.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLColor> stubValue = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLColor>(backingField);
-                this.FontColorGet = stubValue.GetGetter();
-                this.FontColorSetXLColor = stubValue.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLColor> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLColor>(value);
+                this.FontColorGet = holder.GetGetter();
+                this.FontColorSetXLColor = holder.GetSetter();
             }
         }
         
@@ -167,17 +167,17 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToFontFamilyNumbering()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.XLFontFamilyNumberingValues backingField;
+            global::ClosedXML.Excel.XLFontFamilyNumberingValues value;
             // Attaches only when both FontFamilyNumbering delegates are unset and the behavior
             // supplies an enum value. A delegate set by the test always takes precedence.
             if ((((this.FontFamilyNumberingSetXLFontFamilyNumberingValues == null) && (this.FontFamilyNumberingGet == null))
-                        && behavior.TryGetValue(this, out backingField)))
+                        && behavior.TryGetValue(this, out value)))
             {
                 // The enum value from the behavior becomes the initial stored value. Nothing here
                 // checks that it is a defined member of the enum.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontFamilyNumberingValues> stubValue = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontFamilyNumberingValues>(backingField);
-                this.FontFamilyNumberingGet = stubValue.GetGetter();
-                this.FontFamilyNumberingSetXLFontFamilyNumberingValues = stubValue.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontFamilyNumberingValues> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontFamilyNumberingValues>(value);
+                this.FontFamilyNumberingGet = holder.GetGetter();
+                this.FontFamilyNumberingSetXLFontFamilyNumberingValues = holder.GetSetter();
             }
         }
         
@@ -185,17 +185,17 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToFontName()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string backingField;
+            string value;
             // Attaches only if both FontName delegates are null and the behavior supplies a
             // string. The string may be null, and it is stored as given.
             if ((((this.FontNameSetString == null) && (this.FontNameGet == null))
-                        && behavior.TryGetValue(this, out backingField)))
+                        && behavior.TryGetValue(this, out value)))
             {
                 // The getter returns whatever string was last stored, with no trimming or
                 // validation. Null and empty strings are kept unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> stubValue = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingField);
-                this.FontNameGet = stubValue.GetGetter();
-                this.FontNameSetString = stubValue.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(value);
+                this.FontNameGet = holder.GetGetter();
+                this.FontNameSetString = holder.GetSetter();
             }
         }
         
@@ -203,16 +203,16 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToFontSize()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            double backingField;
+            double value;
             // Attaches only if both FontSize delegates are null and the behavior supplies a
             // double. Values such as zero, negative numbers or NaN are stored without any range
             // check.
             if ((((this.FontSizeSetDouble == null) && (this.FontSizeGet == null))
-                        && behavior.TryGetValue(this, out backingField)))
+                        && behavior.TryGetValue(this, out value)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double> stubValue = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingField);
-                this.FontSizeGet = stubValue.GetGetter();
-                this.FontSizeSetDouble = stubValue.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(value);
+                this.FontSizeGet = holder.GetGetter();
+                this.FontSizeSetDouble = holder.GetSetter();
             }
         }
         
@@ -220,15 +220,15 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToItalic()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool backingField;
+            bool value;
             // Same both-null precondition as the other properties. Italic gets its own holder, so
             // it never shares state with Bold or Shadow even though all three are bool.
             if ((((this.ItalicSetBoolean == null) && (this.ItalicGet == null))
-                        && behavior.TryGetValue(this, out backingField)))
+                        && behavior.TryGetValue(this, out value)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> stubValue = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingField);
-                this.ItalicGet = stubValue.GetGetter();
-                this.ItalicSetBoolean = stubValue.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
+                this.ItalicGet = holder.GetGetter();
+                this.ItalicSetBoolean = holder.GetSetter();
             }
         }
         
@@ -236,15 +236,15 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToShadow()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool backingField;
+            bool value;
             // Shadow keeps a separate stored bool. The SetShadow methods below do not read or
             // write it.
             if ((((this.ShadowSetBoolean == null) && (this.ShadowGet == null))
-                        && behavior.TryGetValue(this, out backingField)))
+                        && behavior.TryGetValue(this, out value)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> stubValue = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingField);
-                this.ShadowGet = stubValue.GetGetter();
-                this.ShadowSetBoolean = stubValue.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
+                this.ShadowGet = holder.GetGetter();
+                this.ShadowSetBoolean = holder.GetSetter();
             }
         }
         
@@ -252,15 +252,15 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToStrikethrough()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool backingField;
+            bool value;
             // Strikethrough keeps its own stored bool, attached only when both of its delegates
             // are unset.
             if ((((this.StrikethroughSetBoolean == null) && (this.StrikethroughGet == null))
-                        && behavior.TryGetValue(this, out backingField)))
+                        && behavior.TryGetValue(this, out value)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> stubValue = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingField);
-                this.StrikethroughGet = stubValue.GetGetter();
-                this.StrikethroughSetBoolean = stubValue.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
+                this.StrikethroughGet = holder.GetGetter();
+                this.StrikethroughSetBoolean = holder.GetSetter();
             }
         }
         
@@ -268,15 +268,15 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToUnderline()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.XLFontUnderlineValues backingField;
+            global::ClosedXML.Excel.XLFontUnderlineValues value;
             // Underline is attached only when both Underline delegates are null. SetUnderline()
             // and SetUnderline(value) never touch this store.
             if ((((this.UnderlineSetXLFontUnderlineValues == null) && (this.UnderlineGet == null))
-                        && behavior.TryGetValue(this, out backingField)))
+                        && behavior.TryGetValue(this, out value)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontUnderlineValues> stubValue = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontUnderlineValues>(backingField);
-                this.UnderlineGet = stubValue.GetGetter();
-                this.UnderlineSetXLFontUnderlineValues = stubValue.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontUnderlineValues> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontUnderlineValues>(value);
+                this.UnderlineGet = holder.GetGetter();
+                this.UnderlineSetXLFontUnderlineValues = holder.GetSetter();
             }
         }
         
@@ -284,15 +284,15 @@ namespace ClosedXML.Excel.Fakes
         public void AttachBackingFieldToVerticalAlignment()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues backingField;
+            global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues value;
             // VerticalAlignment follows the same rule. Its store is independent of
             // SetVerticalAlignment, which dispatches only through its own delegate.
             if ((((this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues == null) && (this.VerticalAlignmentGet == null))
-                        && behavior.TryGetValue(this, out backingField)))
+                        && behavior.TryGetValue(this, out value)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> stubValue = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>(backingField);
-                this.VerticalAlignmentGet = stubValue.GetGetter();
-                this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues = stubValue.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::ClosedXML.Excel.XLFontVerticalTextAlignmentValues>(value);
+                this.VerticalAlignmentGet = holder.GetGetter();
+                this.VerticalAlignmentSetXLFontVerticalTextAlignmentValues = holder.GetSetter();
             }
         }
         
