@@ -302,7 +302,7 @@ namespace ClosedXML.Excel.Fakes
             get
             {
                 // Attaching first means a getter with no test delegate can still be served from a
-                // stored value. It must run before BoldGet is read on line 278, or the first read
+                // stored value. It must run before BoldGet is read below, or the first read
                 // would skip the store and go to the behavior.
                 this.AttachBackingFieldToBold();
                 // The observer is checked on every call, so an observer set partway through a test
