@@ -24,10 +24,10 @@ namespace ClosedXML.Excel.Fakes
 				{
 					// The bound delegate names the getter ("Alignment", true marks the get side)
 					// so the observer can record which member ran.
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingAlignment> instance = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingAlignment>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingAlignment>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Alignment", true, typeof(global::ClosedXML.Excel.IXLDrawingAlignment));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingAlignment> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingAlignment>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingAlignment>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Alignment", true, typeof(global::ClosedXML.Excel.IXLDrawingAlignment));
 					// The observer is told of the call before any test delegate runs, so a call is
 					// recorded even if AlignmentGet throws.
-					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), instance);
+					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				// Copying the field to a local means a test that clears or swaps AlignmentGet on
 				// another thread cannot make the null check and the call disagree.
@@ -54,8 +54,8 @@ namespace ClosedXML.Excel.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines> instance = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "ColorsAndLines", true, typeof(global::ClosedXML.Excel.IXLDrawingColorsAndLines));
-					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), instance);
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "ColorsAndLines", true, typeof(global::ClosedXML.Excel.IXLDrawingColorsAndLines));
+					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				// Local copy keeps the null check and the call on one delegate.
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines> func = ColorsAndLinesGet;
@@ -79,8 +79,8 @@ namespace ClosedXML.Excel.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins> instance = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Margins", true, typeof(global::ClosedXML.Excel.IXLDrawingMargins));
-					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), instance);
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Margins", true, typeof(global::ClosedXML.Excel.IXLDrawingMargins));
+					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins> func = MarginsGet;
 				if (func != null)
@@ -102,8 +102,8 @@ namespace ClosedXML.Excel.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties> instance = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Properties", true, typeof(global::ClosedXML.Excel.IXLDrawingProperties));
-					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), instance);
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Properties", true, typeof(global::ClosedXML.Excel.IXLDrawingProperties));
+					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties> func = PropertiesGet;
 				if (func != null)
@@ -125,8 +125,8 @@ namespace ClosedXML.Excel.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection> instance = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Protection", true, typeof(global::ClosedXML.Excel.IXLDrawingProtection));
-					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), instance);
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Protection", true, typeof(global::ClosedXML.Excel.IXLDrawingProtection));
+					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection> func = ProtectionGet;
 				if (func != null)
@@ -148,8 +148,8 @@ namespace ClosedXML.Excel.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize> instance = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Size", true, typeof(global::ClosedXML.Excel.IXLDrawingSize));
-					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), instance);
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Size", true, typeof(global::ClosedXML.Excel.IXLDrawingSize));
+					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize> func = SizeGet;
 				if (func != null)
@@ -171,8 +171,8 @@ namespace ClosedXML.Excel.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb> instance = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Web", true, typeof(global::ClosedXML.Excel.IXLDrawingWeb));
-					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), instance);
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Web", true, typeof(global::ClosedXML.Excel.IXLDrawingWeb));
+					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb> func = WebGet;
 				if (func != null)
