@@ -17,8 +17,8 @@ namespace ClosedXML.Excel.Fakes
 				if (instanceObserver != null)
 				{
 					// The true flag marks this binding as the getter side of AlternateText.
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> instance = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLDrawingWeb), "AlternateText", true, typeof(string));
-					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingWeb), instance);
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLDrawingWeb), "AlternateText", true, typeof(string));
+					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingWeb), callback);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = AlternateTextGet;
 				if (func != null)
@@ -41,8 +41,8 @@ namespace ClosedXML.Excel.Fakes
 				{
 					// The false flag marks the setter side; the new value is handed to the
 					// observer with the call.
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> instance = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLDrawingWeb), "AlternateText", false, typeof(string));
-					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingWeb), instance, (object)value);
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLDrawingWeb), "AlternateText", false, typeof(string));
+					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingWeb), callback, (object)value);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action = AlternateTextSetString;
 				if (action != null)
@@ -68,13 +68,13 @@ namespace ClosedXML.Excel.Fakes
 			{
 				// The observer receives a delegate to this same interface method, together with
 				// the argument.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLDrawingStyle> func = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingWeb)this).SetAlternateText);
-				instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingWeb), func, (object)value);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLDrawingStyle> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingWeb)this).SetAlternateText);
+				instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingWeb), callback, (object)value);
 			}
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLDrawingStyle> func2 = SetAlternateTextString;
-			if (func2 != null)
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLDrawingStyle> func = SetAlternateTextString;
+			if (func != null)
 			{
-				return func2(value);
+				return func(value);
 			}
 			// With no SetAlternateTextString, the returned style comes from the instance
 			// behaviour.
