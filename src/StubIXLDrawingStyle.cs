@@ -24,7 +24,7 @@ namespace ClosedXML.Excel.Fakes
 				{
 					// The bound delegate names the getter ("Alignment", true marks the get side)
 					// so the observer can record which member ran.
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingAlignment> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingAlignment>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingAlignment>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Alignment", true, typeof(global::ClosedXML.Excel.IXLDrawingAlignment));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingAlignment> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingAlignment>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingAlignment>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Alignment", true, typeof(global::ClosedXML.Excel.IXLDrawingAlignment));
 					// The observer is told of the call before any test delegate runs, so a call is
 					// recorded even if AlignmentGet throws.
 					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
@@ -54,7 +54,7 @@ namespace ClosedXML.Excel.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "ColorsAndLines", true, typeof(global::ClosedXML.Excel.IXLDrawingColorsAndLines));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingColorsAndLines>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "ColorsAndLines", true, typeof(global::ClosedXML.Excel.IXLDrawingColorsAndLines));
 					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				// Local copy keeps the null check and the call on one delegate.
@@ -79,7 +79,7 @@ namespace ClosedXML.Excel.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Margins", true, typeof(global::ClosedXML.Excel.IXLDrawingMargins));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Margins", true, typeof(global::ClosedXML.Excel.IXLDrawingMargins));
 					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingMargins> func = MarginsGet;
@@ -102,7 +102,7 @@ namespace ClosedXML.Excel.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Properties", true, typeof(global::ClosedXML.Excel.IXLDrawingProperties));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Properties", true, typeof(global::ClosedXML.Excel.IXLDrawingProperties));
 					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProperties> func = PropertiesGet;
@@ -125,7 +125,7 @@ namespace ClosedXML.Excel.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Protection", true, typeof(global::ClosedXML.Excel.IXLDrawingProtection));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Protection", true, typeof(global::ClosedXML.Excel.IXLDrawingProtection));
 					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingProtection> func = ProtectionGet;
@@ -148,7 +148,7 @@ namespace ClosedXML.Excel.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Size", true, typeof(global::ClosedXML.Excel.IXLDrawingSize));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Size", true, typeof(global::ClosedXML.Excel.IXLDrawingSize));
 					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingSize> func = SizeGet;
@@ -171,7 +171,7 @@ namespace ClosedXML.Excel.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Web", true, typeof(global::ClosedXML.Excel.IXLDrawingWeb));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb>), this, typeof(global::ClosedXML.Excel.IXLDrawingStyle), "Web", true, typeof(global::ClosedXML.Excel.IXLDrawingWeb));
 					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingStyle), callback);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingWeb> func = WebGet;
