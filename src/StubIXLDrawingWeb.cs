@@ -17,7 +17,7 @@ namespace ClosedXML.Excel.Fakes
 				if (instanceObserver != null)
 				{
 					// The true flag marks this binding as the getter side of AlternateText.
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLDrawingWeb), "AlternateText", true, typeof(string));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::ClosedXML.Excel.IXLDrawingWeb), "AlternateText", true, typeof(string));
 					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingWeb), callback);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = AlternateTextGet;
@@ -41,7 +41,7 @@ namespace ClosedXML.Excel.Fakes
 				{
 					// The false flag marks the setter side; the new value is handed to the
 					// observer with the call.
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLDrawingWeb), "AlternateText", false, typeof(string));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLDrawingWeb), "AlternateText", false, typeof(string));
 					instanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLDrawingWeb), callback, (object)value);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action = AlternateTextSetString;
