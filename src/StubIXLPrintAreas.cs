@@ -55,22 +55,22 @@ namespace ClosedXML.Excel.Fakes
         {
             // The observer is read once into a local so the null check and the Enter call see the
             // same instance even if the property is reassigned meanwhile.
-            var call = ((IStubObservable)this).InstanceObserver;
-            if ((object)call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 // The delegate points back at this explicit interface method, so the observer
                 // records which Add overload ran, not a delegate to the test's behavior.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ___callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(((global::ClosedXML.Excel.IXLPrintAreas)this).Add);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(((global::ClosedXML.Excel.IXLPrintAreas)this).Add);
                 // Observation happens before any behavior runs, so a call is recorded even when
                 // the behavior throws or the default behavior fails.
-                call.Enter(typeof(global::ClosedXML.Excel.IXLPrintAreas), ___callDelegate, rangeAddress);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPrintAreas), callback, rangeAddress);
             }
             // Each overload reads its own field; setting AddString has no effect on calls to the
             // two-string or address overloads.
-            var behavior = this.AddString;
-            if ((object)behavior != null)
+            var action = this.AddString;
+            if ((object)action != null)
             {
-                behavior(rangeAddress);
+                action(rangeAddress);
                 // Returning here keeps the default instance behavior from also running once a test
                 // has supplied its own.
                 return;
@@ -83,18 +83,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         void global::ClosedXML.Excel.IXLPrintAreas.Add(global::ClosedXML.Excel.IXLAddress firstCellAddress, global::ClosedXML.Excel.IXLAddress lastCellAddress)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if ((object)call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLAddress, global::ClosedXML.Excel.IXLAddress> ___callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLAddress, global::ClosedXML.Excel.IXLAddress>(((global::ClosedXML.Excel.IXLPrintAreas)this).Add);
-                call.Enter(typeof(global::ClosedXML.Excel.IXLPrintAreas), ___callDelegate, firstCellAddress, lastCellAddress);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLAddress, global::ClosedXML.Excel.IXLAddress> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLAddress, global::ClosedXML.Excel.IXLAddress>(((global::ClosedXML.Excel.IXLPrintAreas)this).Add);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPrintAreas), callback, firstCellAddress, lastCellAddress);
             }
             // A null field means the test did not replace this overload, so control falls through
             // to the instance behavior.
-            var behavior = this.AddIXLAddressIXLAddress;
-            if ((object)behavior != null)
+            var action = this.AddIXLAddressIXLAddress;
+            if ((object)action != null)
             {
-                behavior(firstCellAddress, lastCellAddress);
+                action(firstCellAddress, lastCellAddress);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLPrintAreas>(this, "ClosedXML.Excel.IXLPrintAreas.Add");
@@ -105,18 +105,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         void global::ClosedXML.Excel.IXLPrintAreas.Add(string firstCellAddress, string lastCellAddress)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if ((object)call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> ___callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string>(((global::ClosedXML.Excel.IXLPrintAreas)this).Add);
-                call.Enter(typeof(global::ClosedXML.Excel.IXLPrintAreas), ___callDelegate, firstCellAddress, lastCellAddress);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string>(((global::ClosedXML.Excel.IXLPrintAreas)this).Add);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPrintAreas), callback, firstCellAddress, lastCellAddress);
             }
             // Both string arguments go to the behavior unchanged; nothing here validates or parses
             // the addresses.
-            var behavior = this.AddStringString;
-            if ((object)behavior != null)
+            var action = this.AddStringString;
+            if ((object)action != null)
             {
-                behavior(firstCellAddress, lastCellAddress);
+                action(firstCellAddress, lastCellAddress);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLPrintAreas>(this, "ClosedXML.Excel.IXLPrintAreas.Add");
@@ -127,18 +127,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         void global::ClosedXML.Excel.IXLPrintAreas.Add(int firstCellRow, int firstCellColumn, int lastCellRow, int lastCellColumn)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if ((object)call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int> ___callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int>(((global::ClosedXML.Excel.IXLPrintAreas)this).Add);
-                call.Enter(typeof(global::ClosedXML.Excel.IXLPrintAreas), ___callDelegate, firstCellRow, firstCellColumn, lastCellRow, lastCellColumn);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int>(((global::ClosedXML.Excel.IXLPrintAreas)this).Add);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPrintAreas), callback, firstCellRow, firstCellColumn, lastCellRow, lastCellColumn);
             }
             // The four integers go to the behavior in the interface's order: first row, first
             // column, last row, last column.
-            var behavior = this.AddInt32Int32Int32Int32;
-            if ((object)behavior != null)
+            var action = this.AddInt32Int32Int32Int32;
+            if ((object)action != null)
             {
-                behavior(firstCellRow, firstCellColumn, lastCellRow, lastCellColumn);
+                action(firstCellRow, firstCellColumn, lastCellRow, lastCellColumn);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLPrintAreas>(this, "ClosedXML.Excel.IXLPrintAreas.Add");
@@ -149,18 +149,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         void global::ClosedXML.Excel.IXLPrintAreas.Clear()
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if ((object)call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLPrintAreas)this).Clear);
-                call.Enter(typeof(global::ClosedXML.Excel.IXLPrintAreas), ___callDelegate);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLPrintAreas)this).Clear);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLPrintAreas), callback);
             }
             // The field named Clear holds the behavior; inside this class the bare name means the
             // field, while the interface method is reached only through the cast.
-            var behavior = this.Clear;
-            if ((object)behavior != null)
+            var action = this.Clear;
+            if ((object)action != null)
             {
-                behavior();
+                action();
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubIXLPrintAreas>(this, "ClosedXML.Excel.IXLPrintAreas.Clear");
@@ -181,21 +181,21 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IEnumerator<global::ClosedXML.Excel.IXLRange> global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLRange>.GetEnumerator()
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if ((object)call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 // The generic and non-generic enumerators are separate entry points, so a test
                 // that sets only GetEnumerator leaves foreach over the non-generic IEnumerable on
                 // the default behavior.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator<global::ClosedXML.Excel.IXLRange>> ___callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator<global::ClosedXML.Excel.IXLRange>>(((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLRange>)this).GetEnumerator);
-                call.Enter(typeof(IEnumerable<global::ClosedXML.Excel.IXLRange>), ___callDelegate);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator<global::ClosedXML.Excel.IXLRange>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator<global::ClosedXML.Excel.IXLRange>>(((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLRange>)this).GetEnumerator);
+                observer.Enter(typeof(IEnumerable<global::ClosedXML.Excel.IXLRange>), callback);
             }
-            var behavior = this.GetEnumerator;
-            if ((object)behavior != null)
+            var func = this.GetEnumerator;
+            if ((object)func != null)
             {
                 // The returned enumerator is passed through as is; if the behavior returns null,
                 // the foreach that called it fails.
-                return behavior();
+                return func();
             }
             // Without a GetEnumerator delegate, the value comes from the instance behavior, which
             // may return a default or throw depending on how it is configured.
@@ -207,18 +207,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if ((object)call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator> ___callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator>(((global::System.Collections.IEnumerable)this).GetEnumerator);
-                call.Enter(typeof(IEnumerable), ___callDelegate);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator>(((global::System.Collections.IEnumerable)this).GetEnumerator);
+                observer.Enter(typeof(IEnumerable), callback);
             }
             // GetEnumerator01 serves only the non-generic IEnumerable.GetEnumerator and is never
             // called by the generic overload.
-            var behavior = this.GetEnumerator01;
-            if ((object)behavior != null)
+            var func = this.GetEnumerator01;
+            if ((object)func != null)
             {
-                return behavior();
+                return func();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLPrintAreas, IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
