@@ -23,16 +23,16 @@ namespace ClosedXML.Excel.Fakes
         /// </remarks>
         public void AttachBackingFieldToHidden()
         {
-            var instance = ((IStub)this).InstanceBehavior;
-            bool ___valueToGet_V;
+            var behavior = ((IStub)this).InstanceBehavior;
+            bool value;
             // The backing field is attached only when both accessors are unset and the instance
             // behavior yields a value; a test that sets either HiddenGet or HiddenSetBoolean keeps
             // full control, and the other accessor then falls through to the instance behavior.
-            if ((object)HiddenSetBoolean == null && (object)HiddenGet == null && instance.TryGetValue(this, out ___valueToGet_V)) {
+            if ((object)HiddenSetBoolean == null && (object)HiddenGet == null && behavior.TryGetValue(this, out value)) {
                 // Getter and setter share one value holder, so a value written through Hidden is
                 // what the next read of Hidden returns, starting from the value the instance
                 // behavior supplied.
-                var valueHolder = new StubValueHolder<bool>(___valueToGet_V);
+                var valueHolder = new StubValueHolder<bool>(value);
                 HiddenGet = valueHolder.GetGetter();
                 HiddenSetBoolean = valueHolder.GetSetter();
             }
@@ -47,14 +47,14 @@ namespace ClosedXML.Excel.Fakes
         /// </remarks>
         public void AttachBackingFieldToLocked()
         {
-            var instance = ((IStub)this).InstanceBehavior;
-            bool ___valueToGet_V;
+            var behavior = ((IStub)this).InstanceBehavior;
+            bool value;
             // Attaching is done once in effect: after LockedGet and LockedSetBoolean are assigned
             // here, this condition is false on every later call.
-            if ((object)LockedSetBoolean == null && (object)LockedGet == null && instance.TryGetValue(this, out ___valueToGet_V)) {
+            if ((object)LockedSetBoolean == null && (object)LockedGet == null && behavior.TryGetValue(this, out value)) {
                 // The holder starts with the instance behavior's value, so the first read of
                 // Locked before any write returns that value.
-                var valueHolder = new StubValueHolder<bool>(___valueToGet_V);
+                var valueHolder = new StubValueHolder<bool>(value);
                 LockedGet = valueHolder.GetGetter();
                 LockedSetBoolean = valueHolder.GetSetter();
             }
@@ -117,18 +117,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLProtection.SetHidden()
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if ((object)call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> ___callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLProtection)this).SetHidden);
-                call.Enter(typeof(global::ClosedXML.Excel.IXLProtection), ___callDelegate);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLProtection)this).SetHidden);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLProtection), callback);
             }
             // SetHidden with no arguments and SetHidden(bool) are served by separate fields,
             // SetHidden and SetHiddenBoolean; setting one does not affect the other.
-            var behavior = this.SetHidden;
-            if ((object)behavior != null)
+            var func = this.SetHidden;
+            if ((object)func != null)
             {
-                return behavior();
+                return func();
             }
             // With no delegate, the returned IXLStyle comes from the instance behavior; nothing
             // here returns this stub or a style linked to it.
@@ -140,18 +140,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLProtection.SetHidden(bool value)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if ((object)call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> ___callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLProtection)this).SetHidden);
-                call.Enter(typeof(global::ClosedXML.Excel.IXLProtection), ___callDelegate, value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLProtection)this).SetHidden);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLProtection), callback, value);
             }
-            var behavior = this.SetHiddenBoolean;
-            if ((object)behavior != null)
+            var func = this.SetHiddenBoolean;
+            if ((object)func != null)
             {
                 // The bool argument is passed only to the behavior; it is not written to Hidden,
                 // so Hidden does not change unless the behavior does it.
-                return behavior(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLProtection, global::ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLProtection.SetHidden");
         }
@@ -172,19 +172,19 @@ namespace ClosedXML.Excel.Fakes
                 // HiddenGet may already be filled from the instance behavior and is then used
                 // below.
                 this.AttachBackingFieldToHidden();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     // Property accessors have no method group to take, so the delegate handed to
                     // the observer is bound at run time by property name and a flag that selects
                     // the getter.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ___callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLProtection), "Hidden", true, typeof(bool));
-                    call.Enter(typeof(global::ClosedXML.Excel.IXLProtection), ___callDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLProtection), "Hidden", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLProtection), callback);
                 }
-                var behavior = this.HiddenGet;
-                if ((object)behavior != null)
+                var func = this.HiddenGet;
+                if ((object)func != null)
                 {
-                    return behavior();
+                    return func();
                 }
                 // Reached only when no getter is set and no backing field was attached.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLProtection, bool>(this, "ClosedXML.Excel.IXLProtection.get_Hidden");
@@ -194,18 +194,18 @@ namespace ClosedXML.Excel.Fakes
                 // The setter also attaches the backing field first, so a write before any read
                 // still goes into the value holder.
                 this.AttachBackingFieldToHidden();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     // The false flag selects the setter of Hidden when binding the delegate for
                     // the observer.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ___callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLProtection), "Hidden", false, typeof(bool));
-                    call.Enter(typeof(global::ClosedXML.Excel.IXLProtection), ___callDelegate, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLProtection), "Hidden", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLProtection), callback, value);
                 }
-                var behavior = this.HiddenSetBoolean;
-                if ((object)behavior != null)
+                var action = this.HiddenSetBoolean;
+                if ((object)action != null)
                 {
-                    behavior(value);
+                    action(value);
                     // A setter from the backing field stores the value and returns here, so the
                     // instance behavior is not consulted for the write.
                     return;
@@ -219,16 +219,16 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLProtection.SetLocked()
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if ((object)call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> ___callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLProtection)this).SetLocked);
-                call.Enter(typeof(global::ClosedXML.Excel.IXLProtection), ___callDelegate);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLProtection)this).SetLocked);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLProtection), callback);
             }
-            var behavior = this.SetLocked;
-            if ((object)behavior != null)
+            var func = this.SetLocked;
+            if ((object)func != null)
             {
-                return behavior();
+                return func();
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLProtection, global::ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLProtection.SetLocked");
         }
@@ -238,18 +238,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLProtection.SetLocked(bool value)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if ((object)call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> ___callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLProtection)this).SetLocked);
-                call.Enter(typeof(global::ClosedXML.Excel.IXLProtection), ___callDelegate, value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLProtection)this).SetLocked);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLProtection), callback, value);
             }
-            var behavior = this.SetLockedBoolean;
-            if ((object)behavior != null)
+            var func = this.SetLockedBoolean;
+            if ((object)func != null)
             {
                 // The value is handed to the behavior only; Locked is left unchanged unless that
                 // behavior sets it.
-                return behavior(value);
+                return func(value);
             }
             return ((IStub)this).InstanceBehavior.Result<StubIXLProtection, global::ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLProtection.SetLocked");
         }
@@ -269,16 +269,16 @@ namespace ClosedXML.Excel.Fakes
                 // As with Hidden, attaching first means a read with no LockedGet can still return
                 // a stored value.
                 this.AttachBackingFieldToLocked();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ___callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLProtection), "Locked", true, typeof(bool));
-                    call.Enter(typeof(global::ClosedXML.Excel.IXLProtection), ___callDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLProtection), "Locked", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLProtection), callback);
                 }
-                var behavior = this.LockedGet;
-                if ((object)behavior != null)
+                var func = this.LockedGet;
+                if ((object)func != null)
                 {
-                    return behavior();
+                    return func();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubIXLProtection, bool>(this, "ClosedXML.Excel.IXLProtection.get_Locked");
             }
@@ -287,16 +287,16 @@ namespace ClosedXML.Excel.Fakes
                 // A first access through the setter attaches the holder and then writes into it,
                 // overwriting the value taken from the instance behavior.
                 this.AttachBackingFieldToLocked();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ___callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLProtection), "Locked", false, typeof(bool));
-                    call.Enter(typeof(global::ClosedXML.Excel.IXLProtection), ___callDelegate, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLProtection), "Locked", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLProtection), callback, value);
                 }
-                var behavior = this.LockedSetBoolean;
-                if ((object)behavior != null)
+                var action = this.LockedSetBoolean;
+                if ((object)action != null)
                 {
-                    behavior(value);
+                    action(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIXLProtection>(this, "ClosedXML.Excel.IXLProtection.set_Locked");
@@ -308,18 +308,18 @@ namespace ClosedXML.Excel.Fakes
         /// </summary>
         bool global::System.IEquatable<global::ClosedXML.Excel.IXLProtection>.Equals(global::ClosedXML.Excel.IXLProtection other)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if ((object)call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLProtection, bool> ___callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLProtection, bool>(((global::System.IEquatable<global::ClosedXML.Excel.IXLProtection>)this).Equals);
-                call.Enter(typeof(IEquatable<global::ClosedXML.Excel.IXLProtection>), ___callDelegate, other);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLProtection, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLProtection, bool>(((global::System.IEquatable<global::ClosedXML.Excel.IXLProtection>)this).Equals);
+                observer.Enter(typeof(IEquatable<global::ClosedXML.Excel.IXLProtection>), callback, other);
             }
-            var behavior = this.EqualsIXLProtection;
-            if ((object)behavior != null)
+            var func = this.EqualsIXLProtection;
+            if ((object)func != null)
             {
                 // Equality is entirely up to the behavior; the stub does no reference or value
                 // comparison of its own, and a null other is passed through.
-                return behavior(other);
+                return func(other);
             }
             // With no behavior, the result comes from the instance behavior instead of reference
             // equality, so two uses of the same stub need not compare equal.
