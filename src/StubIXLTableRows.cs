@@ -63,10 +63,10 @@ namespace ClosedXML.Excel.Fakes
             }
             // A null field means the test gave no behaviour for Add, and the call drops to the
             // instance behaviour below.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLTableRow> defaultBehaviorDelegate = this.AddIXLTableRow;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLTableRow> action = this.AddIXLTableRow;
+            if ((action != null))
             {
-                defaultBehaviorDelegate(tableRow);
+                action(tableRow);
                 // Returning here keeps the instance behaviour from also running after the test's
                 // delegate.
                 return;
@@ -90,10 +90,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLTableRows)this).Cells);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLTableRows), runDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> defaultBehaviorDelegate = this.Cells;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> func = this.Cells;
+            if ((func != null))
             {
-                return defaultBehaviorDelegate();
+                return func();
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLTableRows, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLTableRows.Cells");
         }
@@ -110,10 +110,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLTableRows)this).CellsUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLTableRows), runDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> defaultBehaviorDelegate = this.CellsUsed;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> func = this.CellsUsed;
+            if ((func != null))
             {
-                return defaultBehaviorDelegate();
+                return func();
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLTableRows, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLTableRows.CellsUsed");
         }
@@ -135,10 +135,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLTableRows)this).CellsUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLTableRows), runDelegate, includeFormats);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> defaultBehaviorDelegate = this.CellsUsedBoolean;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> func = this.CellsUsedBoolean;
+            if ((func != null))
             {
-                return defaultBehaviorDelegate(includeFormats);
+                return func(includeFormats);
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLTableRows, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLTableRows.CellsUsed");
         }
@@ -160,10 +160,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLTableRows> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLTableRows>(((global::ClosedXML.Excel.IXLTableRows)this).Clear);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLTableRows), runDelegate, clearOptions);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLTableRows> defaultBehaviorDelegate = this.ClearXLClearOptions;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLTableRows> func = this.ClearXLClearOptions;
+            if ((func != null))
             {
-                return defaultBehaviorDelegate(clearOptions);
+                return func(clearOptions);
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLTableRows, global::ClosedXML.Excel.IXLTableRows>(this, "ClosedXML.Excel.IXLTableRows.Clear");
         }
@@ -180,10 +180,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLTableRows)this).Select);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLTableRows), runDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action defaultBehaviorDelegate = this.Select;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Select;
+            if ((action != null))
             {
-                defaultBehaviorDelegate();
+                action();
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLTableRows>(this, "ClosedXML.Excel.IXLTableRows.Select");
@@ -207,10 +207,10 @@ namespace ClosedXML.Excel.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> runDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLTableRows), "Style", true, typeof(global::ClosedXML.Excel.IXLStyle))));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLTableRows), runDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> defaultBehaviorDelegate = this.StyleGet;
-                if ((defaultBehaviorDelegate != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> func = this.StyleGet;
+                if ((func != null))
                 {
-                    return defaultBehaviorDelegate();
+                    return func();
                 }
                 // The accessor name get_Style is the one the default behaviour is asked about when
                 // no getter exists.
@@ -226,10 +226,10 @@ namespace ClosedXML.Excel.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> runDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLTableRows), "Style", false, typeof(global::ClosedXML.Excel.IXLStyle))));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLTableRows), runDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> defaultBehaviorDelegate = this.StyleSetIXLStyle;
-                if ((defaultBehaviorDelegate != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> action = this.StyleSetIXLStyle;
+                if ((action != null))
                 {
-                    defaultBehaviorDelegate(value);
+                    action(value);
                     return;
                 }
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLTableRows>(this, "ClosedXML.Excel.IXLTableRows.set_Style");
@@ -263,10 +263,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLTableRow>> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLTableRow>>(((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLTableRow>)this).GetEnumerator);
                 observer.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLTableRow>), runDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLTableRow>> defaultBehaviorDelegate = this.GetEnumerator;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLTableRow>> func = this.GetEnumerator;
+            if ((func != null))
             {
-                return defaultBehaviorDelegate();
+                return func();
             }
             // The member name includes the generic form IEnumerable`1 so it does not clash with
             // the non-generic GetEnumerator below.
@@ -285,10 +285,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)this).GetEnumerator);
                 observer.Enter(typeof(global::System.Collections.IEnumerable), runDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> defaultBehaviorDelegate = this.GetEnumerator01;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> func = this.GetEnumerator01;
+            if ((func != null))
             {
-                return defaultBehaviorDelegate();
+                return func();
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLTableRows, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
