@@ -35,10 +35,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLTable> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLTable>(((global::ClosedXML.Excel.IXLTables)this).Add);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLTables), runDelegate, table);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLTable> defaultBehaviorDelegate = this.AddIXLTable;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLTable> action = this.AddIXLTable;
+            if ((action != null))
             {
-                defaultBehaviorDelegate(table);
+                action(table);
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLTables>(this, "ClosedXML.Excel.IXLTables.Add");
@@ -60,10 +60,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLTables> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLTables>(((global::ClosedXML.Excel.IXLTables)this).Clear);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLTables), runDelegate, clearOptions);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLTables> defaultBehaviorDelegate = this.ClearXLClearOptions;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLTables> func = this.ClearXLClearOptions;
+            if ((func != null))
             {
-                return defaultBehaviorDelegate(clearOptions);
+                return func(clearOptions);
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLTables, global::ClosedXML.Excel.IXLTables>(this, "ClosedXML.Excel.IXLTables.Clear");
         }
@@ -80,10 +80,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLTable>> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLTable>>(((global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLTable>)this).GetEnumerator);
                 observer.Enter(typeof(global::System.Collections.Generic.IEnumerable<global::ClosedXML.Excel.IXLTable>), runDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLTable>> defaultBehaviorDelegate = this.GetEnumerator;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLTable>> func = this.GetEnumerator;
+            if ((func != null))
             {
-                return defaultBehaviorDelegate();
+                return func();
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLTables, global::System.Collections.Generic.IEnumerator<global::ClosedXML.Excel.IXLTable>>(this, "System.Collections.Generic.IEnumerable`1<ClosedXML.Excel.IXLTable>.GetEnumerator");
         }
@@ -107,10 +107,10 @@ namespace ClosedXML.Excel.Fakes
             }
             // No range check is made on index here. Negative or out-of-range values reach the
             // delegate or the default behaviour unchanged.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> defaultBehaviorDelegate = this.RemoveInt32;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> action = this.RemoveInt32;
+            if ((action != null))
             {
-                defaultBehaviorDelegate(index);
+                action(index);
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLTables>(this, "ClosedXML.Excel.IXLTables.Remove");
@@ -131,10 +131,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(((global::ClosedXML.Excel.IXLTables)this).Remove);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLTables), runDelegate, name);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> defaultBehaviorDelegate = this.RemoveString;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action = this.RemoveString;
+            if ((action != null))
             {
-                defaultBehaviorDelegate(name);
+                action(name);
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIXLTables>(this, "ClosedXML.Excel.IXLTables.Remove");
@@ -156,10 +156,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLTable> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLTable>(((global::ClosedXML.Excel.IXLTables)this).Table);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLTables), runDelegate, index);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLTable> defaultBehaviorDelegate = this.TableInt32;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLTable> func = this.TableInt32;
+            if ((func != null))
             {
-                return defaultBehaviorDelegate(index);
+                return func(index);
             }
             // This is the same member name the name overload uses below.
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLTables, global::ClosedXML.Excel.IXLTable>(this, "ClosedXML.Excel.IXLTables.Table");
@@ -181,10 +181,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLTable> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLTable>(((global::ClosedXML.Excel.IXLTables)this).Table);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLTables), runDelegate, name);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLTable> defaultBehaviorDelegate = this.TableString;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLTable> func = this.TableString;
+            if ((func != null))
             {
-                return defaultBehaviorDelegate(name);
+                return func(name);
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLTables, global::ClosedXML.Excel.IXLTable>(this, "ClosedXML.Excel.IXLTables.Table");
         }
@@ -205,10 +205,10 @@ namespace ClosedXML.Excel.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> runDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)this).GetEnumerator);
                 observer.Enter(typeof(global::System.Collections.IEnumerable), runDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> defaultBehaviorDelegate = this.GetEnumerator01;
-            if ((defaultBehaviorDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> func = this.GetEnumerator01;
+            if ((func != null))
             {
-                return defaultBehaviorDelegate();
+                return func();
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIXLTables, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
