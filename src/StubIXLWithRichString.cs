@@ -29,10 +29,10 @@ namespace ClosedXML.Excel.Fakes
             }
             // Reading the field into a local lets the null check and the call use the same
             // delegate even if a test reassigns the field meanwhile.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> defaultBehavior = this.AddNewLine;
-            if ((defaultBehavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRichString> func = this.AddNewLine;
+            if ((func != null))
             {
-                return defaultBehavior();
+                return func();
             }
             // With no delegate set, the configured InstanceBehavior decides the result, for
             // example returning a default value or throwing.
@@ -53,10 +53,10 @@ namespace ClosedXML.Excel.Fakes
                 // null.
                 this.InstanceObserver.Enter(typeof(global::ClosedXML.Excel.IXLWithRichString), observation, text);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRichString> defaultBehavior = this.AddTextString;
-            if ((defaultBehavior != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRichString> func = this.AddTextString;
+            if ((func != null))
             {
-                return defaultBehavior(text);
+                return func(text);
             }
             return this.InstanceBehavior.Result<StubIXLWithRichString, global::ClosedXML.Excel.IXLRichString>(this, "ClosedXML.Excel.IXLWithRichString.AddText");
         }
