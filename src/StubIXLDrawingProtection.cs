@@ -83,8 +83,8 @@ namespace ClosedXML.Excel.Fakes {
             if ((observer != null)) {
                 // The observer is handed a delegate to the interface method itself, not to the
                 // SetLockText field, so it records which member was called.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle> inParameters = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingProtection)this).SetLockText);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), inParameters);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingProtection)this).SetLockText);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), callback);
             }
             // The field is copied to a local before the null check so a concurrent reassignment
             // cannot turn a non-null check into a null call.
@@ -107,8 +107,8 @@ namespace ClosedXML.Excel.Fakes {
             if ((observer != null)) {
                 // The cast to the interface picks the bool overload of SetLockText for the
                 // delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle> inParameters = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingProtection)this).SetLockText);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), inParameters, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingProtection)this).SetLockText);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), callback, value);
             }
             // SetLockTextBoolean is separate from the LockText property setter, so setting a value
             // here never changes what LockText returns.
@@ -134,8 +134,8 @@ namespace ClosedXML.Excel.Fakes {
                 if ((observer != null)) {
                     // BindProperty builds a getter delegate for LockText, with true marking the
                     // getter side, so the observer sees a property read rather than a method call.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inParameters = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingProtection), "LockText", true, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), inParameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingProtection), "LockText", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.LockTextGet;
                 if ((hook != null)) {
@@ -155,8 +155,8 @@ namespace ClosedXML.Excel.Fakes {
                 if ((observer != null)) {
                     // false marks the setter side of LockText for the observer; the assigned value
                     // is passed with the call.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inParameters = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingProtection), "LockText", false, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), inParameters, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingProtection), "LockText", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.LockTextSetBoolean;
                 if ((hook != null)) {
@@ -181,8 +181,8 @@ namespace ClosedXML.Excel.Fakes {
                 if ((observer != null)) {
                     // The observer gets a bound getter for Locked, so reads are recorded as
                     // property access.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inParameters = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingProtection), "Locked", true, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), inParameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingProtection), "Locked", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.LockedGet;
                 if ((hook != null)) {
@@ -201,8 +201,8 @@ namespace ClosedXML.Excel.Fakes {
                 if ((observer != null)) {
                     // false selects the setter side of Locked; the new value is reported along
                     // with it.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inParameters = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingProtection), "Locked", false, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), inParameters, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingProtection), "Locked", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.LockedSetBoolean;
                 if ((hook != null)) {
@@ -222,8 +222,8 @@ namespace ClosedXML.Excel.Fakes {
             // does.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle> inParameters = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingProtection)this).SetLocked);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), inParameters);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingProtection)this).SetLocked);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), callback);
             }
             // SetLocked is independent of the Locked property; a result here does not change
             // Locked.
@@ -242,8 +242,8 @@ namespace ClosedXML.Excel.Fakes {
             // recorded calls.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle> inParameters = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingProtection)this).SetLocked);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), inParameters, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingProtection)this).SetLocked);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingProtection), callback, value);
             }
             // The local copy guards against the field being cleared between the check and the
             // call.
