@@ -107,8 +107,8 @@ namespace ClosedXML.Excel.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
                     // true marks the getter side of AutomaticSize for the observer.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inParameters = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingSize), "AutomaticSize", true, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), inParameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingSize), "AutomaticSize", true, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.AutomaticSizeGet;
                 if ((hook != null)) {
@@ -126,8 +126,8 @@ namespace ClosedXML.Excel.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
                     // false marks the setter side; the new value is passed to the observer.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inParameters = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingSize), "AutomaticSize", false, typeof(bool));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), inParameters, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLDrawingSize), "AutomaticSize", false, typeof(bool));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.AutomaticSizeSetBoolean;
                 if ((hook != null)) {
@@ -147,8 +147,8 @@ namespace ClosedXML.Excel.Fakes {
             // throws.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle> inParameters = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingSize)this).SetAutomaticSize);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), inParameters);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingSize)this).SetAutomaticSize);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), callback);
             }
             // SetAutomaticSize is separate from the AutomaticSize property; its result does not
             // alter the stored value.
@@ -168,8 +168,8 @@ namespace ClosedXML.Excel.Fakes {
             // to the observer.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle> inParameters = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingSize)this).SetAutomaticSize);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), inParameters, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingSize)this).SetAutomaticSize);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), callback, value);
             }
             // Only the bool overload's own field is consulted here, not the parameterless one.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLDrawingStyle> hook = this.SetAutomaticSizeBoolean;
@@ -187,8 +187,8 @@ namespace ClosedXML.Excel.Fakes {
             // The height argument is reported before any hook runs.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::ClosedXML.Excel.IXLDrawingStyle> inParameters = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingSize)this).SetHeight);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), inParameters, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::ClosedXML.Excel.IXLDrawingStyle> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingSize)this).SetHeight);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), callback, value);
             }
             // SetHeightDouble is unrelated to the Height property's delegates, so calling
             // SetHeight does not update what Height returns.
@@ -207,8 +207,8 @@ namespace ClosedXML.Excel.Fakes {
             // The width argument is reported to the observer before the hook.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::ClosedXML.Excel.IXLDrawingStyle> inParameters = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingSize)this).SetWidth);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), inParameters, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::ClosedXML.Excel.IXLDrawingStyle> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::ClosedXML.Excel.IXLDrawingStyle>(((global::ClosedXML.Excel.IXLDrawingSize)this).SetWidth);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), callback, value);
             }
             // SetWidthDouble does not feed the Width backing field, so Width reads are unaffected.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::ClosedXML.Excel.IXLDrawingStyle> hook = this.SetWidthDouble;
@@ -229,8 +229,8 @@ namespace ClosedXML.Excel.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
                     // true selects the getter side of Height for the observer.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> inParameters = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLDrawingSize), "Height", true, typeof(double));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), inParameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLDrawingSize), "Height", true, typeof(double));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> hook = this.HeightGet;
                 if ((hook != null)) {
@@ -248,8 +248,8 @@ namespace ClosedXML.Excel.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
                     // false selects the setter side; the double value goes with the call.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> inParameters = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLDrawingSize), "Height", false, typeof(double));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), inParameters, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLDrawingSize), "Height", false, typeof(double));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> hook = this.HeightSetDouble;
                 if ((hook != null)) {
@@ -271,8 +271,8 @@ namespace ClosedXML.Excel.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
                     // true selects the getter side of Width for the observer.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> inParameters = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLDrawingSize), "Width", true, typeof(double));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), inParameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::ClosedXML.Excel.IXLDrawingSize), "Width", true, typeof(double));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> hook = this.WidthGet;
                 if ((hook != null)) {
@@ -289,8 +289,8 @@ namespace ClosedXML.Excel.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
                     // false marks the setter side; the new width is reported.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> inParameters = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLDrawingSize), "Width", false, typeof(double));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), inParameters, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::ClosedXML.Excel.IXLDrawingSize), "Width", false, typeof(double));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLDrawingSize), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> hook = this.WidthSetDouble;
                 if ((hook != null)) {
