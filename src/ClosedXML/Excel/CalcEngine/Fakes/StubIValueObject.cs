@@ -27,9 +27,9 @@ namespace ClosedXML.Excel.CalcEngine.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> inEnter = ((global::ClosedXML.Excel.CalcEngine.IValueObject)this).GetValue;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = ((global::ClosedXML.Excel.CalcEngine.IValueObject)this).GetValue;
 
-                observer.Enter(typeof(global::ClosedXML.Excel.CalcEngine.IValueObject), inEnter);
+                observer.Enter(typeof(global::ClosedXML.Excel.CalcEngine.IValueObject), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callDelegate = this.GetValue;
 
