@@ -130,8 +130,8 @@ namespace ClosedXML.Excel.Fakes
             {
                 // Instance shims pass base.Instance, so the replacement applies only to the
                 // workbook this shim wraps. Uncurrify adds the XLWorkbook receiver as the
-                // delegate's first parameter. Static members at 171 skip this step, and so do
-                // constructors at 58, whose delegates already take the workbook first.
+                // delegate's first parameter. Static members skip this step, and so do
+                // constructors, whose delegates already take the workbook first.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::ClosedXML.Excel.XLWorkbook, global::System.Data.DataSet>(value), typeof (global::ClosedXML.Excel.XLWorkbook), base.Instance, "AddWorksheet", typeof(void), new global::System.Type[] {typeof(global::System.Data.DataSet)});
             }
         }
@@ -188,7 +188,7 @@ namespace ClosedXML.Excel.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddWorksheet", 20)]
             set
             {
-                // The (string, int) overload differs from the (string) one at 153 only by the
+                // The (string, int) overload differs from the (string) one only by the
                 // extra int in the Type array. Removing it would register against the
                 // single-argument overload instead.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::ClosedXML.Excel.XLWorkbook, string, int, global::ClosedXML.Excel.IXLWorksheet>(value), typeof (global::ClosedXML.Excel.XLWorkbook), base.Instance, "AddWorksheet", typeof(global::ClosedXML.Excel.IXLWorksheet), new global::System.Type[] {typeof(string), typeof(int)});
@@ -256,7 +256,7 @@ namespace ClosedXML.Excel.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CalculateMode", 20)]
             set
             {
-                // The setter's single parameter is the same enum the getter at 207 returns.
+                // The setter's single parameter is the same enum the getter returns.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::ClosedXML.Excel.XLWorkbook, global::ClosedXML.Excel.XLCalculateMode>(value), typeof (global::ClosedXML.Excel.XLWorkbook), base.Instance, "set_CalculateMode", typeof(void), new global::System.Type[] {typeof(global::ClosedXML.Excel.XLCalculateMode)});
             }
         }
@@ -298,7 +298,7 @@ namespace ClosedXML.Excel.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CellSetValueBehavior", 24)]
             set
             {
-                // Like the getter at 243, this static setter is replaced for the whole type.
+                // Like the getter, this static setter is replaced for the whole type.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof (global::ClosedXML.Excel.XLWorkbook), "set_CellSetValueBehavior", typeof(void), new global::System.Type[] {typeof(global::ClosedXML.Excel.XLCellSetValueBehavior)});
             }
         }
@@ -308,7 +308,7 @@ namespace ClosedXML.Excel.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Cell", 20)]
             set
             {
-                // Cell takes a single string and returns one IXLCell. Cells at 270 has the same
+                // Cell takes a single string and returns one IXLCell. Cells has the same
                 // parameter but returns IXLCells, so the two are told apart by name.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::ClosedXML.Excel.XLWorkbook, string, global::ClosedXML.Excel.IXLCell>(value), typeof (global::ClosedXML.Excel.XLWorkbook), base.Instance, "Cell", typeof(global::ClosedXML.Excel.IXLCell), new global::System.Type[] {typeof(string)});
             }
@@ -342,7 +342,7 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 // ColumnWidth is the per-instance width, separate from the static
-                // DefaultColumnWidth at 378. Shimming one leaves the other untouched.
+                // DefaultColumnWidth. Shimming one leaves the other untouched.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::ClosedXML.Excel.XLWorkbook, double>(value), typeof (global::ClosedXML.Excel.XLWorkbook), base.Instance, "get_ColumnWidth", typeof(double), new global::System.Type[] {});
             }
         }
@@ -385,7 +385,7 @@ namespace ClosedXML.Excel.Fakes
             {
                 // The two CreatePackage overloads differ in the first parameter and in arity. The
                 // Stream form takes four arguments, with a bool before SpreadsheetDocumentType,
-                // and the path form at 333 takes three.
+                // and the path form takes three.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::ClosedXML.Excel.XLWorkbook, global::System.IO.Stream, bool, global::DocumentFormat.OpenXml.SpreadsheetDocumentType, bool>(value), typeof (global::ClosedXML.Excel.XLWorkbook), base.Instance, "CreatePackage", typeof(void), new global::System.Type[] {typeof(global::System.IO.Stream), typeof(bool), typeof(global::DocumentFormat.OpenXml.SpreadsheetDocumentType), typeof(bool)});
             }
         }
@@ -427,7 +427,7 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 // set_CustomProperties is registered as non-public instance, while
-                // get_CustomProperties at 351 is public instance. The attribute therefore carries
+                // get_CustomProperties is public instance. The attribute therefore carries
                 // 36 here and 20 there.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::ClosedXML.Excel.XLWorkbook, global::ClosedXML.Excel.IXLCustomProperties>(value), typeof (global::ClosedXML.Excel.XLWorkbook), base.Instance, "set_CustomProperties", typeof(void), new global::System.Type[] {typeof(global::ClosedXML.Excel.IXLCustomProperties)});
             }
@@ -439,7 +439,7 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 // CustomProperty takes a name string and returns one IXLCustomProperty, unlike
-                // CustomProperties at 351, which returns the whole collection.
+                // CustomProperties, which returns the whole collection.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::ClosedXML.Excel.XLWorkbook, string, global::ClosedXML.Excel.IXLCustomProperty>(value), typeof (global::ClosedXML.Excel.XLWorkbook), base.Instance, "CustomProperty", typeof(global::ClosedXML.Excel.IXLCustomProperty), new global::System.Type[] {typeof(string)});
             }
         }
@@ -465,7 +465,7 @@ namespace ClosedXML.Excel.Fakes
             set
             {
                 // The DefaultColumnWidth setter is registered as non-public static, although its
-                // getter at 378 is public static. The two halves of the one property therefore
+                // getter is public static. The two halves of the one property therefore
                 // need different registration calls, and SetShimPublicStatic here would not find
                 // this accessor.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof (global::ClosedXML.Excel.XLWorkbook), "set_DefaultColumnWidth", typeof(void), new global::System.Type[] {typeof(double)});
@@ -520,7 +520,7 @@ namespace ClosedXML.Excel.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DefaultRowHeight", 40)]
             set
             {
-                // DefaultRowHeight has the same split as DefaultColumnWidth: the getter at 423 is
+                // DefaultRowHeight has the same split as DefaultColumnWidth: the getter is
                 // public static and this setter is non-public static.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof (global::ClosedXML.Excel.XLWorkbook), "set_DefaultRowHeight", typeof(void), new global::System.Type[] {typeof(double)});
             }

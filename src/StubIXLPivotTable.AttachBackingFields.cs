@@ -157,8 +157,8 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder =
                     new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(defaultValue);
                 // The getter and setter come from the same holder, so a value written through the
-                // setter is the one the getter returns. For example, setting 3 and then getting
-                // returns 3.
+                // setter is the one the getter returns. For example, setting true and then getting
+                // returns true.
                 this.EnableShowDetailsGet = holder.GetGetter();
                 this.EnableShowDetailsSetBoolean = holder.GetSetter();
             }

@@ -14,8 +14,8 @@ namespace ClosedXML.Excel.Fakes
     public partial class StubIXLWorksheet : StubBase<IXLWorksheet>, IXLWorksheet, IXLRangeBase, IDisposable
     {
         /// <summary>
-        /// Holds per-method delegate values for the stub; it is never assigned or read in the code
-        /// shown here.
+        /// Holds the SetValue&lt;T&gt; delegates, one per type argument: SetValueOf1M0 adds to it and
+        /// SetValue&lt;T&gt; reads it.
         /// </summary>
         private StubDelegateMap ___setValueOf1M0s;
 
@@ -415,8 +415,8 @@ namespace ClosedXML.Excel.Fakes
         public FakesDelegates.Func<string, IXLRanges> RangesString;
 
         /// <summary>
-        /// RightToLeft, RowHeight and Visibility also have getter and setter delegates without an
-        /// attach method, so they are not backed by a stored value.
+        /// RightToLeft, RowHeight and Visibility also have getter and setter delegates, each pair
+        /// with an attach method that backs it by a stored value.
         /// </summary>
         public FakesDelegates.Func<bool> RightToLeftGet;
 
