@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ClosedXML.Fakes.Tests
 {
-    /// <summary>ShimXLColor, one class from twelve pieces: colour getters, instance members, Bind.</summary>
+    /// <summary>ShimXLColor, one class from thirteen pieces: colour getters, instance members, Bind.</summary>
     [Collection("Fakes runtime")]
     public class ShimXLColorTests
     {
@@ -27,7 +27,7 @@ namespace ClosedXML.Fakes.Tests
         }
 
         [Fact]
-        public void ColourGettersOfAnEarlyAndALatePieceAreEachHeldForTheirOwnGetter()
+        public void ColourGettersOfTheFirstAndTheLastPieceAreEachHeldForTheirOwnGetter()
         {
             FakesDelegates.Func<XLColor> aliceBlue = () => null;
             FakesDelegates.Func<XLColor> zinnwaldite = () => null;

@@ -49,7 +49,7 @@ namespace ClosedXML.Fakes.Tests
         }
 
         [Fact]
-        public void PivotTableMemberFromTheLastPieceAnswersThroughItsDelegate()
+        public void PivotTableMemberFromAnotherPieceAnswersThroughItsDelegate()
         {
             IXLPivotTable pivotTable = new StubIXLPivotTable { TitleGet = () => "Sales" };
 
@@ -57,7 +57,7 @@ namespace ClosedXML.Fakes.Tests
         }
 
         [Fact]
-        public void TableMembersFromLaterPiecesAnswerThroughTheirDelegatesElseTheBehavior()
+        public void TableMembersFromOtherPiecesAnswerThroughTheirDelegatesElseTheBehavior()
         {
             var theme = new XLTableTheme();
             IXLTable table = new StubIXLTable { ThemeGet = () => theme };

@@ -15,12 +15,13 @@ namespace ClosedXML.Fakes.Tests
     public class WorksheetWorkbookTests
     {
         [Fact]
-        public void WorksheetMembersOfLaterPiecesAnswerThroughTheirDelegates()
+        public void WorksheetMembersOfOtherPiecesAnswerThroughTheirDelegates()
         {
             IXLSheetView view = new StubIXLSheetView();
             var stub = new StubIXLWorksheet { SheetViewGet = () => view, InstanceBehavior = StubBehaviors.NotImplemented };
             IXLWorksheet sheet = stub;
-            // SetValueOf1M0 (piece 8) fills the map that SetValue<T> (piece 3) reads.
+            // SetValueOf1M0 (StubIXLWorksheet.PositionToShowWhiteSpace.cs) fills the map that SetValue<T>
+            // (StubIXLWorksheet.ClearToSetValue.cs) reads.
             stub.SetValueOf1M0<int>(value => value == 7 ? sheet : null);
 
             Assert.Same(view, sheet.SheetView);
