@@ -51,8 +51,8 @@ namespace ClosedXML.Excel.Fakes {
                 // recorded even when the delegate throws.
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLColor> enter = ((FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "BottomBorderColor", true, typeof(global::ClosedXML.Excel.XLColor))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "BottomBorderColor", true, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
                 }
                 FakesDelegates.Func<global::ClosedXML.Excel.XLColor> func;
                 // The field is copied to a local first, so the null check and the call use the
@@ -72,8 +72,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToBottomBorderColor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "BottomBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "BottomBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLColor> action;
                 action = this.BottomBorderColorSetXLColor;
@@ -114,8 +114,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToBottomBorder();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> enter = ((FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "BottomBorder", true, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "BottomBorder", true, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
                 }
                 FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> func;
                 func = this.BottomBorderGet;
@@ -128,8 +128,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToBottomBorder();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "BottomBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "BottomBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> action;
                 action = this.BottomBorderSetXLBorderStyleValues;
@@ -152,8 +152,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetBottomBorderColor(global::ClosedXML.Excel.XLColor value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetBottomBorderColor);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetBottomBorderColor);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetBottomBorderColorXLColor;
@@ -171,8 +171,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetBottomBorder(global::ClosedXML.Excel.XLBorderStyleValues value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetBottomBorder);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetBottomBorder);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetBottomBorderXLBorderStyleValues;
@@ -188,8 +188,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetDiagonalBorderColor(global::ClosedXML.Excel.XLColor value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetDiagonalBorderColor);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetDiagonalBorderColor);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetDiagonalBorderColorXLColor;
@@ -205,8 +205,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetDiagonalBorder(global::ClosedXML.Excel.XLBorderStyleValues value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetDiagonalBorder);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetDiagonalBorder);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetDiagonalBorderXLBorderStyleValues;
@@ -229,8 +229,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetDiagonalUp() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetDiagonalUp);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetDiagonalUp);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetDiagonalUp;
@@ -249,8 +249,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetDiagonalUp(bool value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetDiagonalUp);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetDiagonalUp);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetDiagonalUpBoolean;
@@ -273,8 +273,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetDiagonalDown() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetDiagonalDown);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetDiagonalDown);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetDiagonalDown;
@@ -288,8 +288,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetDiagonalDown(bool value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetDiagonalDown);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetDiagonalDown);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetDiagonalDownBoolean;
@@ -305,8 +305,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetInsideBorderColor(global::ClosedXML.Excel.XLColor value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetInsideBorderColor);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetInsideBorderColor);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetInsideBorderColorXLColor;
@@ -322,8 +322,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetInsideBorder(global::ClosedXML.Excel.XLBorderStyleValues value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetInsideBorder);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetInsideBorder);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetInsideBorderXLBorderStyleValues;
@@ -339,8 +339,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetLeftBorderColor(global::ClosedXML.Excel.XLColor value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetLeftBorderColor);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetLeftBorderColor);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetLeftBorderColorXLColor;
@@ -356,8 +356,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetLeftBorder(global::ClosedXML.Excel.XLBorderStyleValues value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetLeftBorder);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetLeftBorder);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetLeftBorderXLBorderStyleValues;
@@ -373,8 +373,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetOutsideBorderColor(global::ClosedXML.Excel.XLColor value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetOutsideBorderColor);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetOutsideBorderColor);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetOutsideBorderColorXLColor;
@@ -390,8 +390,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetOutsideBorder(global::ClosedXML.Excel.XLBorderStyleValues value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetOutsideBorder);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetOutsideBorder);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetOutsideBorderXLBorderStyleValues;
@@ -407,8 +407,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetRightBorderColor(global::ClosedXML.Excel.XLColor value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetRightBorderColor);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetRightBorderColor);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetRightBorderColorXLColor;
@@ -424,8 +424,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetRightBorder(global::ClosedXML.Excel.XLBorderStyleValues value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetRightBorder);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetRightBorder);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetRightBorderXLBorderStyleValues;
@@ -441,8 +441,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetTopBorderColor(global::ClosedXML.Excel.XLColor value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetTopBorderColor);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetTopBorderColor);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLColor, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetTopBorderColorXLColor;
@@ -458,8 +458,8 @@ namespace ClosedXML.Excel.Fakes {
         global::ClosedXML.Excel.IXLStyle global::ClosedXML.Excel.IXLBorder.SetTopBorder(global::ClosedXML.Excel.XLBorderStyleValues value) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> enter = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetTopBorder);
-                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> callback = new FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle>(((global::ClosedXML.Excel.IXLBorder)(this)).SetTopBorder);
+                observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues, global::ClosedXML.Excel.IXLStyle> func;
             func = this.SetTopBorderXLBorderStyleValues;
@@ -499,8 +499,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToTopBorderColor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLColor> enter = ((FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "TopBorderColor", true, typeof(global::ClosedXML.Excel.XLColor))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "TopBorderColor", true, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
                 }
                 FakesDelegates.Func<global::ClosedXML.Excel.XLColor> func;
                 func = this.TopBorderColorGet;
@@ -513,8 +513,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToTopBorderColor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "TopBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "TopBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLColor> action;
                 action = this.TopBorderColorSetXLColor;
@@ -553,8 +553,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToTopBorder();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> enter = ((FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "TopBorder", true, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "TopBorder", true, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
                 }
                 FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> func;
                 func = this.TopBorderGet;
@@ -567,8 +567,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToTopBorder();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "TopBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "TopBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> action;
                 action = this.TopBorderSetXLBorderStyleValues;
@@ -607,8 +607,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToRightBorderColor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLColor> enter = ((FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "RightBorderColor", true, typeof(global::ClosedXML.Excel.XLColor))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "RightBorderColor", true, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
                 }
                 FakesDelegates.Func<global::ClosedXML.Excel.XLColor> func;
                 func = this.RightBorderColorGet;
@@ -621,8 +621,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToRightBorderColor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "RightBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "RightBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLColor> action;
                 action = this.RightBorderColorSetXLColor;
@@ -661,8 +661,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToRightBorder();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> enter = ((FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "RightBorder", true, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "RightBorder", true, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
                 }
                 FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> func;
                 func = this.RightBorderGet;
@@ -675,8 +675,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToRightBorder();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "RightBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "RightBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> action;
                 action = this.RightBorderSetXLBorderStyleValues;
@@ -699,8 +699,8 @@ namespace ClosedXML.Excel.Fakes {
             set {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "OutsideBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "OutsideBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLColor> action;
                 action = this.OutsideBorderColorSetXLColor;
@@ -721,8 +721,8 @@ namespace ClosedXML.Excel.Fakes {
             set {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "OutsideBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "OutsideBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> action;
                 action = this.OutsideBorderSetXLBorderStyleValues;
@@ -761,8 +761,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToLeftBorderColor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLColor> enter = ((FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "LeftBorderColor", true, typeof(global::ClosedXML.Excel.XLColor))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "LeftBorderColor", true, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
                 }
                 FakesDelegates.Func<global::ClosedXML.Excel.XLColor> func;
                 func = this.LeftBorderColorGet;
@@ -775,8 +775,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToLeftBorderColor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "LeftBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "LeftBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLColor> action;
                 action = this.LeftBorderColorSetXLColor;
@@ -815,8 +815,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToLeftBorder();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> enter = ((FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "LeftBorder", true, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "LeftBorder", true, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
                 }
                 FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> func;
                 func = this.LeftBorderGet;
@@ -829,8 +829,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToLeftBorder();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "LeftBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "LeftBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> action;
                 action = this.LeftBorderSetXLBorderStyleValues;
@@ -851,8 +851,8 @@ namespace ClosedXML.Excel.Fakes {
             set {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "InsideBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "InsideBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLColor> action;
                 action = this.InsideBorderColorSetXLColor;
@@ -873,8 +873,8 @@ namespace ClosedXML.Excel.Fakes {
             set {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "InsideBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "InsideBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> action;
                 action = this.InsideBorderSetXLBorderStyleValues;
@@ -913,8 +913,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToDiagonalBorderColor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLColor> enter = ((FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalBorderColor", true, typeof(global::ClosedXML.Excel.XLColor))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalBorderColor", true, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
                 }
                 FakesDelegates.Func<global::ClosedXML.Excel.XLColor> func;
                 func = this.DiagonalBorderColorGet;
@@ -927,8 +927,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToDiagonalBorderColor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLColor> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLColor>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLColor>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalBorderColor", false, typeof(global::ClosedXML.Excel.XLColor))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLColor> action;
                 action = this.DiagonalBorderColorSetXLColor;
@@ -967,8 +967,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToDiagonalBorder();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> enter = ((FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalBorder", true, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                    FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> callback = ((FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalBorder", true, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
                 }
                 FakesDelegates.Func<global::ClosedXML.Excel.XLBorderStyleValues> func;
                 func = this.DiagonalBorderGet;
@@ -981,8 +981,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToDiagonalBorder();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> enter = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> callback = ((FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalBorder", false, typeof(global::ClosedXML.Excel.XLBorderStyleValues))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<global::ClosedXML.Excel.XLBorderStyleValues> action;
                 action = this.DiagonalBorderSetXLBorderStyleValues;
@@ -1022,8 +1022,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToDiagonalUp();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> enter = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalUp", true, typeof(bool))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                    FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalUp", true, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
                 }
                 FakesDelegates.Func<bool> func;
                 func = this.DiagonalUpGet;
@@ -1036,8 +1036,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToDiagonalUp();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> enter = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalUp", false, typeof(bool))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalUp", false, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<bool> action;
                 action = this.DiagonalUpSetBoolean;
@@ -1076,8 +1076,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToDiagonalDown();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> enter = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalDown", true, typeof(bool))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter);
+                    FakesDelegates.Func<bool> callback = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalDown", true, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback);
                 }
                 FakesDelegates.Func<bool> func;
                 func = this.DiagonalDownGet;
@@ -1090,8 +1090,8 @@ namespace ClosedXML.Excel.Fakes {
                 this.AttachBackingFieldToDiagonalDown();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> enter = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalDown", false, typeof(bool))));
-                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), enter, value);
+                    FakesDelegates.Action<bool> callback = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLBorder), "DiagonalDown", false, typeof(bool))));
+                    observer.Enter(typeof(global::ClosedXML.Excel.IXLBorder), callback, value);
                 }
                 FakesDelegates.Action<bool> action;
                 action = this.DiagonalDownSetBoolean;
@@ -1113,10 +1113,10 @@ namespace ClosedXML.Excel.Fakes {
         bool global::System.IEquatable<global::ClosedXML.Excel.IXLBorder>.Equals(global::ClosedXML.Excel.IXLBorder other) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLBorder, bool> enter = new FakesDelegates.Func<global::ClosedXML.Excel.IXLBorder, bool>(((global::System.IEquatable<global::ClosedXML.Excel.IXLBorder>)(this)).Equals);
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLBorder, bool> callback = new FakesDelegates.Func<global::ClosedXML.Excel.IXLBorder, bool>(((global::System.IEquatable<global::ClosedXML.Excel.IXLBorder>)(this)).Equals);
                 // The call is reported under the IEquatable type, not IXLBorder, so observers
                 // filtering on IXLBorder will not see it.
-                observer.Enter(typeof(global::System.IEquatable<global::ClosedXML.Excel.IXLBorder>), enter, other);
+                observer.Enter(typeof(global::System.IEquatable<global::ClosedXML.Excel.IXLBorder>), callback, other);
             }
             FakesDelegates.Func<global::ClosedXML.Excel.IXLBorder, bool> func;
             func = this.EqualsIXLBorder;

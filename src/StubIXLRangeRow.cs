@@ -148,10 +148,10 @@ namespace ClosedXML.Excel.Fakes
             }
             // The field is copied to a local before the null check. A concurrent reassignment to
             // null between the check and the call therefore cannot cause a NullReferenceException.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLConditionalFormat> callback1 = this.AddConditionalFormat;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLConditionalFormat> handler = this.AddConditionalFormat;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             // This fallback runs only when no delegate is set. What it returns or throws depends
             // on the configured InstanceBehavior, and the string argument names the member so
@@ -167,10 +167,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRange> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeName);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRange> callback1 = this.AddToNamedString;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRange> handler = this.AddToNamedString;
+            if ((handler != null))
             {
-                return callback1(rangeName);
+                return handler(rangeName);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AddToNamed");
         }
@@ -183,10 +183,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, global::ClosedXML.Excel.IXLRange> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeName, scope);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, global::ClosedXML.Excel.IXLRange> callback1 = this.AddToNamedStringXLScope;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, global::ClosedXML.Excel.IXLRange> handler = this.AddToNamedStringXLScope;
+            if ((handler != null))
             {
-                return callback1(rangeName, scope);
+                return handler(rangeName, scope);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AddToNamed");
         }
@@ -199,10 +199,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, string, global::ClosedXML.Excel.IXLRange> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, string, global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLRangeBase)this).AddToNamed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeName, scope, comment);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, string, global::ClosedXML.Excel.IXLRange> callback1 = this.AddToNamedStringXLScopeString;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, string, global::ClosedXML.Excel.IXLRange> handler = this.AddToNamedStringXLScopeString;
+            if ((handler != null))
             {
-                return callback1(rangeName, scope, comment);
+                return handler(rangeName, scope, comment);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AddToNamed");
         }
@@ -215,10 +215,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLRangeBase)this).AsRange);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> callback1 = this.AsRange;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> handler = this.AsRange;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AsRange");
         }
@@ -231,10 +231,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeBase)this).Cells);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> callback1 = this.Cells;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> handler = this.Cells;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
         }
@@ -247,10 +247,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeBase)this).Cells);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, usedCellsOnly);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> callback1 = this.CellsBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> handler = this.CellsBoolean;
+            if ((handler != null))
             {
-                return callback1(usedCellsOnly);
+                return handler(usedCellsOnly);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
         }
@@ -263,10 +263,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeBase)this).Cells);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, cells);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> callback1 = this.CellsString01;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> handler = this.CellsString01;
+            if ((handler != null))
             {
-                return callback1(cells);
+                return handler(cells);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
         }
@@ -279,10 +279,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeBase)this).Cells);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> callback1 = this.CellsFuncOfIXLCellBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> handler = this.CellsFuncOfIXLCellBoolean;
+            if ((handler != null))
             {
-                return callback1(predicate);
+                return handler(predicate);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
         }
@@ -295,10 +295,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeBase)this).Cells);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, usedCellsOnly, includeFormats);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool, global::ClosedXML.Excel.IXLCells> callback1 = this.CellsBooleanBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool, global::ClosedXML.Excel.IXLCells> handler = this.CellsBooleanBoolean;
+            if ((handler != null))
             {
-                return callback1(usedCellsOnly, includeFormats);
+                return handler(usedCellsOnly, includeFormats);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
         }
@@ -311,10 +311,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> callback1 = this.CellsUsed;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> handler = this.CellsUsed;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
         }
@@ -327,10 +327,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> callback1 = this.CellsUsedBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> handler = this.CellsUsedBoolean;
+            if ((handler != null))
             {
-                return callback1(includeFormats);
+                return handler(includeFormats);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
         }
@@ -343,10 +343,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> callback1 = this.CellsUsedFuncOfIXLCellBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> handler = this.CellsUsedFuncOfIXLCellBoolean;
+            if ((handler != null))
             {
-                return callback1(predicate);
+                return handler(predicate);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
         }
@@ -359,10 +359,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeBase)this).CellsUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats, predicate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> callback1 = this.CellsUsedBooleanFuncOfIXLCellBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> handler = this.CellsUsedBooleanFuncOfIXLCellBoolean;
+            if ((handler != null))
             {
-                return callback1(includeFormats, predicate);
+                return handler(includeFormats, predicate);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
         }
@@ -375,10 +375,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase>(((global::ClosedXML.Excel.IXLRangeBase)this).Clear);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, clearOptions);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase> callback1 = this.ClearXLClearOptions01;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase> handler = this.ClearXLClearOptions01;
+            if ((handler != null))
             {
-                return callback1(clearOptions);
+                return handler(clearOptions);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.Clear");
         }
@@ -391,10 +391,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Contains);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, cell);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool> callback1 = this.ContainsIXLCell;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool> handler = this.ContainsIXLCell;
+            if ((handler != null))
             {
-                return callback1(cell);
+                return handler(cell);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains");
         }
@@ -407,10 +407,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Contains);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, range);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> callback1 = this.ContainsIXLRangeBase;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> handler = this.ContainsIXLRangeBase;
+            if ((handler != null))
             {
-                return callback1(range);
+                return handler(range);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains");
         }
@@ -423,10 +423,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Contains);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeAddress);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> callback1 = this.ContainsString;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> handler = this.ContainsString;
+            if ((handler != null))
             {
-                return callback1(rangeAddress);
+                return handler(rangeAddress);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains");
         }
@@ -439,10 +439,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable>(((global::ClosedXML.Excel.IXLRangeBase)this).CreatePivotTable);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, targetCell);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable> callback1 = this.CreatePivotTableIXLCell;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable> handler = this.CreatePivotTableIXLCell;
+            if ((handler != null))
             {
-                return callback1(targetCell);
+                return handler(targetCell);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLRangeBase.CreatePivotTable");
         }
@@ -455,10 +455,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable>(((global::ClosedXML.Excel.IXLRangeBase)this).CreatePivotTable);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, targetCell, name);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable> callback1 = this.CreatePivotTableIXLCellString;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable> handler = this.CreatePivotTableIXLCellString;
+            if ((handler != null))
             {
-                return callback1(targetCell, name);
+                return handler(targetCell, name);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLRangeBase.CreatePivotTable");
         }
@@ -471,13 +471,13 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLRangeBase)this).DeleteComments);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback1 = this.DeleteComments;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.DeleteComments;
+            if ((handler != null))
             {
                 // For void members, the early return after the delegate call is required. Without
                 // it, VoidResult would also run, and under a throwing behaviour the call would
                 // fail even though a delegate was supplied.
-                callback1();
+                handler();
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLRangeRow>(this, "ClosedXML.Excel.IXLRangeBase.DeleteComments");
@@ -491,10 +491,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCell);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback1 = this.FirstCell;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> handler = this.FirstCell;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCell");
         }
@@ -507,10 +507,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback1 = this.FirstCellUsed;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> handler = this.FirstCellUsed;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
         }
@@ -523,10 +523,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> callback1 = this.FirstCellUsedBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> handler = this.FirstCellUsedBoolean;
+            if ((handler != null))
             {
-                return callback1(includeFormats);
+                return handler(includeFormats);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
         }
@@ -539,10 +539,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback1 = this.FirstCellUsedFuncOfIXLCellBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> handler = this.FirstCellUsedFuncOfIXLCellBoolean;
+            if ((handler != null))
             {
-                return callback1(predicate);
+                return handler(predicate);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
         }
@@ -555,10 +555,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).FirstCellUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats, predicate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback1 = this.FirstCellUsedBooleanFuncOfIXLCellBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> handler = this.FirstCellUsedBooleanFuncOfIXLCellBoolean;
+            if ((handler != null))
             {
-                return callback1(includeFormats, predicate);
+                return handler(includeFormats, predicate);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
         }
@@ -571,10 +571,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Intersects);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, range);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> callback1 = this.IntersectsIXLRangeBase;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> handler = this.IntersectsIXLRangeBase;
+            if ((handler != null))
             {
-                return callback1(range);
+                return handler(range);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.Intersects");
         }
@@ -587,10 +587,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).Intersects);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeAddress);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> callback1 = this.IntersectsString;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> handler = this.IntersectsString;
+            if ((handler != null))
             {
-                return callback1(rangeAddress);
+                return handler(rangeAddress);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.Intersects");
         }
@@ -603,10 +603,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((global::ClosedXML.Excel.IXLRangeBase)this).IsEmpty);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = this.IsEmpty;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.IsEmpty;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsEmpty");
         }
@@ -619,10 +619,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool>(((global::ClosedXML.Excel.IXLRangeBase)this).IsEmpty);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool> callback1 = this.IsEmptyBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool> handler = this.IsEmptyBoolean;
+            if ((handler != null))
             {
-                return callback1(includeFormats);
+                return handler(includeFormats);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsEmpty");
         }
@@ -635,10 +635,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((global::ClosedXML.Excel.IXLRangeBase)this).IsMerged);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = this.IsMerged;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.IsMerged;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsMerged");
         }
@@ -651,10 +651,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCell);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback1 = this.LastCell;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> handler = this.LastCell;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCell");
         }
@@ -667,10 +667,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> callback1 = this.LastCellUsed;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> handler = this.LastCellUsed;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
         }
@@ -683,10 +683,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback1 = this.LastCellUsedFuncOfIXLCellBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> handler = this.LastCellUsedFuncOfIXLCellBoolean;
+            if ((handler != null))
             {
-                return callback1(predicate);
+                return handler(predicate);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
         }
@@ -699,10 +699,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> callback1 = this.LastCellUsedBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> handler = this.LastCellUsedBoolean;
+            if ((handler != null))
             {
-                return callback1(includeFormats);
+                return handler(includeFormats);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
         }
@@ -715,10 +715,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeBase)this).LastCellUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats, predicate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> callback1 = this.LastCellUsedBooleanFuncOfIXLCellBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> handler = this.LastCellUsedBooleanFuncOfIXLCellBoolean;
+            if ((handler != null))
             {
-                return callback1(includeFormats, predicate);
+                return handler(includeFormats, predicate);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
         }
@@ -731,10 +731,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLRangeBase)this).Merge);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> callback1 = this.Merge;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> handler = this.Merge;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Merge");
         }
@@ -747,10 +747,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLRangeBase)this).Merge);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, checkIntersect);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange> callback1 = this.MergeBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange> handler = this.MergeBoolean;
+            if ((handler != null))
             {
-                return callback1(checkIntersect);
+                return handler(checkIntersect);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Merge");
         }
@@ -763,10 +763,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLRangeBase)this).Select);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback1 = this.Select;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Select;
+            if ((handler != null))
             {
-                callback1();
+                handler();
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLRangeRow>(this, "ClosedXML.Excel.IXLRangeBase.Select");
@@ -780,10 +780,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter>(((global::ClosedXML.Excel.IXLRangeBase)this).SetAutoFilter);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter> callback1 = this.SetAutoFilter;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter> handler = this.SetAutoFilter;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLAutoFilter>(this, "ClosedXML.Excel.IXLRangeBase.SetAutoFilter");
         }
@@ -796,10 +796,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation>(((global::ClosedXML.Excel.IXLRangeBase)this).SetDataValidation);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation> callback1 = this.SetDataValidation;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation> handler = this.SetDataValidation;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLDataValidation>(this, "ClosedXML.Excel.IXLRangeBase.SetDataValidation");
         }
@@ -826,14 +826,14 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase>(((global::ClosedXML.Excel.IXLRangeBase)this).SetValue);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase> callback1;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase> handler;
             // TryGetValue looks up a delegate matching the closed Func<T, IXLRangeBase> for this
             // call's T. If the map is still null or has no entry for T, the call falls through to
             // InstanceBehavior. For example, a stub registered for int is not used by
             // SetValue<string>.
-            if (this.___setValueOf1M0s.TryGetValue(out callback1))
+            if (this.___setValueOf1M0s.TryGetValue(out handler))
             {
-                return callback1(value);
+                return handler(value);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.SetValue");
         }
@@ -846,10 +846,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange>(((global::ClosedXML.Excel.IXLRangeBase)this).Unmerge);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> callback1 = this.Unmerge;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> handler = this.Unmerge;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Unmerge");
         }
@@ -865,10 +865,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCell> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeRow)this).Cell);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, columnNumber);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCell> callback1 = this.CellInt32;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCell> handler = this.CellInt32;
+            if ((handler != null))
             {
-                return callback1(columnNumber);
+                return handler(columnNumber);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeRow.Cell");
         }
@@ -881,10 +881,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCell> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCell>(((global::ClosedXML.Excel.IXLRangeRow)this).Cell);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, columnLetter);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCell> callback1 = this.CellString;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCell> handler = this.CellString;
+            if ((handler != null))
             {
-                return callback1(columnLetter);
+                return handler(columnLetter);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeRow.Cell");
         }
@@ -897,10 +897,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(((global::ClosedXML.Excel.IXLRangeRow)this).CellCount);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback1 = this.CellCount;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.CellCount;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             // For an int return with no delegate set, the result is whatever InstanceBehavior
             // produces. Under a default-value behaviour this is 0, not a real cell count.
@@ -915,10 +915,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeRow)this).Cells);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, cellsInRow);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> callback1 = this.CellsString;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> handler = this.CellsString;
+            if ((handler != null))
             {
-                return callback1(cellsInRow);
+                return handler(cellsInRow);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeRow.Cells");
         }
@@ -931,10 +931,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeRow)this).Cells);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, firstColumn, lastColumn);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLCells> callback1 = this.CellsInt32Int32;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLCells> handler = this.CellsInt32Int32;
+            if ((handler != null))
             {
-                return callback1(firstColumn, lastColumn);
+                return handler(firstColumn, lastColumn);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeRow.Cells");
         }
@@ -947,10 +947,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeRow)this).Cells);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, firstColumn, lastColumn);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLCells> callback1 = this.CellsStringString;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLCells> handler = this.CellsStringString;
+            if ((handler != null))
             {
-                return callback1(firstColumn, lastColumn);
+                return handler(firstColumn, lastColumn);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeRow.Cells");
         }
@@ -963,10 +963,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).Clear);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, clearOptions);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeRow> callback1 = this.ClearXLClearOptions;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeRow> handler = this.ClearXLClearOptions;
+            if ((handler != null))
             {
-                return callback1(clearOptions);
+                return handler(clearOptions);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.Clear");
         }
@@ -979,10 +979,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).CopyTo);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, target);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> callback1 = this.CopyToIXLCell;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> handler = this.CopyToIXLCell;
+            if ((handler != null))
             {
-                return callback1(target);
+                return handler(target);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.CopyTo");
         }
@@ -995,10 +995,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).CopyTo);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, target);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, global::ClosedXML.Excel.IXLRangeRow> callback1 = this.CopyToIXLRangeBase;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, global::ClosedXML.Excel.IXLRangeRow> handler = this.CopyToIXLRangeBase;
+            if ((handler != null))
             {
-                return callback1(target);
+                return handler(target);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.CopyTo");
         }
@@ -1011,10 +1011,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::ClosedXML.Excel.IXLRangeRow)this).Delete);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback1 = this.Delete;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Delete;
+            if ((handler != null))
             {
-                callback1();
+                handler();
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.Delete");
@@ -1028,10 +1028,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLShiftDeletedCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLShiftDeletedCells>(((global::ClosedXML.Excel.IXLRangeRow)this).Delete);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, shiftDeleteCells);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLShiftDeletedCells> callback1 = this.DeleteXLShiftDeletedCells;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLShiftDeletedCells> handler = this.DeleteXLShiftDeletedCells;
+            if ((handler != null))
             {
-                callback1(shiftDeleteCells);
+                handler(shiftDeleteCells);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.Delete");
@@ -1045,10 +1045,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeRow)this).InsertCellsAfter);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, numberOfColumns);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCells> callback1 = this.InsertCellsAfterInt32;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCells> handler = this.InsertCellsAfterInt32;
+            if ((handler != null))
             {
-                return callback1(numberOfColumns);
+                return handler(numberOfColumns);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeRow.InsertCellsAfter");
         }
@@ -1061,10 +1061,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeRow)this).InsertCellsAfter);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, numberOfColumns, expandRange);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLCells> callback1 = this.InsertCellsAfterInt32Boolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLCells> handler = this.InsertCellsAfterInt32Boolean;
+            if ((handler != null))
             {
-                return callback1(numberOfColumns, expandRange);
+                return handler(numberOfColumns, expandRange);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeRow.InsertCellsAfter");
         }
@@ -1077,10 +1077,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeRow)this).InsertCellsBefore);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, numberOfColumns);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCells> callback1 = this.InsertCellsBeforeInt32;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCells> handler = this.InsertCellsBeforeInt32;
+            if ((handler != null))
             {
-                return callback1(numberOfColumns);
+                return handler(numberOfColumns);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeRow.InsertCellsBefore");
         }
@@ -1093,10 +1093,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLCells> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLCells>(((global::ClosedXML.Excel.IXLRangeRow)this).InsertCellsBefore);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, numberOfColumns, expandRange);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLCells> callback1 = this.InsertCellsBeforeInt32Boolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLCells> handler = this.InsertCellsBeforeInt32Boolean;
+            if ((handler != null))
             {
-                return callback1(numberOfColumns, expandRange);
+                return handler(numberOfColumns, expandRange);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeRow.InsertCellsBefore");
         }
@@ -1109,10 +1109,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRows> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRows>(((global::ClosedXML.Excel.IXLRangeRow)this).InsertRowsAbove);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, numberOfRows);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRows> callback1 = this.InsertRowsAboveInt32;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRows> handler = this.InsertRowsAboveInt32;
+            if ((handler != null))
             {
-                return callback1(numberOfRows);
+                return handler(numberOfRows);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRows>(this, "ClosedXML.Excel.IXLRangeRow.InsertRowsAbove");
         }
@@ -1125,10 +1125,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRangeRows> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRangeRows>(((global::ClosedXML.Excel.IXLRangeRow)this).InsertRowsAbove);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, numberOfRows, expandRange);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRangeRows> callback1 = this.InsertRowsAboveInt32Boolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRangeRows> handler = this.InsertRowsAboveInt32Boolean;
+            if ((handler != null))
             {
-                return callback1(numberOfRows, expandRange);
+                return handler(numberOfRows, expandRange);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRows>(this, "ClosedXML.Excel.IXLRangeRow.InsertRowsAbove");
         }
@@ -1141,10 +1141,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRows> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRows>(((global::ClosedXML.Excel.IXLRangeRow)this).InsertRowsBelow);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, numberOfRows);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRows> callback1 = this.InsertRowsBelowInt32;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRows> handler = this.InsertRowsBelowInt32;
+            if ((handler != null))
             {
-                return callback1(numberOfRows);
+                return handler(numberOfRows);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRows>(this, "ClosedXML.Excel.IXLRangeRow.InsertRowsBelow");
         }
@@ -1157,10 +1157,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRangeRows> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRangeRows>(((global::ClosedXML.Excel.IXLRangeRow)this).InsertRowsBelow);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, numberOfRows, expandRange);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRangeRows> callback1 = this.InsertRowsBelowInt32Boolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRangeRows> handler = this.InsertRowsBelowInt32Boolean;
+            if ((handler != null))
             {
-                return callback1(numberOfRows, expandRange);
+                return handler(numberOfRows, expandRange);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRows>(this, "ClosedXML.Excel.IXLRangeRow.InsertRowsBelow");
         }
@@ -1173,10 +1173,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).Row);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, start, end);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRangeRow> callback1 = this.RowInt32Int32;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRangeRow> handler = this.RowInt32Int32;
+            if ((handler != null))
             {
-                return callback1(start, end);
+                return handler(start, end);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.Row");
         }
@@ -1189,10 +1189,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).Row);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, start, end);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> callback1 = this.RowIXLCellIXLCell;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> handler = this.RowIXLCellIXLCell;
+            if ((handler != null))
             {
-                return callback1(start, end);
+                return handler(start, end);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.Row");
         }
@@ -1205,10 +1205,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).RowAbove);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeRow> callback1 = this.RowAbove;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeRow> handler = this.RowAbove;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.RowAbove");
         }
@@ -1221,10 +1221,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).RowAbove);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, step);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRow> callback1 = this.RowAboveInt32;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRow> handler = this.RowAboveInt32;
+            if ((handler != null))
             {
-                return callback1(step);
+                return handler(step);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.RowAbove");
         }
@@ -1237,10 +1237,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).RowBelow);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeRow> callback1 = this.RowBelow;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeRow> handler = this.RowBelow;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.RowBelow");
         }
@@ -1253,10 +1253,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).RowBelow);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, step);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRow> callback1 = this.RowBelowInt32;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRangeRow> handler = this.RowBelowInt32;
+            if ((handler != null))
             {
-                return callback1(step);
+                return handler(step);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.RowBelow");
         }
@@ -1269,10 +1269,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(((global::ClosedXML.Excel.IXLRangeRow)this).RowNumber);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback1 = this.RowNumber;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.RowNumber;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             // As with CellCount, an unset RowNumber depends on InstanceBehavior. A 0 from a
             // default-value behaviour is not a valid row number.
@@ -1287,10 +1287,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).RowUsed);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, includeFormats);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRangeRow> callback1 = this.RowUsedBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRangeRow> handler = this.RowUsedBoolean;
+            if ((handler != null))
             {
-                return callback1(includeFormats);
+                return handler(includeFormats);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.RowUsed");
         }
@@ -1303,10 +1303,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRangeRows> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRangeRows>(((global::ClosedXML.Excel.IXLRangeRow)this).Rows);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, rows);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRangeRows> callback1 = this.RowsString;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRangeRows> handler = this.RowsString;
+            if ((handler != null))
             {
-                return callback1(rows);
+                return handler(rows);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRows>(this, "ClosedXML.Excel.IXLRangeRow.Rows");
         }
@@ -1319,10 +1319,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).SetDataType);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, dataType);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLRangeRow> callback1 = this.SetDataTypeXLCellValues;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLRangeRow> handler = this.SetDataTypeXLCellValues;
+            if ((handler != null))
             {
-                return callback1(dataType);
+                return handler(dataType);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.SetDataType");
         }
@@ -1335,10 +1335,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).Sort);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeRow> callback1 = this.Sort;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeRow> handler = this.Sort;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.Sort");
         }
@@ -1351,10 +1351,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder, bool, bool, global::ClosedXML.Excel.IXLRangeRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder, bool, bool, global::ClosedXML.Excel.IXLRangeRow>(((global::ClosedXML.Excel.IXLRangeRow)this).SortLeftToRight);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback, sortOrder, matchCase, ignoreBlanks);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder, bool, bool, global::ClosedXML.Excel.IXLRangeRow> callback1 = this.SortLeftToRightXLSortOrderBooleanBoolean;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder, bool, bool, global::ClosedXML.Excel.IXLRangeRow> handler = this.SortLeftToRightXLSortOrderBooleanBoolean;
+            if ((handler != null))
             {
-                return callback1(sortOrder, matchCase, ignoreBlanks);
+                return handler(sortOrder, matchCase, ignoreBlanks);
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRangeRow.SortLeftToRight");
         }
@@ -1367,10 +1367,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRow>(((global::ClosedXML.Excel.IXLRangeRow)this).WorksheetRow);
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeRow), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> callback1 = this.WorksheetRow;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> handler = this.WorksheetRow;
+            if ((handler != null))
             {
-                return callback1();
+                return handler();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRangeRow.WorksheetRow");
         }
@@ -1391,10 +1391,10 @@ namespace ClosedXML.Excel.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "DataType", false, typeof(global::ClosedXML.Excel.XLCellValues))));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues> callback1 = this.DataTypeSetXLCellValues;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues> handler = this.DataTypeSetXLCellValues;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLRangeRow>(this, "ClosedXML.Excel.IXLRangeBase.set_DataType");
@@ -1411,10 +1411,10 @@ namespace ClosedXML.Excel.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "FormulaA1", false, typeof(string))));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback1 = this.FormulaA1SetString;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.FormulaA1SetString;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLRangeRow>(this, "ClosedXML.Excel.IXLRangeBase.set_FormulaA1");
@@ -1431,10 +1431,10 @@ namespace ClosedXML.Excel.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "FormulaR1C1", false, typeof(string))));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback1 = this.FormulaR1C1SetString;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.FormulaR1C1SetString;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLRangeRow>(this, "ClosedXML.Excel.IXLRangeBase.set_FormulaR1C1");
@@ -1452,10 +1452,10 @@ namespace ClosedXML.Excel.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Hyperlinks", true, typeof(global::ClosedXML.Excel.IXLHyperlinks))));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks> callback1 = this.HyperlinksGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks> handler = this.HyperlinksGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLHyperlinks>(this, "ClosedXML.Excel.IXLRangeBase.get_Hyperlinks");
             }
@@ -1471,10 +1471,10 @@ namespace ClosedXML.Excel.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "RangeAddress", true, typeof(global::ClosedXML.Excel.IXLRangeAddress))));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress> callback1 = this.RangeAddressGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress> handler = this.RangeAddressGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLRangeAddress>(this, "ClosedXML.Excel.IXLRangeBase.get_RangeAddress");
             }
@@ -1490,10 +1490,10 @@ namespace ClosedXML.Excel.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "ShareString", false, typeof(bool))));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback1 = this.ShareStringSetBoolean;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.ShareStringSetBoolean;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLRangeRow>(this, "ClosedXML.Excel.IXLRangeBase.set_ShareString");
@@ -1514,10 +1514,10 @@ namespace ClosedXML.Excel.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Style", true, typeof(global::ClosedXML.Excel.IXLStyle))));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> callback1 = this.StyleGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> handler = this.StyleGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLRangeBase.get_Style");
             }
@@ -1532,10 +1532,10 @@ namespace ClosedXML.Excel.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Style", false, typeof(global::ClosedXML.Excel.IXLStyle))));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> callback1 = this.StyleSetIXLStyle;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> handler = this.StyleSetIXLStyle;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLRangeRow>(this, "ClosedXML.Excel.IXLRangeBase.set_Style");
@@ -1575,10 +1575,10 @@ namespace ClosedXML.Excel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)this).Dispose);
                 observer.Enter(typeof(global::System.IDisposable), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback1 = this.Dispose;
-            if ((callback1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Dispose;
+            if ((handler != null))
             {
-                callback1();
+                handler();
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLRangeRow>(this, "System.IDisposable.Dispose");
@@ -1594,10 +1594,10 @@ namespace ClosedXML.Excel.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Value", false, typeof(object))));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback1 = this.ValueSetObject;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.ValueSetObject;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubIXLRangeRow>(this, "ClosedXML.Excel.IXLRangeBase.set_Value");
@@ -1614,10 +1614,10 @@ namespace ClosedXML.Excel.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet>), this, typeof(global::ClosedXML.Excel.IXLRangeBase), "Worksheet", true, typeof(global::ClosedXML.Excel.IXLWorksheet))));
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> callback1 = this.WorksheetGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> handler = this.WorksheetGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubIXLRangeRow, global::ClosedXML.Excel.IXLWorksheet>(this, "ClosedXML.Excel.IXLRangeBase.get_Worksheet");
             }

@@ -290,9 +290,9 @@ namespace ClosedXML.Excel.Fakes
             }
             // The field is copied to a local before the null check, so a concurrent reassignment
             // cannot turn it null between the check and the call.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLConditionalFormat> func__ = this.AddConditionalFormat;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLConditionalFormat> handler = this.AddConditionalFormat;
+            if ((handler != null)) {
+                return handler();
             }
             // This is reached only when no stub delegate is set. The name string identifies the
             // member to the behavior and is shared by every overload of AddConditionalFormat.
@@ -313,9 +313,9 @@ namespace ClosedXML.Excel.Fakes
             }
             // Each AddToNamed overload maps to its own field, named by its parameter types.
             // Setting AddToNamedString does not affect the two- or three-argument forms.
-            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRange> func__ = this.AddToNamedString;
-            if ((func__ != null)) {
-                return func__(rangeName);
+            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRange> handler = this.AddToNamedString;
+            if ((handler != null)) {
+                return handler(rangeName);
             }
             // All three AddToNamed overloads report the same member name to the behavior, so a
             // behavior keyed on the name cannot tell them apart.
@@ -332,9 +332,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeName, scope);
             }
             // Only the (string, XLScope) field handles this overload.
-            FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, global::ClosedXML.Excel.IXLRange> func__ = this.AddToNamedStringXLScope;
-            if ((func__ != null)) {
-                return func__(rangeName, scope);
+            FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, global::ClosedXML.Excel.IXLRange> handler = this.AddToNamedStringXLScope;
+            if ((handler != null)) {
+                return handler(rangeName, scope);
             }
             // Falls back under the same shared name as the other AddToNamed overloads.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AddToNamed");
@@ -349,9 +349,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeName, scope, comment);
             }
             // Only AddToNamedStringXLScopeString handles this overload.
-            FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, string, global::ClosedXML.Excel.IXLRange> func__ = this.AddToNamedStringXLScopeString;
-            if ((func__ != null)) {
-                return func__(rangeName, scope, comment);
+            FakesDelegates.Func<string, global::ClosedXML.Excel.XLScope, string, global::ClosedXML.Excel.IXLRange> handler = this.AddToNamedStringXLScopeString;
+            if ((handler != null)) {
+                return handler(rangeName, scope, comment);
             }
             // The fallback name does not include the parameter list.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AddToNamed");
@@ -365,9 +365,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // A null field means the behavior decides the returned range.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> func__ = this.AsRange;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> handler = this.AsRange;
+            if ((handler != null)) {
+                return handler();
             }
             // Reached only when AsRange is unset.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.AsRange");
@@ -382,9 +382,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // This parameterless form is handled by the field named Cells alone.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> func__ = this.Cells;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> handler = this.Cells;
+            if ((handler != null)) {
+                return handler();
             }
             // Every Cells overload, on both interfaces, reports the same name to the behavior.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
@@ -401,9 +401,9 @@ namespace ClosedXML.Excel.Fakes
             }
             // The 01 suffix marks the field for the IXLRangeBase string overload. CellsString
             // handles the IXLRow one. Setting one does not affect the other.
-            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> func__ = this.CellsString01;
-            if ((func__ != null)) {
-                return func__(cells);
+            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> handler = this.CellsString01;
+            if ((handler != null)) {
+                return handler(cells);
             }
             // The fallback name here is the same as for IXLRow.Cells, so the behavior sees the two
             // string overloads alike.
@@ -419,9 +419,9 @@ namespace ClosedXML.Excel.Fakes
             }
             // Only CellsBoolean handles this overload. The parameterless Cells field is not
             // consulted.
-            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> func__ = this.CellsBoolean;
-            if ((func__ != null)) {
-                return func__(usedCellsOnly);
+            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> handler = this.CellsBoolean;
+            if ((handler != null)) {
+                return handler(usedCellsOnly);
             }
             // Shared fallback name for Cells.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
@@ -437,9 +437,9 @@ namespace ClosedXML.Excel.Fakes
             }
             // A stub for this overload receives the caller's predicate and decides whether to
             // apply it.
-            FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> func__ = this.CellsFuncOfIXLCellBoolean;
-            if ((func__ != null)) {
-                return func__(predicate);
+            FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> handler = this.CellsFuncOfIXLCellBoolean;
+            if ((handler != null)) {
+                return handler(predicate);
             }
             // With no stub set, the predicate is not evaluated at all.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
@@ -453,9 +453,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, usedCellsOnly, includeFormats);
             }
             // Only CellsBooleanBoolean handles this overload.
-            FakesDelegates.Func<bool, bool, global::ClosedXML.Excel.IXLCells> func__ = this.CellsBooleanBoolean;
-            if ((func__ != null)) {
-                return func__(usedCellsOnly, includeFormats);
+            FakesDelegates.Func<bool, bool, global::ClosedXML.Excel.IXLCells> handler = this.CellsBooleanBoolean;
+            if ((handler != null)) {
+                return handler(usedCellsOnly, includeFormats);
             }
             // Shared fallback name for Cells.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.Cells");
@@ -469,9 +469,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Setting CellsUsed does not cover the predicate or includeFormats forms.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> func__ = this.CellsUsed;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLCells> handler = this.CellsUsed;
+            if ((handler != null)) {
+                return handler();
             }
             // All CellsUsed overloads share this fallback name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
@@ -485,9 +485,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
             // Only the predicate-only overload uses this field.
-            FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> func__ = this.CellsUsedFuncOfIXLCellBoolean;
-            if ((func__ != null)) {
-                return func__(predicate);
+            FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> handler = this.CellsUsedFuncOfIXLCellBoolean;
+            if ((handler != null)) {
+                return handler(predicate);
             }
             // Shared fallback name for CellsUsed.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
@@ -502,9 +502,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
             // Only CellsUsedBoolean handles this overload.
-            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> func__ = this.CellsUsedBoolean;
-            if ((func__ != null)) {
-                return func__(includeFormats);
+            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCells> handler = this.CellsUsedBoolean;
+            if ((handler != null)) {
+                return handler(includeFormats);
             }
             // Shared fallback name for CellsUsed.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
@@ -518,9 +518,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats, predicate);
             }
             // Only the two-argument field handles this overload.
-            FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> func__ = this.CellsUsedBooleanFuncOfIXLCellBoolean;
-            if ((func__ != null)) {
-                return func__(includeFormats, predicate);
+            FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCells> handler = this.CellsUsedBooleanFuncOfIXLCellBoolean;
+            if ((handler != null)) {
+                return handler(includeFormats, predicate);
             }
             // Shared fallback name for CellsUsed.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRangeBase.CellsUsed");
@@ -536,9 +536,9 @@ namespace ClosedXML.Excel.Fakes
             }
             // The 01 field serves the IXLRangeBase form only. ClearXLClearOptions serves the
             // IXLRow form.
-            FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase> func__ = this.ClearXLClearOptions01;
-            if ((func__ != null)) {
-                return func__(clearOptions);
+            FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRangeBase> handler = this.ClearXLClearOptions01;
+            if ((handler != null)) {
+                return handler(clearOptions);
             }
             // The name differs from the IXLRow form in the interface prefix, so the behavior can
             // tell the two apart.
@@ -553,9 +553,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, cell);
             }
             // Only ContainsIXLCell handles the cell overload.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool> func__ = this.ContainsIXLCell;
-            if ((func__ != null)) {
-                return func__(cell);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, bool> handler = this.ContainsIXLCell;
+            if ((handler != null)) {
+                return handler(cell);
             }
             // The return type is bool, so whatever default the behavior gives comes back as a bool
             // rather than null.
@@ -570,9 +570,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, range);
             }
             // Only ContainsIXLRangeBase handles this overload.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> func__ = this.ContainsIXLRangeBase;
-            if ((func__ != null)) {
-                return func__(range);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> handler = this.ContainsIXLRangeBase;
+            if ((handler != null)) {
+                return handler(range);
             }
             // Shared fallback name for Contains.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains");
@@ -586,9 +586,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeAddress);
             }
             // Only ContainsString handles the address overload.
-            FakesDelegates.Func<string, bool> func__ = this.ContainsString;
-            if ((func__ != null)) {
-                return func__(rangeAddress);
+            FakesDelegates.Func<string, bool> handler = this.ContainsString;
+            if ((handler != null)) {
+                return handler(rangeAddress);
             }
             // Shared fallback name for Contains.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.Contains");
@@ -602,9 +602,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, targetCell);
             }
             // Only CreatePivotTableIXLCell handles this overload.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable> func__ = this.CreatePivotTableIXLCell;
-            if ((func__ != null)) {
-                return func__(targetCell);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLPivotTable> handler = this.CreatePivotTableIXLCell;
+            if ((handler != null)) {
+                return handler(targetCell);
             }
             // Both CreatePivotTable overloads fall back under this one name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLRangeBase.CreatePivotTable");
@@ -618,9 +618,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, targetCell, name);
             }
             // Only the (cell, string) field handles this overload.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable> func__ = this.CreatePivotTableIXLCellString;
-            if ((func__ != null)) {
-                return func__(targetCell, name);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, string, global::ClosedXML.Excel.IXLPivotTable> handler = this.CreatePivotTableIXLCellString;
+            if ((handler != null)) {
+                return handler(targetCell, name);
             }
             // Shared fallback name for CreatePivotTable.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLPivotTable>(this, "ClosedXML.Excel.IXLRangeBase.CreatePivotTable");
@@ -636,11 +636,11 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // The stub field is copied to a local before the null check.
-            FakesDelegates.Action func__ = this.DeleteComments;
-            if ((func__ != null)) {
+            FakesDelegates.Action handler = this.DeleteComments;
+            if ((handler != null)) {
                 // After a stub runs, the explicit return keeps the behavior from also being
                 // called.
-                func__();
+                handler();
                 // Without this return, both the stub and VoidResult would run for one call.
                 return;
             }
@@ -655,9 +655,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Only the FirstCell field handles this member.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> func__ = this.FirstCell;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> handler = this.FirstCell;
+            if ((handler != null)) {
+                return handler();
             }
             // The behavior decides the cell when no stub is set.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCell");
@@ -672,9 +672,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Parameterless form only.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> func__ = this.FirstCellUsed;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> handler = this.FirstCellUsed;
+            if ((handler != null)) {
+                return handler();
             }
             // All FirstCellUsed overloads share this fallback name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
@@ -688,9 +688,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
             // Only the predicate overload uses this field.
-            FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> func__ = this.FirstCellUsedFuncOfIXLCellBoolean;
-            if ((func__ != null)) {
-                return func__(predicate);
+            FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> handler = this.FirstCellUsedFuncOfIXLCellBoolean;
+            if ((handler != null)) {
+                return handler(predicate);
             }
             // Shared fallback name for FirstCellUsed.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
@@ -704,9 +704,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
             // Only FirstCellUsedBoolean handles this overload.
-            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> func__ = this.FirstCellUsedBoolean;
-            if ((func__ != null)) {
-                return func__(includeFormats);
+            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> handler = this.FirstCellUsedBoolean;
+            if ((handler != null)) {
+                return handler(includeFormats);
             }
             // Shared fallback name for FirstCellUsed.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
@@ -720,9 +720,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats, predicate);
             }
             // Only the two-argument field handles this overload.
-            FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> func__ = this.FirstCellUsedBooleanFuncOfIXLCellBoolean;
-            if ((func__ != null)) {
-                return func__(includeFormats, predicate);
+            FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> handler = this.FirstCellUsedBooleanFuncOfIXLCellBoolean;
+            if ((handler != null)) {
+                return handler(includeFormats, predicate);
             }
             // Shared fallback name for FirstCellUsed.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.FirstCellUsed");
@@ -736,9 +736,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, range);
             }
             // Only IntersectsIXLRangeBase handles this overload.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> func__ = this.IntersectsIXLRangeBase;
-            if ((func__ != null)) {
-                return func__(range);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, bool> handler = this.IntersectsIXLRangeBase;
+            if ((handler != null)) {
+                return handler(range);
             }
             // Both Intersects overloads share this fallback name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.Intersects");
@@ -752,9 +752,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, rangeAddress);
             }
             // Only IntersectsString handles this overload.
-            FakesDelegates.Func<string, bool> func__ = this.IntersectsString;
-            if ((func__ != null)) {
-                return func__(rangeAddress);
+            FakesDelegates.Func<string, bool> handler = this.IntersectsString;
+            if ((handler != null)) {
+                return handler(rangeAddress);
             }
             // Shared fallback name for Intersects.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.Intersects");
@@ -768,9 +768,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Setting IsEmpty does not cover IsEmpty(bool).
-            FakesDelegates.Func<bool> func__ = this.IsEmpty;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<bool> handler = this.IsEmpty;
+            if ((handler != null)) {
+                return handler();
             }
             // Both IsEmpty overloads fall back under this name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsEmpty");
@@ -784,9 +784,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
             // Only IsEmptyBoolean handles this overload.
-            FakesDelegates.Func<bool, bool> func__ = this.IsEmptyBoolean;
-            if ((func__ != null)) {
-                return func__(includeFormats);
+            FakesDelegates.Func<bool, bool> handler = this.IsEmptyBoolean;
+            if ((handler != null)) {
+                return handler(includeFormats);
             }
             // Shared fallback name for IsEmpty.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsEmpty");
@@ -800,9 +800,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Only the IsMerged field handles this member.
-            FakesDelegates.Func<bool> func__ = this.IsMerged;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<bool> handler = this.IsMerged;
+            if ((handler != null)) {
+                return handler();
             }
             // Behavior fallback for IsMerged.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, bool>(this, "ClosedXML.Excel.IXLRangeBase.IsMerged");
@@ -816,9 +816,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Only the LastCell field handles this member.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> func__ = this.LastCell;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> handler = this.LastCell;
+            if ((handler != null)) {
+                return handler();
             }
             // Behavior fallback for LastCell.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCell");
@@ -832,9 +832,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Parameterless form only.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> func__ = this.LastCellUsed;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell> handler = this.LastCellUsed;
+            if ((handler != null)) {
+                return handler();
             }
             // All LastCellUsed overloads share this fallback name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
@@ -848,9 +848,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, predicate);
             }
             // Only the predicate overload uses this field.
-            FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> func__ = this.LastCellUsedFuncOfIXLCellBoolean;
-            if ((func__ != null)) {
-                return func__(predicate);
+            FakesDelegates.Func<global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> handler = this.LastCellUsedFuncOfIXLCellBoolean;
+            if ((handler != null)) {
+                return handler(predicate);
             }
             // Shared fallback name for LastCellUsed.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
@@ -864,9 +864,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats);
             }
             // Only LastCellUsedBoolean handles this overload.
-            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> func__ = this.LastCellUsedBoolean;
-            if ((func__ != null)) {
-                return func__(includeFormats);
+            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLCell> handler = this.LastCellUsedBoolean;
+            if ((handler != null)) {
+                return handler(includeFormats);
             }
             // Shared fallback name for LastCellUsed.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
@@ -880,9 +880,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, includeFormats, predicate);
             }
             // Only the two-argument field handles this overload.
-            FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> func__ = this.LastCellUsedBooleanFuncOfIXLCellBoolean;
-            if ((func__ != null)) {
-                return func__(includeFormats, predicate);
+            FakesDelegates.Func<bool, global::System.Func<global::ClosedXML.Excel.IXLCell, bool>, global::ClosedXML.Excel.IXLCell> handler = this.LastCellUsedBooleanFuncOfIXLCellBoolean;
+            if ((handler != null)) {
+                return handler(includeFormats, predicate);
             }
             // Shared fallback name for LastCellUsed.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRangeBase.LastCellUsed");
@@ -896,9 +896,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Setting Merge does not cover Merge(bool).
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> func__ = this.Merge;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> handler = this.Merge;
+            if ((handler != null)) {
+                return handler();
             }
             // Both Merge overloads share this fallback name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Merge");
@@ -912,9 +912,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, checkIntersect);
             }
             // Only MergeBoolean handles this overload.
-            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange> func__ = this.MergeBoolean;
-            if ((func__ != null)) {
-                return func__(checkIntersect);
+            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRange> handler = this.MergeBoolean;
+            if ((handler != null)) {
+                return handler(checkIntersect);
             }
             // Shared fallback name for Merge.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Merge");
@@ -928,10 +928,10 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // The stub field is read into a local before the check.
-            FakesDelegates.Action func__ = this.Select;
-            if ((func__ != null)) {
+            FakesDelegates.Action handler = this.Select;
+            if ((handler != null)) {
                 // A stub that is set replaces the behavior for this call.
-                func__();
+                handler();
                 // The return prevents the behavior from also being called.
                 return;
             }
@@ -946,9 +946,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Only the SetAutoFilter field handles this member.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter> func__ = this.SetAutoFilter;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLAutoFilter> handler = this.SetAutoFilter;
+            if ((handler != null)) {
+                return handler();
             }
             // Behavior fallback for SetAutoFilter.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLAutoFilter>(this, "ClosedXML.Excel.IXLRangeBase.SetAutoFilter");
@@ -962,9 +962,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Only the SetDataValidation field handles this member.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation> func__ = this.SetDataValidation;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLDataValidation> handler = this.SetDataValidation;
+            if ((handler != null)) {
+                return handler();
             }
             // Behavior fallback for SetDataValidation.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLDataValidation>(this, "ClosedXML.Excel.IXLRangeBase.SetDataValidation");
@@ -982,12 +982,12 @@ namespace ClosedXML.Excel.Fakes
             }
             // It is declared without assignment, because TryGetValue fills it through its out
             // parameter.
-            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase> func__;
+            FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase> handler;
             // The lookup matches on the exact delegate type Func<T, IXLRangeBase>. A stub
             // registered for object is not used for a call with T of string, for example.
-            if (this.___setValueOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase>>(out func__)) {
+            if (this.___setValueOf1M0s.TryGetValue<FakesDelegates.Func<T, global::ClosedXML.Excel.IXLRangeBase>>(out handler)) {
                 // This is reached only when a stub was registered for this exact T.
-                return func__(value);
+                return handler(value);
             }
             // The fallback name omits the type argument, so every T looks alike to the behavior.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRangeBase>(this, "ClosedXML.Excel.IXLRangeBase.SetValue");
@@ -1008,9 +1008,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
             }
             // Only the Unmerge field handles this member.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> func__ = this.Unmerge;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRange> handler = this.Unmerge;
+            if ((handler != null)) {
+                return handler();
             }
             // Behavior fallback for Unmerge.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRange>(this, "ClosedXML.Excel.IXLRangeBase.Unmerge");
@@ -1025,9 +1025,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the AddHorizontalPageBreak field handles this member.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.AddHorizontalPageBreak;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> handler = this.AddHorizontalPageBreak;
+            if ((handler != null)) {
+                return handler();
             }
             // Behavior fallback for AddHorizontalPageBreak.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.AddHorizontalPageBreak");
@@ -1041,9 +1041,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // The parameterless form only. The other overloads do not fall back to this field.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.AdjustToContents;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> handler = this.AdjustToContents;
+            if ((handler != null)) {
+                return handler();
             }
             // All AdjustToContents overloads share this fallback name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.AdjustToContents");
@@ -1057,9 +1057,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, startColumn);
             }
             // Only AdjustToContentsInt32 handles this overload.
-            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> func__ = this.AdjustToContentsInt32;
-            if ((func__ != null)) {
-                return func__(startColumn);
+            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> handler = this.AdjustToContentsInt32;
+            if ((handler != null)) {
+                return handler(startColumn);
             }
             // Shared fallback name for AdjustToContents.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.AdjustToContents");
@@ -1073,9 +1073,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, minHeight, maxHeight);
             }
             // Only the (double, double) field handles this overload.
-            FakesDelegates.Func<double, double, global::ClosedXML.Excel.IXLRow> func__ = this.AdjustToContentsDoubleDouble;
-            if ((func__ != null)) {
-                return func__(minHeight, maxHeight);
+            FakesDelegates.Func<double, double, global::ClosedXML.Excel.IXLRow> handler = this.AdjustToContentsDoubleDouble;
+            if ((handler != null)) {
+                return handler(minHeight, maxHeight);
             }
             // Shared fallback name for AdjustToContents.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.AdjustToContents");
@@ -1089,9 +1089,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, startColumn, endColumn);
             }
             // Only the (int, int) field handles this overload.
-            FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRow> func__ = this.AdjustToContentsInt32Int32;
-            if ((func__ != null)) {
-                return func__(startColumn, endColumn);
+            FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRow> handler = this.AdjustToContentsInt32Int32;
+            if ((handler != null)) {
+                return handler(startColumn, endColumn);
             }
             // Shared fallback name for AdjustToContents.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.AdjustToContents");
@@ -1105,9 +1105,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, startColumn, minHeight, maxHeight);
             }
             // Only the (int, double, double) field handles this overload.
-            FakesDelegates.Func<int, double, double, global::ClosedXML.Excel.IXLRow> func__ = this.AdjustToContentsInt32DoubleDouble;
-            if ((func__ != null)) {
-                return func__(startColumn, minHeight, maxHeight);
+            FakesDelegates.Func<int, double, double, global::ClosedXML.Excel.IXLRow> handler = this.AdjustToContentsInt32DoubleDouble;
+            if ((handler != null)) {
+                return handler(startColumn, minHeight, maxHeight);
             }
             // Shared fallback name for AdjustToContents.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.AdjustToContents");
@@ -1127,9 +1127,9 @@ namespace ClosedXML.Excel.Fakes
                         maxHeight});
             }
             // Only the four-argument field handles this overload.
-            FakesDelegates.Func<int, int, double, double, global::ClosedXML.Excel.IXLRow> func__ = this.AdjustToContentsInt32Int32DoubleDouble;
-            if ((func__ != null)) {
-                return func__(startColumn, endColumn, minHeight, maxHeight);
+            FakesDelegates.Func<int, int, double, double, global::ClosedXML.Excel.IXLRow> handler = this.AdjustToContentsInt32Int32DoubleDouble;
+            if ((handler != null)) {
+                return handler(startColumn, endColumn, minHeight, maxHeight);
             }
             // Shared fallback name for AdjustToContents.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.AdjustToContents");
@@ -1143,9 +1143,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, columnNumber);
             }
             // Only CellInt32 handles the numeric overload.
-            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCell> func__ = this.CellInt32;
-            if ((func__ != null)) {
-                return func__(columnNumber);
+            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLCell> handler = this.CellInt32;
+            if ((handler != null)) {
+                return handler(columnNumber);
             }
             // Both Cell overloads share this fallback name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRow.Cell");
@@ -1159,9 +1159,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, columnLetter);
             }
             // Only CellString handles the letter overload.
-            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCell> func__ = this.CellString;
-            if ((func__ != null)) {
-                return func__(columnLetter);
+            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCell> handler = this.CellString;
+            if ((handler != null)) {
+                return handler(columnLetter);
             }
             // Shared fallback name for Cell.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCell>(this, "ClosedXML.Excel.IXLRow.Cell");
@@ -1175,9 +1175,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the CellCount field handles this member.
-            FakesDelegates.Func<int> func__ = this.CellCount;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<int> handler = this.CellCount;
+            if ((handler != null)) {
+                return handler();
             }
             // The behavior supplies the int when no stub is set.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, int>(this, "ClosedXML.Excel.IXLRow.CellCount");
@@ -1192,9 +1192,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, cellsInRow);
             }
             // CellsString has no 01 suffix. It serves this IXLRow form only.
-            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> func__ = this.CellsString;
-            if ((func__ != null)) {
-                return func__(cellsInRow);
+            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLCells> handler = this.CellsString;
+            if ((handler != null)) {
+                return handler(cellsInRow);
             }
             // Same fallback name as the IXLRangeBase Cells overloads.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRow.Cells");
@@ -1208,9 +1208,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, firstColumn, lastColumn);
             }
             // Only CellsStringString handles this overload.
-            FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLCells> func__ = this.CellsStringString;
-            if ((func__ != null)) {
-                return func__(firstColumn, lastColumn);
+            FakesDelegates.Func<string, string, global::ClosedXML.Excel.IXLCells> handler = this.CellsStringString;
+            if ((handler != null)) {
+                return handler(firstColumn, lastColumn);
             }
             // Shared fallback name for Cells.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRow.Cells");
@@ -1224,9 +1224,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, firstColumn, lastColumn);
             }
             // Only CellsInt32Int32 handles this overload.
-            FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLCells> func__ = this.CellsInt32Int32;
-            if ((func__ != null)) {
-                return func__(firstColumn, lastColumn);
+            FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLCells> handler = this.CellsInt32Int32;
+            if ((handler != null)) {
+                return handler(firstColumn, lastColumn);
             }
             // Shared fallback name for Cells.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLCells>(this, "ClosedXML.Excel.IXLRow.Cells");
@@ -1240,9 +1240,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, clearOptions);
             }
             // Setting ClearXLClearOptions does not affect calls made through IXLRangeBase.
-            FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRow> func__ = this.ClearXLClearOptions;
-            if ((func__ != null)) {
-                return func__(clearOptions);
+            FakesDelegates.Func<global::ClosedXML.Excel.XLClearOptions, global::ClosedXML.Excel.IXLRow> handler = this.ClearXLClearOptions;
+            if ((handler != null)) {
+                return handler(clearOptions);
             }
             // The IXLRow prefix in the name keeps it distinct from IXLRangeBase.Clear.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.Clear");
@@ -1256,9 +1256,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the Collapse field handles this member.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Collapse;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> handler = this.Collapse;
+            if ((handler != null)) {
+                return handler();
             }
             // Behavior fallback for Collapse.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.Collapse");
@@ -1273,9 +1273,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, cell);
             }
             // Only CopyToIXLCell handles the cell target.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> func__ = this.CopyToIXLCell;
-            if ((func__ != null)) {
-                return func__(cell);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> handler = this.CopyToIXLCell;
+            if ((handler != null)) {
+                return handler(cell);
             }
             // All CopyTo overloads share this fallback name, whatever their return type.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRow.CopyTo");
@@ -1289,9 +1289,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, range);
             }
             // Only CopyToIXLRangeBase handles this overload.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, global::ClosedXML.Excel.IXLRangeRow> func__ = this.CopyToIXLRangeBase;
-            if ((func__ != null)) {
-                return func__(range);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeBase, global::ClosedXML.Excel.IXLRangeRow> handler = this.CopyToIXLRangeBase;
+            if ((handler != null)) {
+                return handler(range);
             }
             // Shared fallback name for CopyTo.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRow.CopyTo");
@@ -1305,9 +1305,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, row);
             }
             // Only CopyToIXLRow handles this overload.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow, global::ClosedXML.Excel.IXLRow> func__ = this.CopyToIXLRow;
-            if ((func__ != null)) {
-                return func__(row);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow, global::ClosedXML.Excel.IXLRow> handler = this.CopyToIXLRow;
+            if ((handler != null)) {
+                return handler(row);
             }
             // Shared fallback name for CopyTo.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.CopyTo");
@@ -1321,10 +1321,10 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // The field is read into a local before the null check.
-            FakesDelegates.Action func__ = this.Delete;
-            if ((func__ != null)) {
+            FakesDelegates.Action handler = this.Delete;
+            if ((handler != null)) {
                 // The stub replaces the behavior for this call.
-                func__();
+                handler();
                 // The return keeps VoidResult from also running.
                 return;
             }
@@ -1339,9 +1339,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the Expand field handles this member.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Expand;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> handler = this.Expand;
+            if ((handler != null)) {
+                return handler();
             }
             // Behavior fallback for Expand.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.Expand");
@@ -1355,9 +1355,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // The parameterless form only.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Group;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> handler = this.Group;
+            if ((handler != null)) {
+                return handler();
             }
             // All Group overloads share this fallback name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.Group");
@@ -1371,9 +1371,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, collapse);
             }
             // Only GroupBoolean handles this overload.
-            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRow> func__ = this.GroupBoolean;
-            if ((func__ != null)) {
-                return func__(collapse);
+            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRow> handler = this.GroupBoolean;
+            if ((handler != null)) {
+                return handler(collapse);
             }
             // Shared fallback name for Group.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.Group");
@@ -1387,9 +1387,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, outlineLevel);
             }
             // Only GroupInt32 handles this overload.
-            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> func__ = this.GroupInt32;
-            if ((func__ != null)) {
-                return func__(outlineLevel);
+            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> handler = this.GroupInt32;
+            if ((handler != null)) {
+                return handler(outlineLevel);
             }
             // Shared fallback name for Group.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.Group");
@@ -1403,9 +1403,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, outlineLevel, collapse);
             }
             // Only GroupInt32Boolean handles this overload.
-            FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRow> func__ = this.GroupInt32Boolean;
-            if ((func__ != null)) {
-                return func__(outlineLevel, collapse);
+            FakesDelegates.Func<int, bool, global::ClosedXML.Excel.IXLRow> handler = this.GroupInt32Boolean;
+            if ((handler != null)) {
+                return handler(outlineLevel, collapse);
             }
             // Shared fallback name for Group.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.Group");
@@ -1427,9 +1427,9 @@ namespace ClosedXML.Excel.Fakes
                 }
                 // This can be the holder's getter set up by the attach step, or the test's own
                 // delegate.
-                FakesDelegates.Func<double> func__ = this.HeightGet;
-                if ((func__ != null)) {
-                    return func__();
+                FakesDelegates.Func<double> handler = this.HeightGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 // The getter fallback name has the get_ prefix, so it differs from the setter's.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLRow, double>(this, "ClosedXML.Excel.IXLRow.get_Height");
@@ -1448,10 +1448,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, value);
                 }
                 // Once attached, this stores the value, and the getter returns it afterwards.
-                FakesDelegates.Action<double> func__ = this.HeightSetDouble;
-                if ((func__ != null)) {
+                FakesDelegates.Action<double> handler = this.HeightSetDouble;
+                if ((handler != null)) {
                     // A stub that is set receives the value. The behavior is not consulted.
-                    func__(value);
+                    handler(value);
                     // The return stops VoidResult from also running.
                     return;
                 }
@@ -1470,9 +1470,9 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
                 }
                 // Only HyperlinksGet handles this getter.
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks> func__ = this.HyperlinksGet;
-                if ((func__ != null)) {
-                    return func__();
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLHyperlinks> handler = this.HyperlinksGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 // The fallback uses the get_ accessor name.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLHyperlinks>(this, "ClosedXML.Excel.IXLRangeBase.get_Hyperlinks");
@@ -1487,9 +1487,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the Hide field handles this member.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Hide;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> handler = this.Hide;
+            if ((handler != null)) {
+                return handler();
             }
             // Behavior fallback for Hide.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.Hide");
@@ -1504,9 +1504,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, numberOfRows);
             }
             // Only InsertRowsAboveInt32 handles this member.
-            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRows> func__ = this.InsertRowsAboveInt32;
-            if ((func__ != null)) {
-                return func__(numberOfRows);
+            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRows> handler = this.InsertRowsAboveInt32;
+            if ((handler != null)) {
+                return handler(numberOfRows);
             }
             // Behavior fallback for InsertRowsAbove.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRows>(this, "ClosedXML.Excel.IXLRow.InsertRowsAbove");
@@ -1520,9 +1520,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, numberOfRows);
             }
             // Only InsertRowsBelowInt32 handles this member.
-            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRows> func__ = this.InsertRowsBelowInt32;
-            if ((func__ != null)) {
-                return func__(numberOfRows);
+            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRows> handler = this.InsertRowsBelowInt32;
+            if ((handler != null)) {
+                return handler(numberOfRows);
             }
             // Behavior fallback for InsertRowsBelow.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRows>(this, "ClosedXML.Excel.IXLRow.InsertRowsBelow");
@@ -1539,9 +1539,9 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
                 }
                 // Only IsHiddenGet handles this getter.
-                FakesDelegates.Func<bool> func__ = this.IsHiddenGet;
-                if ((func__ != null)) {
-                    return func__();
+                FakesDelegates.Func<bool> handler = this.IsHiddenGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 // Fallback under the get_ accessor name.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLRow, bool>(this, "ClosedXML.Excel.IXLRow.get_IsHidden");
@@ -1560,9 +1560,9 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
                 }
                 // This is either the holder's getter or the test's stub.
-                FakesDelegates.Func<int> func__ = this.OutlineLevelGet;
-                if ((func__ != null)) {
-                    return func__();
+                FakesDelegates.Func<int> handler = this.OutlineLevelGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 // Fallback under the get_ name.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLRow, int>(this, "ClosedXML.Excel.IXLRow.get_OutlineLevel");
@@ -1580,10 +1580,10 @@ namespace ClosedXML.Excel.Fakes
                 }
                 // Once attached, a written level is returned by later gets. For example, writing 3
                 // means the next get returns 3.
-                FakesDelegates.Action<int> func__ = this.OutlineLevelSetInt32;
-                if ((func__ != null)) {
+                FakesDelegates.Action<int> handler = this.OutlineLevelSetInt32;
+                if ((handler != null)) {
                     // The stub receives the value.
-                    func__(value);
+                    handler(value);
                     // The return stops the behavior from also running.
                     return;
                 }
@@ -1601,9 +1601,9 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
                 }
                 // Only RangeAddressGet handles this getter.
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress> func__ = this.RangeAddressGet;
-                if ((func__ != null)) {
-                    return func__();
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLRangeAddress> handler = this.RangeAddressGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 // Fallback under the get_ name.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRangeAddress>(this, "ClosedXML.Excel.IXLRangeBase.get_RangeAddress");
@@ -1618,9 +1618,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, start, end);
             }
             // Only RowIXLCellIXLCell handles the cell overload.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> func__ = this.RowIXLCellIXLCell;
-            if ((func__ != null)) {
-                return func__(start, end);
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLCell, global::ClosedXML.Excel.IXLRangeRow> handler = this.RowIXLCellIXLCell;
+            if ((handler != null)) {
+                return handler(start, end);
             }
             // Both Row overloads share this fallback name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRow.Row");
@@ -1634,9 +1634,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, start, end);
             }
             // Only RowInt32Int32 handles this overload.
-            FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRangeRow> func__ = this.RowInt32Int32;
-            if ((func__ != null)) {
-                return func__(start, end);
+            FakesDelegates.Func<int, int, global::ClosedXML.Excel.IXLRangeRow> handler = this.RowInt32Int32;
+            if ((handler != null)) {
+                return handler(start, end);
             }
             // Shared fallback name for Row.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRow.Row");
@@ -1650,9 +1650,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Setting RowAbove does not cover RowAbove(int).
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.RowAbove;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> handler = this.RowAbove;
+            if ((handler != null)) {
+                return handler();
             }
             // Both RowAbove overloads share this fallback name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.RowAbove");
@@ -1666,9 +1666,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, step);
             }
             // Only RowAboveInt32 handles this overload.
-            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> func__ = this.RowAboveInt32;
-            if ((func__ != null)) {
-                return func__(step);
+            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> handler = this.RowAboveInt32;
+            if ((handler != null)) {
+                return handler(step);
             }
             // Shared fallback name for RowAbove.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.RowAbove");
@@ -1682,9 +1682,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Setting RowBelow does not cover RowBelow(int).
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.RowBelow;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> handler = this.RowBelow;
+            if ((handler != null)) {
+                return handler();
             }
             // Both RowBelow overloads share this fallback name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.RowBelow");
@@ -1698,9 +1698,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, step);
             }
             // Only RowBelowInt32 handles this overload.
-            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> func__ = this.RowBelowInt32;
-            if ((func__ != null)) {
-                return func__(step);
+            FakesDelegates.Func<int, global::ClosedXML.Excel.IXLRow> handler = this.RowBelowInt32;
+            if ((handler != null)) {
+                return handler(step);
             }
             // Shared fallback name for RowBelow.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.RowBelow");
@@ -1714,9 +1714,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the RowNumber field handles this member.
-            FakesDelegates.Func<int> func__ = this.RowNumber;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<int> handler = this.RowNumber;
+            if ((handler != null)) {
+                return handler();
             }
             // The behavior supplies the number when no stub is set.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, int>(this, "ClosedXML.Excel.IXLRow.RowNumber");
@@ -1730,9 +1730,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, includeFormats);
             }
             // Only RowUsedBoolean handles this member.
-            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRangeRow> func__ = this.RowUsedBoolean;
-            if ((func__ != null)) {
-                return func__(includeFormats);
+            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRangeRow> handler = this.RowUsedBoolean;
+            if ((handler != null)) {
+                return handler(includeFormats);
             }
             // Behavior fallback for RowUsed.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRangeRow>(this, "ClosedXML.Excel.IXLRow.RowUsed");
@@ -1746,9 +1746,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, columns);
             }
             // Only RowsString handles this member.
-            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRangeRows> func__ = this.RowsString;
-            if ((func__ != null)) {
-                return func__(columns);
+            FakesDelegates.Func<string, global::ClosedXML.Excel.IXLRangeRows> handler = this.RowsString;
+            if ((handler != null)) {
+                return handler(columns);
             }
             // Behavior fallback for Rows.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRangeRows>(this, "ClosedXML.Excel.IXLRow.Rows");
@@ -1762,9 +1762,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, dataType);
             }
             // Setting SetDataTypeXLCellValues does not affect assignments to DataType.
-            FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLRow> func__ = this.SetDataTypeXLCellValues;
-            if ((func__ != null)) {
-                return func__(dataType);
+            FakesDelegates.Func<global::ClosedXML.Excel.XLCellValues, global::ClosedXML.Excel.IXLRow> handler = this.SetDataTypeXLCellValues;
+            if ((handler != null)) {
+                return handler(dataType);
             }
             // Behavior fallback for SetDataType.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.SetDataType");
@@ -1780,10 +1780,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
                 // Only DataTypeSetXLCellValues handles this setter.
-                FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues> func__ = this.DataTypeSetXLCellValues;
-                if ((func__ != null)) {
+                FakesDelegates.Action<global::ClosedXML.Excel.XLCellValues> handler = this.DataTypeSetXLCellValues;
+                if ((handler != null)) {
                     // The stub receives the enum value.
-                    func__(value);
+                    handler(value);
                     // The return prevents the behavior from also being called.
                     return;
                 }
@@ -1799,9 +1799,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the Sort field handles this member.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Sort;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> handler = this.Sort;
+            if ((handler != null)) {
+                return handler();
             }
             // Behavior fallback for Sort.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.Sort");
@@ -1815,9 +1815,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, sortOrder, matchCase, ignoreBlanks);
             }
             // Only the three-argument field handles this member.
-            FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder, bool, bool, global::ClosedXML.Excel.IXLRow> func__ = this.SortLeftToRightXLSortOrderBooleanBoolean;
-            if ((func__ != null)) {
-                return func__(sortOrder, matchCase, ignoreBlanks);
+            FakesDelegates.Func<global::ClosedXML.Excel.XLSortOrder, bool, bool, global::ClosedXML.Excel.IXLRow> handler = this.SortLeftToRightXLSortOrderBooleanBoolean;
+            if ((handler != null)) {
+                return handler(sortOrder, matchCase, ignoreBlanks);
             }
             // Behavior fallback for SortLeftToRight.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.SortLeftToRight");
@@ -1833,10 +1833,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
                 // Only ShareStringSetBoolean handles this setter.
-                FakesDelegates.Action<bool> func__ = this.ShareStringSetBoolean;
-                if ((func__ != null)) {
+                FakesDelegates.Action<bool> handler = this.ShareStringSetBoolean;
+                if ((handler != null)) {
                     // The stub receives the flag.
-                    func__(value);
+                    handler(value);
                     // The return stops the behavior from also running.
                     return;
                 }
@@ -1856,9 +1856,9 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
                 }
                 // This is either the holder's getter or the test's stub.
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> func__ = this.StyleGet;
-                if ((func__ != null)) {
-                    return func__();
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLStyle> handler = this.StyleGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 // Fallback under the get_ name.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLStyle>(this, "ClosedXML.Excel.IXLRangeBase.get_Style");
@@ -1875,10 +1875,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
                 // Once attached, the stored reference is what later gets return.
-                FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> func__ = this.StyleSetIXLStyle;
-                if ((func__ != null)) {
+                FakesDelegates.Action<global::ClosedXML.Excel.IXLStyle> handler = this.StyleSetIXLStyle;
+                if ((handler != null)) {
                     // The stub receives the style.
-                    func__(value);
+                    handler(value);
                     // The return prevents VoidResult from also running.
                     return;
                 }
@@ -1894,9 +1894,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Setting Ungroup does not cover Ungroup(bool).
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Ungroup;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> handler = this.Ungroup;
+            if ((handler != null)) {
+                return handler();
             }
             // Both Ungroup overloads share this fallback name.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.Ungroup");
@@ -1910,9 +1910,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback, fromAll);
             }
             // Only UngroupBoolean handles this overload.
-            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRow> func__ = this.UngroupBoolean;
-            if ((func__ != null)) {
-                return func__(fromAll);
+            FakesDelegates.Func<bool, global::ClosedXML.Excel.IXLRow> handler = this.UngroupBoolean;
+            if ((handler != null)) {
+                return handler(fromAll);
             }
             // Shared fallback name for Ungroup.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.Ungroup");
@@ -1926,9 +1926,9 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::ClosedXML.Excel.IXLRow), callback);
             }
             // Only the Unhide field handles this member.
-            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> func__ = this.Unhide;
-            if ((func__ != null)) {
-                return func__();
+            FakesDelegates.Func<global::ClosedXML.Excel.IXLRow> handler = this.Unhide;
+            if ((handler != null)) {
+                return handler();
             }
             // Behavior fallback for Unhide.
             return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLRow>(this, "ClosedXML.Excel.IXLRow.Unhide");
@@ -1944,10 +1944,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
                 // Only FormulaA1SetString handles this setter. It is separate from FormulaR1C1.
-                FakesDelegates.Action<string> func__ = this.FormulaA1SetString;
-                if ((func__ != null)) {
+                FakesDelegates.Action<string> handler = this.FormulaA1SetString;
+                if ((handler != null)) {
                     // The formula text is passed on as is, and is not parsed.
-                    func__(value);
+                    handler(value);
                     // The return stops the behavior from also running.
                     return;
                 }
@@ -1965,10 +1965,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
                 // Only FormulaR1C1SetString handles this setter.
-                FakesDelegates.Action<string> func__ = this.FormulaR1C1SetString;
-                if ((func__ != null)) {
+                FakesDelegates.Action<string> handler = this.FormulaR1C1SetString;
+                if ((handler != null)) {
                     // The formula text is passed on as is.
-                    func__(value);
+                    handler(value);
                     // The return stops the behavior from also running.
                     return;
                 }
@@ -1987,10 +1987,10 @@ namespace ClosedXML.Excel.Fakes
                 observer.Enter(typeof(global::System.IDisposable), callback);
             }
             // This reads the public field. A null field means the behavior handles the call.
-            FakesDelegates.Action func__ = this.Dispose;
-            if ((func__ != null)) {
+            FakesDelegates.Action handler = this.Dispose;
+            if ((handler != null)) {
                 // The stub runs in place of the behavior.
-                func__();
+                handler();
                 // The return keeps VoidResult from also running.
                 return;
             }
@@ -2008,10 +2008,10 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback, value);
                 }
                 // Only ValueSetObject handles this setter. SetValue<T> uses the separate map.
-                FakesDelegates.Action<object> func__ = this.ValueSetObject;
-                if ((func__ != null)) {
+                FakesDelegates.Action<object> handler = this.ValueSetObject;
+                if ((handler != null)) {
                     // The stub receives the object.
-                    func__(value);
+                    handler(value);
                     // The return stops the behavior from also running.
                     return;
                 }
@@ -2029,9 +2029,9 @@ namespace ClosedXML.Excel.Fakes
                     observer.Enter(typeof(global::ClosedXML.Excel.IXLRangeBase), callback);
                 }
                 // Only WorksheetGet handles this getter.
-                FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> func__ = this.WorksheetGet;
-                if ((func__ != null)) {
-                    return func__();
+                FakesDelegates.Func<global::ClosedXML.Excel.IXLWorksheet> handler = this.WorksheetGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 // Fallback under the get_ name.
                 return ((IStub)this).InstanceBehavior.Result<StubIXLRow, global::ClosedXML.Excel.IXLWorksheet>(this, "ClosedXML.Excel.IXLRangeBase.get_Worksheet");
